@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+
+namespace DrateZo
+{
+    public partial class FrmWayBInfo : Form
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmWayBInfo()
+        {
+            // Controls exist only after this call; use none before it.
+            InitializeComponent();
+        }
+
+    }
+}

@@ -1,0 +1,26 @@
+using DrateZo.WebClient;
+using MODEL.Balance;
+using DAL;
+using System.Data;
+using UI.DrateZo;
+using MODEL.StaticConstant;
+using UI.ClientPublic;
+using MODEL.PublicControl;
+
+namespace UI.WebClient
+{
+    /// <summary>
+    /// 批量插入审批日志
+    /// </summary>
+    public class WebclientsysOperateLog
+    {
+        /// <summary>
+        /// Always goes through the web service, even when CommonData.islocal is set, unlike the
+        /// payable sync methods.
+        /// </summary>
+        public bool InsertsysOperateLog(DataSet ds)
+        {
+            return ServiceFactory.MainWebService.InsertsysOperateLog(ds);
+        }
+    }
+}
