@@ -1,4 +1,3 @@
-using DevExpress.XtraNavBar;
 using MODEL;
 using System;
 using System.Windows.Forms;
