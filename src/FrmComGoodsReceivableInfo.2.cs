@@ -364,7 +364,7 @@ namespace DrateZo
             if (dateWayB_MailDate1.Text.Trim() != string.Empty)
                 where.Append(string.Format(" AND WayB_MailDate >= '{0}'", dateWayB_MailDate1.Text.Trim().Replace("'", "''")));
             if (dateWayB_MailDate2.Text.Trim() != string.Empty)
-                where.Append(string.Format(" AND WayB_MailDate <= '{0}'", Convert.ToDateTime(dateWayB_MailDate2.EditValue).AddDays(1)));
+                where.Append(string.Format(" AND WayB_MailDate <= '{0}'", Convert.ToDateTime(dateWayB_MailDate2.EditValue).AddDays(1).ToString("yyyy-MM-dd")));
             if (txtWayB_Code.Text.Trim() != string.Empty)
                 where.Append(string.Format(" AND WayB_Code LIKE '%{0}%'", txtWayB_Code.Text.Trim().Replace("'", "''")));
             if (txtWayb_SubCode.Text.Trim() != string.Empty)       //分运单号

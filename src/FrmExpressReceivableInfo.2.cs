@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using UI.ClientPublic;
-using UI.BalanceMgrC.ClientPublic;
 using UI.WebClient;
 using UI.PublicControl;
 

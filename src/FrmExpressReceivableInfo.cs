@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using UI.PublicControl;
 using UI.ClientPublic;
-using UI.ReportForm.ReceviableInfo;
 using Aspose.Cells;
 using DAL;
 
@@ -795,7 +794,7 @@ namespace DrateZo
             }
             if (dateWayB_MailDate2.Text.Trim() != string.Empty)
             {
-                sbWhere.Append(string.Format(" AND WayB_MailDate <= '{0}'", Convert.ToDateTime(this.dateWayB_MailDate2.EditValue).AddDays(1)));
+                sbWhere.Append(string.Format(" AND WayB_MailDate <= '{0}'", Convert.ToDateTime(this.dateWayB_MailDate2.EditValue).AddDays(1).ToString("yyyy-MM-dd")));
             }
             if (txtWayB_Code.Text.Trim() != string.Empty)
             {

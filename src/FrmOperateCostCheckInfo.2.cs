@@ -6,7 +6,6 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Grid;
 using UI.WebClient;
 using UI.ClientPublic;
-using DAL_Balance;
 using Microsoft.Office.Interop.Excel;
 using DataTable = System.Data.DataTable;
 using DataSet = System.Data.DataSet;

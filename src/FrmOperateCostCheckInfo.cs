@@ -13,13 +13,11 @@ using System.Linq;
 using System.Windows.Forms;
 using UI.ClientPublic;
 using UI.WebClient;
-using BLL;
 using UI.PublicControl;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using UI.UCBaseSet;
 
 namespace DrateZo
 {
@@ -573,7 +571,7 @@ namespace DrateZo
                 // Each filter box that is not empty adds one "and" clause. Code-like boxes use a
                 // %text% partial match. Site, operation type, company, customer and supplier use
                 // exact equality.
-                if (BusinessCode.Length > 0) { strsqlwhere = strsqlwhere + " and BusinessCode like'%" + SqlEscape(BusinessCode) + "%'"; }
+                if (BusinessCode.Length > 0) { strsqlwhere = strsqlwhere + " and a.BusinessCode like'%" + SqlEscape(BusinessCode) + "%'"; }
 
 
                 if (DispatchingCode.Length > 0) { strsqlwhere = strsqlwhere + " and a.DispatchingCode like'%" + SqlEscape(DispatchingCode) + "%'"; }

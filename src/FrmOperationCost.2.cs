@@ -16,13 +16,11 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Controls;
 using MODEL;
-using BLL_Balance;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraReports.UI;
 using Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
-using UI.WebClient.Report;
 using DevExpress.XtraReports.Parameters;
 using WebClientPublic = UI.WebClient.WebClientPublic;
 
@@ -259,7 +257,7 @@ namespace DrateZo
                 //联合条件查询
                 if (strBusinessCode.Length > 0)
                 {
-                    strWhere = strWhere + " and BusinessCode like'%" + strBusinessCode + "%'";
+                    strWhere = strWhere + " and a.BusinessCode like'%" + strBusinessCode + "%'";
                 }
                 if (strDispatchingCode.Length > 0)
                 {
@@ -344,6 +342,7 @@ namespace DrateZo
                 txtNowPage1.Caption = Parameter.IntPageIndex.ToString();
                 DataSet ds = new WebClientPublic().SelectPagination_By_Sql(Parameter);
                 dataSetT_OperateCost1.EnforceConstraints = false;
+                ds.Tables[0].TableName = dataSetT_OperateCost1.T_OperateCostMain.TableName;
                 this.dataSetT_OperateCost1.Merge(ds);
                 DataSet Date = new WebClientPublic().GetDataSetbysql("select   count (1) from  " + Parameter.StrTableName + " where 1=1" + Parameter.StrSqlSelectCondition);
                 int a = int.Parse(Date.Tables[0].Rows[0][0].ToString());

@@ -9,13 +9,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using UI.ClientPublic;
-using UI.Common;
 using UI.WebClient;
 using Aspose.Cells;
 
 namespace DrateZo
 {
-    public partial class FrmStrock_PayableInfoFollow : UI.ClientPublic.FrmBase
+    public partial class FrmStrock_PayableInfoFollow : DrateZo.FrmBase
     {
         private System.ComponentModel.IContainer components = null;
         WebClientPublic webpublic = new UI.WebClient.WebClientPublic();
@@ -178,7 +177,7 @@ namespace DrateZo
                         {
                             sumSql1 += string.Format("and [BusinessCode] LIKE '%{0}%' ", EscapeSql(txtBusinssCodeIn.Text.Trim()));
                         }
-                        sumSql1 += "and Position_name ='" + EscapeSql(this.popupContainerEdit1.Text) + "' and BalanceCustomerCode='" + EscapeSql(this.textEdit5.Text) + "' and  SumDate='" + Convert.ToDateTime(this.dateEdit2.Text.ToString()) + "'";
+                        sumSql1 += "and Position_name ='" + EscapeSql(this.popupContainerEdit1.Text) + "' and BalanceCustomerCode='" + EscapeSql(this.textEdit5.Text) + "' and  SumDate='" + Convert.ToDateTime(this.dateEdit2.Text.ToString()).ToString("yyyy-MM-dd") + "'";
                         DataSet ssdt = new DataSet();
                         ssdt =webpublic.GetDataSetbysql("select * from V_WarhouseStock where 1=1 " + sumSql1);
                         ssdt.Tables[0].TableName = "T_WarhouseStockFollow";

@@ -107,7 +107,7 @@ namespace DrateZo
                 bdsOperationCompany.AddNew();
                 ds2.Tables.Remove(dataSetOperationCompany1.T_sysUseCompany_Child.TableName);
             }
-            bdsOperationCompany.Sort = "[Child_Company_Code] ASC";
+            bdsOperationCompany.Sort = "Child_Company_Code ASC"; // Mono 的 BindingSource 不认方括号列名
             bdsOperationCompany.EndEdit();
         }
 

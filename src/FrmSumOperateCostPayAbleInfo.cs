@@ -6,8 +6,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using MODEL;
 
-using UICommon = UI.PublicControl.CommonControl;
-using ManagementOperation = PlatformManagement.ManagementOperation;
 using AttemperMODAL.Common;
 namespace DrateZo
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using System.IO;
 using UI.PublicControl;
 using DAL;
-using UI.Public;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Diagnostics;

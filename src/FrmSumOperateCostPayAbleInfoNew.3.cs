@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 
 using UI.ClientPublic;
 using UI.PublicControl;
-using TOOL.Excel;
 using MODEL;
 using UI;
 

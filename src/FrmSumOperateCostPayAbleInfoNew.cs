@@ -353,7 +353,7 @@ namespace DrateZo
                 ds.Tables.Remove(dataSetOperationCompany1.T_sysUseCompany_Child.TableName);
             }
             // The sort is applied even when no rows were merged.
-            bdsOperationCompany.Sort = "[Child_Company_Code] ASC";
+            bdsOperationCompany.Sort = "Child_Company_Code ASC"; // Mono 的 BindingSource 不认方括号列名
             bdsOperationCompany.EndEdit();
         }
 

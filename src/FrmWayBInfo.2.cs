@@ -4,7 +4,6 @@ namespace DrateZo
 {
     public partial class FrmWayBInfo : Form
     {
-        private System.ComponentModel.IContainer components = null;
 
         public FrmWayBInfo()
         {

@@ -3,6 +3,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
+// libgdiplus text drawing is not thread-safe under Mono: run test classes one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DrateZo.Tests
 {
     /// <summary>

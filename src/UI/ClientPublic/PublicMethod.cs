@@ -199,5 +199,19 @@ namespace UI.ClientPublic
             catch { }
 
         }
+
+        /// <summary>
+        /// 将窗体中所有BarManager下的BarItem设置为可见(true)或隐藏(false)
+        /// </summary>
+        public static void SetEnable<FT>(FT frm, bool enable)
+        {
+            foreach (FieldInfo fi in frm.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                BarManager bm = fi.GetValue(frm) as BarManager;
+                if (bm == null) continue;
+                foreach (BarItem bi in bm.Items)
+                    bi.Visibility = enable ? BarItemVisibility.Always : BarItemVisibility.Never;
+            }
+        }
     }
 }

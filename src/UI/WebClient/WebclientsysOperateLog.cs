@@ -1,9 +1,6 @@
 using DrateZo.WebClient;
-using MODEL.Balance;
 using DAL;
 using System.Data;
-using UI.DrateZo;
-using MODEL.StaticConstant;
 using UI.ClientPublic;
 using MODEL.PublicControl;
 

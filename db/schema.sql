@@ -1,0 +1,1154 @@
+-- DrateZo database schema (T-SQL). Batches are separated by GO lines.
+-- Each screen adds the tables, views and procedures its jobs use.
+
+-- 用户窗体/按钮权限
+CREATE TABLE T_sysUserFormPower (
+    User_Name NVARCHAR(50) NOT NULL,
+    Form_Name NVARCHAR(100) NOT NULL,
+    button_engName NVARCHAR(50) NULL
+)
+GO
+
+-- 服务供应商档案
+CREATE TABLE T_ServerSupplier (
+    Code NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Name NVARCHAR(100) NULL,
+    ShortName NVARCHAR(50) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Tel NVARCHAR(50) NULL,
+    Address NVARCHAR(200) NULL,
+    BankName NVARCHAR(100) NULL,
+    BankNumber NVARCHAR(50) NULL,
+    Licence NVARCHAR(50) NULL,
+    remk NVARCHAR(500) NULL,
+    BusinessArea NVARCHAR(50) NULL,
+    OperationArea NVARCHAR(50) NULL,
+    BlanType NVARCHAR(10) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL
+)
+GO
+
+-- 作业区域（树：Parent_ID 指向上级的 RowID）
+CREATE TABLE T_baseAttem_Area (
+    RowID INT NOT NULL PRIMARY KEY,
+    Parent_ID INT NULL,
+    Area_Code NVARCHAR(20) NULL,
+    Area_Name NVARCHAR(50) NULL,
+    administrationArea NVARCHAR(50) NULL,
+    IsDistrict NVARCHAR(1) NULL
+)
+GO
+
+CREATE VIEW V_Dispatching_Base_Attem_Area AS
+SELECT RowID, Parent_ID, Area_Code, Area_Name, administrationArea, IsDistrict,
+       Area_Code AS Area_Code_SearchString, Area_Name AS Area_Name_SearchString
+FROM T_baseAttem_Area
+GO
+
+-- ===== 应付金额汇总、订单付款（issue 8） =====
+-- 应付金额汇总：每个录入流水号(BillCode)+服务供应商一行，各项费用、审核/复核、所属区间、账单号
+CREATE TABLE T_SumOperateCostPayAbleInfo (
+    BillCode NVARCHAR(30) NOT NULL,
+    SuppCode NVARCHAR(20) NOT NULL,
+    SuppName NVARCHAR(100) NULL,
+    HappenSiteCode NVARCHAR(200) NULL,
+    HappenSite NVARCHAR(200) NULL,
+    ApplyCode NVARCHAR(200) NULL,
+    TradeApplyCode NVARCHAR(200) NULL,
+    InStockApplyCode NVARCHAR(200) NULL,
+    OutStockApplyCode NVARCHAR(200) NULL,
+    unusualRmk NVARCHAR(200) NULL,
+    MoneyForOtherRmk NVARCHAR(200) NULL,
+    StationRmk NVARCHAR(200) NULL,
+    RmarK NVARCHAR(200) NULL,
+    HappenTime DATETIME NULL,
+    InStockDate DATETIME NULL,
+    OutStockDate DATETIME NULL,
+    ApplyCiqCount INT NULL,
+    TradeApplyCiqCount INT NULL,
+    LinkApplyCount INT NULL,
+    InStockApplyCiqCount INT NULL,
+    OutStockApplyCiqCount INT NULL,
+    ApplyCiq DECIMAL(18,2) NULL,
+    TradeApplyCiq DECIMAL(18,2) NULL,
+    TradeApplyBuy DECIMAL(18,2) NULL,
+    LinkApply DECIMAL(18,2) NULL,
+    DelApply DECIMAL(18,2) NULL,
+    EditApply DECIMAL(18,2) NULL,
+    QuitApply DECIMAL(18,2) NULL,
+    CiqChk DECIMAL(18,2) NULL,
+    CiqChkAgent DECIMAL(18,2) NULL,
+    BusinessChange DECIMAL(18,2) NULL,
+    CargoGoods DECIMAL(18,2) NULL,
+    unusual DECIMAL(18,2) NULL,
+    MoneyForOther DECIMAL(18,2) NULL,
+    Station DECIMAL(18,2) NULL,
+    OpenShutOff DECIMAL(18,2) NULL,
+    StayNight DECIMAL(18,2) NULL,
+    ReTaxBill DECIMAL(18,2) NULL,
+    CheckBill DECIMAL(18,2) NULL,
+    ExBlanceBill DECIMAL(18,2) NULL,
+    LinkNet DECIMAL(18,2) NULL,
+    InStockApplyCiq DECIMAL(18,2) NULL,
+    OutStockApplyCiq DECIMAL(18,2) NULL,
+    CityRep DECIMAL(18,2) NULL,
+    CityRepChk DECIMAL(18,2) NULL,
+    Smoke DECIMAL(18,2) NULL,
+    BusinChk DECIMAL(18,2) NULL,
+    BusinChkAgent DECIMAL(18,2) NULL,
+    BusinChkFix DECIMAL(18,2) NULL,
+    BusinChkFixAgent DECIMAL(18,2) NULL,
+    BusinChkNotFix DECIMAL(18,2) NULL,
+    BusinChkNotFixAgent DECIMAL(18,2) NULL,
+    Ponderation DECIMAL(18,2) NULL,
+    SubBill DECIMAL(18,2) NULL,
+    Pallet DECIMAL(18,2) NULL,
+    StationWork DECIMAL(18,2) NULL,
+    TmpStock DECIMAL(18,2) NULL,
+    PutGoods DECIMAL(18,2) NULL,
+    InStockOPt DECIMAL(18,2) NULL,
+    OutStockOPt DECIMAL(18,2) NULL,
+    StockFree DECIMAL(18,2) NULL,
+    LoadGoods DECIMAL(18,2) NULL,
+    UnLoadGoods DECIMAL(18,2) NULL,
+    BusinDelApply DECIMAL(18,2) NULL,
+    BusinEditApply DECIMAL(18,2) NULL,
+    BusinQuitApply DECIMAL(18,2) NULL,
+    OrgCard DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    TheirRange NVARCHAR(10) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    IsCheck NVARCHAR(1) NULL,
+    Checker NVARCHAR(50) NULL,
+    CheckDate DATETIME NULL,
+    BillNO NVARCHAR(30) NULL
+)
+GO
+
+-- 应付金额汇总（汇总表）：同 T_SumOperateCostPayAbleInfo
+CREATE TABLE T_SumOperateCostPayAbleInfoCollect (
+    BillCode NVARCHAR(30) NOT NULL,
+    SuppCode NVARCHAR(20) NOT NULL,
+    SuppName NVARCHAR(100) NULL,
+    HappenSiteCode NVARCHAR(200) NULL,
+    HappenSite NVARCHAR(200) NULL,
+    ApplyCode NVARCHAR(200) NULL,
+    TradeApplyCode NVARCHAR(200) NULL,
+    InStockApplyCode NVARCHAR(200) NULL,
+    OutStockApplyCode NVARCHAR(200) NULL,
+    unusualRmk NVARCHAR(200) NULL,
+    MoneyForOtherRmk NVARCHAR(200) NULL,
+    StationRmk NVARCHAR(200) NULL,
+    RmarK NVARCHAR(200) NULL,
+    HappenTime DATETIME NULL,
+    InStockDate DATETIME NULL,
+    OutStockDate DATETIME NULL,
+    ApplyCiqCount INT NULL,
+    TradeApplyCiqCount INT NULL,
+    LinkApplyCount INT NULL,
+    InStockApplyCiqCount INT NULL,
+    OutStockApplyCiqCount INT NULL,
+    ApplyCiq DECIMAL(18,2) NULL,
+    TradeApplyCiq DECIMAL(18,2) NULL,
+    TradeApplyBuy DECIMAL(18,2) NULL,
+    LinkApply DECIMAL(18,2) NULL,
+    DelApply DECIMAL(18,2) NULL,
+    EditApply DECIMAL(18,2) NULL,
+    QuitApply DECIMAL(18,2) NULL,
+    CiqChk DECIMAL(18,2) NULL,
+    CiqChkAgent DECIMAL(18,2) NULL,
+    BusinessChange DECIMAL(18,2) NULL,
+    CargoGoods DECIMAL(18,2) NULL,
+    unusual DECIMAL(18,2) NULL,
+    MoneyForOther DECIMAL(18,2) NULL,
+    Station DECIMAL(18,2) NULL,
+    OpenShutOff DECIMAL(18,2) NULL,
+    StayNight DECIMAL(18,2) NULL,
+    ReTaxBill DECIMAL(18,2) NULL,
+    CheckBill DECIMAL(18,2) NULL,
+    ExBlanceBill DECIMAL(18,2) NULL,
+    LinkNet DECIMAL(18,2) NULL,
+    InStockApplyCiq DECIMAL(18,2) NULL,
+    OutStockApplyCiq DECIMAL(18,2) NULL,
+    CityRep DECIMAL(18,2) NULL,
+    CityRepChk DECIMAL(18,2) NULL,
+    Smoke DECIMAL(18,2) NULL,
+    BusinChk DECIMAL(18,2) NULL,
+    BusinChkAgent DECIMAL(18,2) NULL,
+    BusinChkFix DECIMAL(18,2) NULL,
+    BusinChkFixAgent DECIMAL(18,2) NULL,
+    BusinChkNotFix DECIMAL(18,2) NULL,
+    BusinChkNotFixAgent DECIMAL(18,2) NULL,
+    Ponderation DECIMAL(18,2) NULL,
+    SubBill DECIMAL(18,2) NULL,
+    Pallet DECIMAL(18,2) NULL,
+    StationWork DECIMAL(18,2) NULL,
+    TmpStock DECIMAL(18,2) NULL,
+    PutGoods DECIMAL(18,2) NULL,
+    InStockOPt DECIMAL(18,2) NULL,
+    OutStockOPt DECIMAL(18,2) NULL,
+    StockFree DECIMAL(18,2) NULL,
+    LoadGoods DECIMAL(18,2) NULL,
+    UnLoadGoods DECIMAL(18,2) NULL,
+    BusinDelApply DECIMAL(18,2) NULL,
+    BusinEditApply DECIMAL(18,2) NULL,
+    BusinQuitApply DECIMAL(18,2) NULL,
+    OrgCard DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    TheirRange NVARCHAR(10) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    IsCheck NVARCHAR(1) NULL,
+    Checker NVARCHAR(50) NULL,
+    CheckDate DATETIME NULL,
+    BillNO NVARCHAR(30) NULL
+)
+GO
+
+-- 应付操作费用对账单（BillType A：取自 T_SumOperateCostPayAbleInfo，B：取自 *Collect）
+CREATE TABLE T_SumOperateCostPayAbleBill (
+    BillNO NVARCHAR(30) NOT NULL PRIMARY KEY,
+    TheirRange NVARCHAR(10) NULL,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    PayMoney DECIMAL(18,2) NULL,
+    RepMoney DECIMAL(18,2) NULL,
+    BillMoney DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    Sys_Company_Code NVARCHAR(20) NULL,
+    BillType NVARCHAR(1) NULL
+)
+GO
+
+-- 操作费用录入单主表
+CREATE TABLE T_OperateCostMain (
+    BillCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    HappenSite NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    PriceAccount DECIMAL(18,2) NULL,
+    PriceAccountRMB DECIMAL(18,2) NULL,
+    PriceCurrency NVARCHAR(10) NULL,
+    Rate DECIMAL(18,4) NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL
+)
+GO
+
+-- 操作费用录入单的订单
+CREATE TABLE T_OperateCostOrder (
+    BillCode NVARCHAR(30) NOT NULL,
+    DispatchingCode NVARCHAR(30) NULL,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    OrderCode NVARCHAR(30) NULL,
+    BusinessCode NVARCHAR(30) NULL,
+    ChildCode NVARCHAR(30) NULL
+)
+GO
+
+-- 操作费用录入单主表（汇总表）
+CREATE TABLE T_OperateCostMainCollect (
+    BillCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    HappenSite NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    PriceAccount DECIMAL(18,2) NULL,
+    PriceAccountRMB DECIMAL(18,2) NULL,
+    PriceCurrency NVARCHAR(10) NULL,
+    Rate DECIMAL(18,4) NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL
+)
+GO
+
+-- 操作费用录入单的订单（汇总表）
+CREATE TABLE T_OperateCostOrderCollect (
+    BillCode NVARCHAR(30) NOT NULL,
+    DispatchingCode NVARCHAR(30) NULL,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    OrderCode NVARCHAR(30) NULL,
+    BusinessCode NVARCHAR(30) NULL,
+    ChildCode NVARCHAR(30) NULL,
+    OrderApplyCode NVARCHAR(30) NULL,
+    TransFirstBalanceCustomerName NVARCHAR(100) NULL,
+    FirstCarNumber NVARCHAR(20) NULL,
+    SecondCarNumber NVARCHAR(20) NULL,
+    OperationType NVARCHAR(20) NULL
+)
+GO
+
+-- 派车单
+CREATE TABLE T_attemperVehicleMain (
+    DispatchingCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    FirstCarNumber NVARCHAR(20) NULL,
+    SecondCarNumber NVARCHAR(20) NULL,
+    CarTpye NVARCHAR(20) NULL,
+    BalanceCarTpye NVARCHAR(20) NULL,
+    ComputeVehicleDate DATETIME NULL,
+    FinishDate DATETIME NULL
+)
+GO
+
+-- 订车登记（车型、日结）
+CREATE TABLE T_trafficRegisterVehicleInfo (
+    DispatchingCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    VehicleModel NVARCHAR(20) NULL,
+    dayBalbalance NVARCHAR(10) NULL,
+    OperationType NVARCHAR(20) NULL
+)
+GO
+
+-- 订单
+CREATE TABLE T_orderMain (
+    OrderCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    BusinessCode NVARCHAR(30) NULL,
+    ChildCode NVARCHAR(30) NULL,
+    OrderApplyCode NVARCHAR(30) NULL,
+    OrderKind NVARCHAR(20) NULL,
+    OrderDate DATETIME NULL,
+    SuperviseType NVARCHAR(20) NULL,
+    ChargeType NVARCHAR(20) NULL,
+    ShipperName NVARCHAR(100) NULL,
+    ShipperName_Short NVARCHAR(50) NULL,
+    ShipperName_Short_Eng NVARCHAR(50) NULL,
+    ConsigneeName NVARCHAR(100) NULL,
+    ConsigneeName_Short NVARCHAR(50) NULL,
+    ConsigneeName_Short_Eng NVARCHAR(50) NULL,
+    TransFirstBalanceCustomerCode NVARCHAR(20) NULL,
+    TransFirstBalanceCustomerName NVARCHAR(100) NULL,
+    CompaniedWithWaybill NVARCHAR(50) NULL,
+    SumPlate DECIMAL(18,2) NULL,
+    SumCarton DECIMAL(18,2) NULL,
+    SumExpensesWeight DECIMAL(18,2) NULL,
+    SumVolume DECIMAL(18,3) NULL,
+    AdmissibleRemark NVARCHAR(500) NULL,
+    TradeModel NVARCHAR(20) NULL,
+    CiqModel NVARCHAR(20) NULL,
+    CiqType NVARCHAR(20) NULL,
+    In_Position_Name NVARCHAR(50) NULL,
+    Out_Position_Name NVARCHAR(50) NULL,
+    Use_Company_Code NVARCHAR(20) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL
+)
+GO
+
+-- 车型
+CREATE TABLE T_baseTrans_Type (
+    Trans_Style NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Trans_Model NVARCHAR(50) NULL
+)
+GO
+
+-- 操作公司
+CREATE TABLE T_sysUseCompany_Child (
+    Child_Company_Code NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Company_Name_CH NVARCHAR(100) NULL
+)
+GO
+
+-- 用户可见的公司
+CREATE TABLE T_Sys_UserCompanyPower (
+    RowID INT NOT NULL PRIMARY KEY,
+    User_Name NVARCHAR(50) NOT NULL,
+    Company_Code NVARCHAR(20) NOT NULL
+)
+GO
+
+-- 用户可见的公司（带公司名称）
+CREATE VIEW V_Sys_UserCompanyPower AS
+SELECT p.RowID, p.User_Name, p.Company_Code, c.Company_Name_CH
+FROM T_Sys_UserCompanyPower p LEFT JOIN T_sysUseCompany_Child c ON c.Child_Company_Code = p.Company_Code
+GO
+
+-- 用户可见的公司编码
+CREATE FUNCTION GetCompanyPower (@User_Name NVARCHAR(50))
+RETURNS TABLE
+AS
+RETURN (SELECT Company_Code FROM T_Sys_UserCompanyPower WHERE User_Name = @User_Name)
+GO
+
+-- 车型代码对应的车型名称
+CREATE FUNCTION dbo.GetTransModelByStyle (@Trans_Style NVARCHAR(20))
+RETURNS NVARCHAR(50)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 Trans_Model FROM T_baseTrans_Type WHERE Trans_Style = @Trans_Style)
+END
+GO
+
+-- 客户档案
+CREATE TABLE T_custExisting (
+    Cust_Code NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Cust_Name NVARCHAR(100) NULL,
+    Cust_Name_Short NVARCHAR(50) NULL,
+    Cust_Name_Short_Eng NVARCHAR(50) NULL,
+    System_State NVARCHAR(1) NULL,
+    RepeatIsAuditing NVARCHAR(1) NULL,
+    cust_balanceType NVARCHAR(20) NULL
+)
+GO
+
+-- 使用公司（结算公司）
+CREATE TABLE T_sysUse_Company (
+    Use_Company_Code NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Company_Name_CH NVARCHAR(100) NULL
+)
+GO
+
+-- 监管方式
+CREATE TABLE T_baseCIQ_SuperviseType (
+    SuperviseType NVARCHAR(20) NOT NULL PRIMARY KEY
+)
+GO
+
+-- 应收/成本账务科目
+CREATE TABLE T_baseReceivableAndCostBalanceItemOK (
+    SubjectCode NVARCHAR(20) NOT NULL PRIMARY KEY,
+    SubjectName NVARCHAR(50) NULL
+)
+GO
+
+-- 订单付款单
+CREATE TABLE T_OrderPayMoneyMain (
+    PayMoneyCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    OrderCode NVARCHAR(30) NOT NULL,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    HappenSite NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    InOrOutStock NVARCHAR(10) NULL,
+    StockName NVARCHAR(50) NULL,
+    StationCode NVARCHAR(20) NULL,
+    ApplyCode NVARCHAR(30) NULL,
+    ApplyCheckCode NVARCHAR(30) NULL,
+    CancelAfterVerificationCode NVARCHAR(30) NULL,
+    ApplyNoteCount INT NULL,
+    LianDanCount DECIMAL(18,2) NULL,
+    ExpenseAccount NVARCHAR(200) NULL,
+    Remark NVARCHAR(500) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL
+)
+GO
+
+-- 订单付款单的费用科目金额
+CREATE TABLE T_OrderPayMoneyDetails (
+    PayMoneyCode NVARCHAR(30) NOT NULL,
+    SubjectCode NVARCHAR(20) NOT NULL,
+    Money DECIMAL(18,2) NULL
+)
+GO
+
+-- 订单付款信息：订单 + 付款单（Expr* 为付款单上与订单同名或另名的列）
+CREATE VIEW V_OrderAndPayMoney AS
+SELECT o.OrderCode, o.BusinessCode, o.ChildCode, o.OrderKind, o.OrderDate, o.SuperviseType, o.ChargeType,
+       o.ShipperName, o.ShipperName_Short, o.ShipperName_Short_Eng, o.ConsigneeName, o.ConsigneeName_Short, o.ConsigneeName_Short_Eng,
+       o.TransFirstBalanceCustomerCode, o.TransFirstBalanceCustomerName, o.CompaniedWithWaybill, o.SumPlate, o.SumCarton,
+       o.SumExpensesWeight, o.SumVolume, o.AdmissibleRemark, o.TradeModel, o.CiqModel, o.CiqType, o.Use_Company_Code,
+       o.Operation_Company_Code, o.IsAuditing, o.Recorder, o.RecordDate, o.Modifier, o.ModifyDate,
+       p.PayMoneyCode AS Expr2, p.Recorder AS Expr3, p.Modifier AS Expr31, p.AuditingDate AS Expr4, p.ModifyDate AS Expr41,
+       p.Auditor AS Expr5, p.SuppCode AS Expr6, o.OrderApplyCode AS Expr7, o.Remark AS Expr8, p.Operation_Company_Code AS Expr9,
+       p.IsAuditing AS T_OrderPayMoneyMainIsAuditing, p.SuppName, p.HappenSite, p.HappenTime, p.InOrOutStock, p.StockName,
+       p.StationCode, p.ApplyCode, p.ApplyCheckCode, p.CancelAfterVerificationCode, p.ApplyNoteCount, p.LianDanCount,
+       p.ExpenseAccount, p.Remark
+FROM T_orderMain o INNER JOIN T_OrderPayMoneyMain p ON p.OrderCode = o.OrderCode
+GO
+
+-- 结算公司英文名（应收账单处理的结算公司下拉）
+ALTER TABLE T_sysUse_Company ADD Company_Name_Eng NVARCHAR(100) NULL
+GO
+
+-- 应收账单（运单应收：一运单一行或按分运单多行）
+CREATE TABLE T_ComGoodsReceivableInfo (
+    WayB_Code NVARCHAR(50) NOT NULL,
+    WayB_SubCode NVARCHAR(50) NULL,
+    WayB_Type NVARCHAR(20) NULL,
+    WayB_MailDate DATETIME NULL,
+    WayB_BalanceCustCode NVARCHAR(20) NULL,
+    WayB_BalanceCust NVARCHAR(100) NULL,
+    WayB_Settlement NVARCHAR(20) NULL,
+    WayB_PriceMode NVARCHAR(20) NULL,
+    WayB_PriceType NVARCHAR(20) NULL,
+    WayB_Currency NVARCHAR(10) NULL,
+    WayB_OptCompany_Code NVARCHAR(20) NULL,
+    WayB_OptCompany_Name NVARCHAR(100) NULL,
+    WayB_BalCompany_Code NVARCHAR(20) NULL,
+    WayB_BalanceCompany NVARCHAR(100) NULL,
+    WayB_PickUpTruck NVARCHAR(20) NULL,
+    WayB_Delivery_Truck NVARCHAR(20) NULL,
+    WayB_ShipperCompany NVARCHAR(100) NULL,
+    WayB_ConsigneeCompany NVARCHAR(100) NULL,
+    WayB_GoodsName NVARCHAR(100) NULL,
+    WayB_BalanceQty DECIMAL(18,2) NULL,
+    WayB_BalanceCharge DECIMAL(18,2) NULL,
+    WayB_TotalCharge DECIMAL(18,2) NULL,
+    WayB_Audit NVARCHAR(1) NULL,
+    WayB_AuditingMan NVARCHAR(50) NULL,
+    WayB_AuditingDate DATETIME NULL,
+    WayB_Audit_Mark NVARCHAR(200) NULL,
+    WayB_Account NVARCHAR(1) NULL,
+    WayB_AccountNo NVARCHAR(50) NULL,
+    WayB_Check NVARCHAR(1) NULL,
+    WayB_CheckMan NVARCHAR(50) NULL,
+    WayB_CheckDate DATETIME NULL,
+    WayB_InvoiceNo NVARCHAR(50) NULL,
+    WayB_InvoiceMan NVARCHAR(50) NULL,
+    WayB_InvoiceDate DATETIME NULL,
+    WayB_InvoiceCompany NVARCHAR(100) NULL
+)
+GO
+
+CREATE VIEW V_ComGoodsReceivableInfoFirst AS
+SELECT * FROM T_ComGoodsReceivableInfo
+GO
+
+-- 运单的头程车牌：提货车辆，没有时取派送车辆
+CREATE FUNCTION dbo.getWayBCarNumBer (@WayB_Code NVARCHAR(50), @WayB_Type NVARCHAR(20))
+RETURNS NVARCHAR(20)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(WayB_PickUpTruck, WayB_Delivery_Truck) FROM T_ComGoodsReceivableInfo WHERE WayB_Code = @WayB_Code)
+END
+GO
+
+-- 仓库（parent_code='0' 为仓库，其下为仓位）
+CREATE TABLE T_baseWare_GoodsPlace (
+    Position_Code NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Position_Name NVARCHAR(100) NULL,
+    parent_code NVARCHAR(20) NULL
+)
+GO
+
+-- 用户上下级（FatherUser_Name 的下级 User_Name）
+CREATE TABLE T_sysUserRelation_New (
+    User_Name NVARCHAR(50) NOT NULL,
+    FatherUser_Name NVARCHAR(50) NOT NULL
+)
+GO
+
+-- 库存日结（每个结算日一行在库货物）
+CREATE TABLE T_WarhouseStock (
+    StockType NVARCHAR(20) NULL,
+    OrderCode NVARCHAR(50) NULL,
+    OutBusinessCode NVARCHAR(50) NULL,
+    BusinessCode NVARCHAR(50) NULL,
+    Position_Name NVARCHAR(100) NULL,
+    ShipperCode NVARCHAR(20) NULL,
+    ShipperName NVARCHAR(100) NULL,
+    ConsigneeCode NVARCHAR(20) NULL,
+    ConsigneeName NVARCHAR(100) NULL,
+    BalanceCustomerCode NVARCHAR(20) NULL,
+    BalanceCustomerName NVARCHAR(100) NULL,
+    InWarehouseDate DATETIME NULL,
+    CompaniedWithWaybill NVARCHAR(50) NULL,
+    BillDate DATETIME NULL,
+    StockDay INT NULL,
+    OutStockTime DATETIME NULL,
+    Piece DECIMAL(18,2) NULL,
+    Volume DECIMAL(18,3) NULL,
+    GrossWeight DECIMAL(18,2) NULL,
+    ExpensesWeight DECIMAL(18,2) NULL,
+    Carton DECIMAL(18,2) NULL,
+    Plate DECIMAL(18,2) NULL,
+    SumDate DATETIME NULL
+)
+GO
+
+CREATE VIEW V_WarhouseStock AS
+SELECT * FROM T_WarhouseStock
+GO
+
+-- 出仓明细
+CREATE TABLE T_WarhouseOutStock (
+    StockType NVARCHAR(20) NULL,
+    OrderCode NVARCHAR(50) NULL,
+    OutBusinessCode NVARCHAR(50) NULL,
+    BusinessCode NVARCHAR(50) NULL,
+    Position_Name NVARCHAR(100) NULL,
+    ShipperCode NVARCHAR(20) NULL,
+    ShipperName NVARCHAR(100) NULL,
+    ConsigneeCode NVARCHAR(20) NULL,
+    ConsigneeName NVARCHAR(100) NULL,
+    BalanceCustomerCode NVARCHAR(20) NULL,
+    BalanceCustomerName NVARCHAR(100) NULL,
+    InWarehouseDate DATETIME NULL,
+    CompaniedWithWaybill NVARCHAR(50) NULL,
+    BillDate DATETIME NULL,
+    StockDay INT NULL,
+    OutStockTime DATETIME NULL,
+    Piece DECIMAL(18,2) NULL,
+    Volume DECIMAL(18,3) NULL,
+    GrossWeight DECIMAL(18,2) NULL,
+    ExpensesWeight DECIMAL(18,2) NULL,
+    Carton DECIMAL(18,2) NULL,
+    Plate DECIMAL(18,2) NULL
+)
+GO
+
+CREATE VIEW V_WarhouseOutStock AS
+SELECT * FROM T_WarhouseOutStock
+GO
+
+-- 仓租明细
+CREATE TABLE T_StockBillDetails (
+    BillCode NVARCHAR(20) NULL,
+    Type NVARCHAR(20) NULL,
+    OrderCode NVARCHAR(50) NULL,
+    InWaybBill NVARCHAR(50) NULL,
+    OutWaybBill NVARCHAR(50) NULL,
+    ShipperCode NVARCHAR(20) NULL,
+    ShipperCompany NVARCHAR(100) NULL,
+    ConsigneeCode NVARCHAR(20) NULL,
+    ConsigneeCompany NVARCHAR(100) NULL,
+    Piece DECIMAL(18,2) NULL,
+    GrossWeight DECIMAL(18,2) NULL,
+    Volume DECIMAL(18,3) NULL,
+    Carton DECIMAL(18,2) NULL,
+    Plt DECIMAL(18,2) NULL,
+    InStockDate DATETIME NULL,
+    RentDate DATETIME NULL,
+    OutStockDate DATETIME NULL,
+    StartDate DATETIME NULL,
+    EndDate DATETIME NULL,
+    StockDays INT NULL,
+    ExpensesWeight DECIMAL(18,2) NULL,
+    InvoiceNo NVARCHAR(50) NULL,
+    Position_Code NVARCHAR(20) NULL,
+    Position_Name NVARCHAR(100) NULL,
+    BalanceCustomerCode NVARCHAR(20) NULL,
+    BalanceCustomerName NVARCHAR(100) NULL,
+    WayB_Audit NVARCHAR(1) NULL,
+    WayB_AuditingMan NVARCHAR(50) NULL,
+    WayB_AuditingDate DATETIME NULL,
+    FreeDays INT NULL,
+    BlanceRang NVARCHAR(200) NULL,
+    TheirRange NVARCHAR(10) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL
+)
+GO
+
+-- 仓租账单
+CREATE TABLE T_StockBillMain (
+    BillCode NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Position_Code NVARCHAR(20) NULL,
+    Position_Name NVARCHAR(100) NULL,
+    BalanceCustomerCode NVARCHAR(20) NULL,
+    BalanceCustomerName NVARCHAR(100) NULL,
+    StartDate DATETIME NULL,
+    EndDate DATETIME NULL,
+    FreeDays INT NULL,
+    WayB_Audit NVARCHAR(1) NULL,
+    WayB_AuditingMan NVARCHAR(50) NULL,
+    WayB_AuditingDate DATETIME NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL
+)
+GO
+
+-- ===== 操作费报批、经营成本单审核、香港操作费用（issue 6） =====
+-- 操作费用录入单的计费项（按服务供应商；审核/复核、所属期间、账单号）
+CREATE TABLE T_OperateCostCharge (
+    ID INT NOT NULL PRIMARY KEY,
+    BillCode NVARCHAR(30) NOT NULL,
+    ChargeCode NVARCHAR(20) NULL,
+    ChargeName NVARCHAR(50) NULL,
+    Price DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    DocumentsNO NVARCHAR(50) NULL,
+    BillNO NVARCHAR(30) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    AuditingDate DATETIME NULL,
+    Auditor NVARCHAR(50) NULL,
+    TheirRange NVARCHAR(10) NULL,
+    BalanceRemark NVARCHAR(500) NULL,
+    IsCheck NVARCHAR(1) NULL,
+    CheckDate DATETIME NULL,
+    Checker NVARCHAR(50) NULL
+)
+GO
+
+-- 操作费用录入单的订单（带订单、派车、订车登记信息）
+CREATE VIEW V_OperateCostOrder AS
+SELECT a.BillCode, a.DispatchingCode, a.AttemperVehicleCode, a.OrderCode, a.BusinessCode, a.ChildCode,
+       o.OrderApplyCode, o.TransFirstBalanceCustomerCode, o.TransFirstBalanceCustomerName,
+       b.FirstCarNumber, b.SecondCarNumber, c.OperationType
+FROM T_OperateCostOrder a
+LEFT JOIN T_orderMain o ON o.OrderCode = a.OrderCode
+LEFT JOIN T_attemperVehicleMain b ON b.DispatchingCode = a.DispatchingCode
+LEFT JOIN T_trafficRegisterVehicleInfo c ON c.DispatchingCode = a.DispatchingCode
+GO
+
+-- 操作费用录入单主表（2015）
+CREATE TABLE T_OperateCostMain_2015 (
+    BillCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    HappenSite NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    PriceAccount DECIMAL(18,2) NULL,
+    PriceAccountRMB DECIMAL(18,2) NULL,
+    PriceCurrency NVARCHAR(10) NULL,
+    Rate DECIMAL(18,4) NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL
+)
+GO
+
+-- 操作费用录入单的订单（2015）
+CREATE TABLE T_OperateCostOrder_2015 (
+    BillCode NVARCHAR(30) NOT NULL,
+    DispatchingCode NVARCHAR(30) NULL,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    OrderCode NVARCHAR(30) NULL,
+    BusinessCode NVARCHAR(30) NULL,
+    ChildCode NVARCHAR(30) NULL
+)
+GO
+
+-- 操作费用录入单的计费项（2015）
+CREATE TABLE T_OperateCostCharge_2015 (
+    ID INT NOT NULL PRIMARY KEY,
+    BillCode NVARCHAR(30) NOT NULL,
+    ChargeCode NVARCHAR(20) NULL,
+    ChargeName NVARCHAR(50) NULL,
+    Price DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    DocumentsNO NVARCHAR(50) NULL,
+    BillNO NVARCHAR(30) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    AuditingDate DATETIME NULL,
+    Auditor NVARCHAR(50) NULL,
+    TheirRange NVARCHAR(10) NULL,
+    BalanceRemark NVARCHAR(500) NULL,
+    IsCheck NVARCHAR(1) NULL,
+    CheckDate DATETIME NULL,
+    Checker NVARCHAR(50) NULL
+)
+GO
+
+CREATE VIEW V_OperateCostOrder_2015 AS
+SELECT a.BillCode, a.DispatchingCode, a.AttemperVehicleCode, a.OrderCode, a.BusinessCode, a.ChildCode,
+       o.OrderApplyCode, o.TransFirstBalanceCustomerCode, o.TransFirstBalanceCustomerName,
+       b.FirstCarNumber, b.SecondCarNumber, c.OperationType
+FROM T_OperateCostOrder_2015 a
+LEFT JOIN T_orderMain o ON o.OrderCode = a.OrderCode
+LEFT JOIN T_attemperVehicleMain b ON b.DispatchingCode = a.DispatchingCode
+LEFT JOIN T_trafficRegisterVehicleInfo c ON c.DispatchingCode = a.DispatchingCode
+GO
+
+-- 应付操作费用信息（2015）：同 T_SumOperateCostPayAbleInfo，经营成本单审核/复核同步到这里
+CREATE TABLE T_OperateCostPayAbleInfo (
+    BillCode NVARCHAR(30) NOT NULL,
+    SuppCode NVARCHAR(20) NOT NULL,
+    SuppName NVARCHAR(100) NULL,
+    HappenSiteCode NVARCHAR(200) NULL,
+    HappenSite NVARCHAR(200) NULL,
+    ApplyCode NVARCHAR(200) NULL,
+    TradeApplyCode NVARCHAR(200) NULL,
+    InStockApplyCode NVARCHAR(200) NULL,
+    OutStockApplyCode NVARCHAR(200) NULL,
+    unusualRmk NVARCHAR(200) NULL,
+    MoneyForOtherRmk NVARCHAR(200) NULL,
+    StationRmk NVARCHAR(200) NULL,
+    RmarK NVARCHAR(200) NULL,
+    HappenTime DATETIME NULL,
+    InStockDate DATETIME NULL,
+    OutStockDate DATETIME NULL,
+    ApplyCiqCount INT NULL,
+    TradeApplyCiqCount INT NULL,
+    LinkApplyCount INT NULL,
+    InStockApplyCiqCount INT NULL,
+    OutStockApplyCiqCount INT NULL,
+    ApplyCiq DECIMAL(18,2) NULL,
+    TradeApplyCiq DECIMAL(18,2) NULL,
+    TradeApplyBuy DECIMAL(18,2) NULL,
+    LinkApply DECIMAL(18,2) NULL,
+    DelApply DECIMAL(18,2) NULL,
+    EditApply DECIMAL(18,2) NULL,
+    QuitApply DECIMAL(18,2) NULL,
+    CiqChk DECIMAL(18,2) NULL,
+    CiqChkAgent DECIMAL(18,2) NULL,
+    BusinessChange DECIMAL(18,2) NULL,
+    CargoGoods DECIMAL(18,2) NULL,
+    unusual DECIMAL(18,2) NULL,
+    MoneyForOther DECIMAL(18,2) NULL,
+    Station DECIMAL(18,2) NULL,
+    OpenShutOff DECIMAL(18,2) NULL,
+    StayNight DECIMAL(18,2) NULL,
+    ReTaxBill DECIMAL(18,2) NULL,
+    CheckBill DECIMAL(18,2) NULL,
+    ExBlanceBill DECIMAL(18,2) NULL,
+    LinkNet DECIMAL(18,2) NULL,
+    InStockApplyCiq DECIMAL(18,2) NULL,
+    OutStockApplyCiq DECIMAL(18,2) NULL,
+    CityRep DECIMAL(18,2) NULL,
+    CityRepChk DECIMAL(18,2) NULL,
+    Smoke DECIMAL(18,2) NULL,
+    BusinChk DECIMAL(18,2) NULL,
+    BusinChkAgent DECIMAL(18,2) NULL,
+    BusinChkFix DECIMAL(18,2) NULL,
+    BusinChkFixAgent DECIMAL(18,2) NULL,
+    BusinChkNotFix DECIMAL(18,2) NULL,
+    BusinChkNotFixAgent DECIMAL(18,2) NULL,
+    Ponderation DECIMAL(18,2) NULL,
+    SubBill DECIMAL(18,2) NULL,
+    Pallet DECIMAL(18,2) NULL,
+    StationWork DECIMAL(18,2) NULL,
+    TmpStock DECIMAL(18,2) NULL,
+    PutGoods DECIMAL(18,2) NULL,
+    InStockOPt DECIMAL(18,2) NULL,
+    OutStockOPt DECIMAL(18,2) NULL,
+    StockFree DECIMAL(18,2) NULL,
+    LoadGoods DECIMAL(18,2) NULL,
+    UnLoadGoods DECIMAL(18,2) NULL,
+    BusinDelApply DECIMAL(18,2) NULL,
+    BusinEditApply DECIMAL(18,2) NULL,
+    BusinQuitApply DECIMAL(18,2) NULL,
+    OrgCard DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    TheirRange NVARCHAR(10) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    IsCheck NVARCHAR(1) NULL,
+    Checker NVARCHAR(50) NULL,
+    CheckDate DATETIME NULL,
+    BillNO NVARCHAR(30) NULL
+)
+GO
+
+-- 香港操作费用（DP表）：应付审核（IsAuditing…）与应收审核（RecAuditing…）
+CREATE TABLE T_OperateCost_DP (
+    DispatchingCode NVARCHAR(30) NOT NULL,
+    OrderCode NVARCHAR(30) NOT NULL,
+    BusinessCode NVARCHAR(30) NULL,
+    HappenTime DATETIME NULL,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    Type NVARCHAR(20) NULL,
+    CarNo NVARCHAR(20) NULL,
+    KR_NO NVARCHAR(50) NULL,
+    ShipperName NVARCHAR(100) NULL,
+    ConsigneeName NVARCHAR(100) NULL,
+    Plate DECIMAL(18,3) NULL,
+    Piece DECIMAL(18,3) NULL,
+    ExpensesWeight DECIMAL(18,3) NULL,
+    FinishTime DATETIME NULL,
+    H1 DECIMAL(18,3) NULL,
+    H2 DECIMAL(18,3) NULL,
+    H3 DECIMAL(18,3) NULL,
+    H4 DECIMAL(18,3) NULL,
+    H5 DECIMAL(18,3) NULL,
+    H6 DECIMAL(18,3) NULL,
+    Salary DECIMAL(18,3) NULL,
+    TransCharge DECIMAL(18,3) NULL,
+    OilCharge DECIMAL(18,3) NULL,
+    AdvanceMoney DECIMAL(18,3) NULL,
+    InvoiceCode NVARCHAR(50) NULL,
+    Zone NVARCHAR(20) NULL,
+    DocBackDate DATETIME NULL,
+    TransDoc NVARCHAR(50) NULL,
+    PackingList NVARCHAR(50) NULL,
+    InvoiceDoc NVARCHAR(50) NULL,
+    ReceiptDoc NVARCHAR(50) NULL,
+    Debitnote NVARCHAR(50) NULL,
+    BalanceCustomerCode NVARCHAR(20) NULL,
+    BalanceCustomerName NVARCHAR(100) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    AuditDate DATETIME NULL,
+    TheirRange DATETIME NULL,
+    Auditer NVARCHAR(50) NULL,
+    RecAuditing NVARCHAR(1) NULL,
+    RecAuditDate DATETIME NULL,
+    RecTheirRange DATETIME NULL,
+    RecAuditer NVARCHAR(50) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecorderDate DATETIME NULL
+)
+GO
+
+-- ===== 操作成本导出、短驳费（issue 9） =====
+-- 港车操作成本的账务科目（Charge<SubjectCode> 列）
+CREATE TABLE T_baseReceivableAndCostBalanceItemVehicle (
+    SubjectCode NVARCHAR(20) NOT NULL PRIMARY KEY,
+    SubjectName NVARCHAR(50) NULL
+)
+GO
+
+-- 操作成本记录（按车/按票）；RowGuid 为生成对账单时的明细ID
+CREATE TABLE T_OperationCostInfo (
+    ID INT NOT NULL PRIMARY KEY,
+    RowGuid UNIQUEIDENTIFIER NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    Operation_Company_Code NVARCHAR(50) NULL,
+    ComputeVehicleDate DATETIME NULL,
+    OperationType NVARCHAR(50) NULL,
+    ExpenseAccount NVARCHAR(50) NULL,
+    SuppCode NVARCHAR(50) NULL,
+    SuppName NVARCHAR(200) NULL,
+    CN_DispatchingCode NVARCHAR(50) NULL,
+    CN_FirstCarNumber NVARCHAR(50) NULL,
+    CN_CarTpye NVARCHAR(50) NULL,
+    CN_BalanceCarTpye NVARCHAR(50) NULL,
+    CN_TransportCompanyCode NVARCHAR(50) NULL,
+    CN_TransportCompanyName NVARCHAR(200) NULL,
+    HK_DispatchingCode NVARCHAR(50) NULL,
+    HK_FirstCarNumber NVARCHAR(50) NULL,
+    SecondCarNumber NVARCHAR(50) NULL,
+    HK_CarTpye NVARCHAR(50) NULL,
+    HK_BalanceCarTpye NVARCHAR(50) NULL,
+    HK_TransportCompanyCode NVARCHAR(50) NULL,
+    HK_TransportCompanyName NVARCHAR(200) NULL,
+    ApplyCode NVARCHAR(200) NULL,
+    Remark NVARCHAR(200) NULL,
+    HappenSite NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    DispatchingCode NVARCHAR(50) NULL,
+    KindName NVARCHAR(50) NULL,
+    IsCheckCZ_P NVARCHAR(1) NULL,
+    AttemperVehicleCode NVARCHAR(50) NULL,
+    AttemperVehicleDate DATETIME NULL,
+    StartPlaceName NVARCHAR(50) NULL,
+    Trans_Model NVARCHAR(50) NULL,
+    FirstCarNumber NVARCHAR(50) NULL,
+    RegTrans_Model NVARCHAR(50) NULL,
+    Use_Company_Code NVARCHAR(50) NULL,
+    TransFirstBalanceCustomerName NVARCHAR(200) NULL,
+    ShipperCode NVARCHAR(50) NULL,
+    ShipperName NVARCHAR(200) NULL,
+    ConsigneeName NVARCHAR(200) NULL,
+    BusinessCode NVARCHAR(50) NULL,
+    ChildCode INT NULL,
+    Piece DECIMAL(18,2) NULL,
+    GrossWeight DECIMAL(18,2) NULL,
+    Volume DECIMAL(18,2) NULL,
+    InOrOutStock NVARCHAR(50) NULL,
+    StockName NVARCHAR(50) NULL,
+    TradeModel NVARCHAR(50) NULL,
+    ApplyNoteCount INT NULL,
+    LianDanCount DECIMAL(18,2) NULL,
+    ShortTranshipCode NVARCHAR(50) NULL,
+    ShortTranCarType NVARCHAR(50) NULL,
+    ShortTranshipLine NVARCHAR(50) NULL,
+    ShortTranshipUnit NVARCHAR(200) NULL,
+    ApplyCheckCode NVARCHAR(200) NULL,
+    CompaniedWithWaybill NVARCHAR(50) NULL,
+    CancelAfterVerificationCode NVARCHAR(200) NULL,
+    CurrencyType NVARCHAR(50) NULL,
+    CancelDate DATETIME NULL,
+    CustomsBroker NVARCHAR(50) NULL,
+    CiqModel NVARCHAR(50) NULL,
+    CiqType NVARCHAR(50) NULL,
+    IsCreateShortTranAccount NVARCHAR(1) NULL,
+    IsCreateShortTranAccountRemark NVARCHAR(200) NULL
+)
+GO
+
+-- 操作成本记录的各科目金额
+CREATE TABLE T_OperationCostInfoCharge (
+    ID INT NOT NULL,
+    SubjectCode NVARCHAR(20) NOT NULL,
+    Money DECIMAL(18,2) NULL
+)
+GO
+
+CREATE VIEW V_Balance_ToExcel_OperationCost_All AS
+SELECT IsAuditing, Operation_Company_Code, ComputeVehicleDate, OperationType, ExpenseAccount, SuppName, CN_DispatchingCode, CN_FirstCarNumber, CN_CarTpye, CN_BalanceCarTpye, HK_DispatchingCode, SecondCarNumber, HK_CarTpye, HK_BalanceCarTpye, ApplyCode, Remark, HappenTime, Recorder, RecordDate, CN_TransportCompanyCode, CN_TransportCompanyName, HK_FirstCarNumber, HK_TransportCompanyCode, DispatchingCode, HK_TransportCompanyName, KindName, ID, HappenSite
+FROM T_OperationCostInfo
+GO
+
+CREATE VIEW V_Balance_ToExcel_OperationCost_All_HKS_ct AS
+SELECT IsAuditing, Operation_Company_Code, ComputeVehicleDate, OperationType, ExpenseAccount, SuppName, CN_DispatchingCode, CN_FirstCarNumber, CN_CarTpye, CN_BalanceCarTpye, HK_DispatchingCode, SecondCarNumber, HK_CarTpye, HK_BalanceCarTpye, ApplyCode, Remark, HappenTime, Recorder, RecordDate, CN_TransportCompanyCode, CN_TransportCompanyName, HK_FirstCarNumber, HK_TransportCompanyCode, DispatchingCode, HK_TransportCompanyName, KindName, ID, HappenSite
+FROM T_OperationCostInfo
+GO
+
+-- 操作成本（按票）
+CREATE VIEW V_Balance_ToExcel_OperationCost_Scatter AS
+SELECT c.Company_Name_CH, a.IsCheckCZ_P, a.ComputeVehicleDate, a.AttemperVehicleDate, a.OperationType, a.StartPlaceName, a.DispatchingCode, a.Trans_Model, a.FirstCarNumber, a.RegTrans_Model, a.Use_Company_Code, a.TransFirstBalanceCustomerName, a.BusinessCode, a.ChildCode, a.Piece, a.GrossWeight, a.Volume, a.ConsigneeName, a.ShipperName, a.InOrOutStock, a.StockName, a.TradeModel, a.SuppName, a.ApplyCode, a.ApplyNoteCount, a.LianDanCount, a.Remark, a.ShortTranshipCode, a.ShortTranCarType, a.ShortTranshipLine, a.ShortTranshipUnit, a.ApplyCheckCode, a.CompaniedWithWaybill, a.CancelAfterVerificationCode, a.CurrencyType, a.CancelDate, a.HappenTime, a.Recorder, a.RecordDate, a.Auditor, a.AuditingDate, a.CustomsBroker, a.CiqModel, a.CiqType, a.ID, a.Operation_Company_Code, a.HappenSite
+FROM T_OperationCostInfo a LEFT JOIN T_sysUseCompany_Child c ON c.Child_Company_Code = a.Operation_Company_Code
+GO
+
+-- 短驳明细：有短驳费的记录；ID 为明细ID（RowGuid），CostID 为记录号
+CREATE VIEW V_Balance_ToExcel_OperationCost_Scatter_short AS
+SELECT c.Company_Name_CH, a.RowGuid AS ID, a.ID AS CostID, a.ShipperCode, a.AttemperVehicleCode,
+       ISNULL(a.IsCreateShortTranAccount, 'N') AS IsCreateShortTranAccount, a.IsCreateShortTranAccountRemark, a.IsCheckCZ_P, a.ComputeVehicleDate, a.AttemperVehicleDate, a.OperationType, a.StartPlaceName, a.DispatchingCode, a.Trans_Model, a.FirstCarNumber, a.RegTrans_Model, a.Use_Company_Code, a.TransFirstBalanceCustomerName, a.BusinessCode, a.ChildCode, a.Piece, a.GrossWeight, a.Volume, a.ConsigneeName, a.ShipperName, a.InOrOutStock, a.StockName, a.TradeModel, a.SuppName, a.ApplyCode, a.ApplyNoteCount, a.LianDanCount, a.Remark, a.ShortTranshipCode, a.ShortTranCarType, a.ShortTranshipLine, a.ShortTranshipUnit, a.ApplyCheckCode, a.CompaniedWithWaybill, a.CancelAfterVerificationCode, a.CurrencyType, a.CancelDate, a.HappenTime, a.Recorder, a.RecordDate, a.Auditor, a.AuditingDate, a.CustomsBroker, a.CiqModel, a.CiqType, a.Operation_Company_Code, a.HappenSite
+FROM T_OperationCostInfo a LEFT JOIN T_sysUseCompany_Child c ON c.Child_Company_Code = a.Operation_Company_Code
+WHERE a.ID IN (SELECT f.ID FROM T_OperationCostInfoCharge f JOIN T_baseReceivableAndCostBalanceItemOK k ON k.SubjectCode = f.SubjectCode WHERE k.SubjectName = N'短驳费')
+GO
+
+-- 订车登记明细（每日操作表的来源；isexceled 为已导出标记）
+CREATE TABLE T_trafficRegisterVehicleInfoDetails (
+    dispatchingCode NVARCHAR(50) NOT NULL,
+    isexceled BIT NULL,
+    ExcelMan NVARCHAR(200) NULL,
+    ExcelDate NVARCHAR(200) NULL,
+    companiedWithWayBill NVARCHAR(50) NULL,
+    TradeTermsName NVARCHAR(50) NULL,
+    Trans_Model NVARCHAR(50) NULL,
+    BalanceType1 NVARCHAR(50) NULL,
+    ChildCode NVARCHAR(50) NULL,
+    SUMgoodsValue DECIMAL(18,2) NULL,
+    TransFirstBalanceCustomerName NVARCHAR(200) NULL,
+    TranshipType NVARCHAR(50) NULL,
+    Company_Name_CH NVARCHAR(200) NULL,
+    OperationDate DATETIME NULL,
+    Operation_Company_Code NVARCHAR(50) NULL,
+    OperationType NVARCHAR(50) NULL,
+    RegDate DATETIME NULL,
+    ComputeVehicleDate DATETIME NULL,
+    TranshipTransportCompanyName NVARCHAR(200) NULL,
+    FirstCarNumber NVARCHAR(50) NULL,
+    SecondCarNumber NVARCHAR(50) NULL,
+    BalanceType2 NVARCHAR(50) NULL,
+    TranshipFirstCarNumber NVARCHAR(50) NULL,
+    TranshipSecondCarNumber NVARCHAR(50) NULL,
+    TranshipTrans_Model NVARCHAR(50) NULL,
+    TranshipDispatchingCode NVARCHAR(50) NULL,
+    TransportCompanyName NVARCHAR(200) NULL,
+    BusinessCode NVARCHAR(50) NULL,
+    ShipperName NVARCHAR(200) NULL,
+    ConsigneeName NVARCHAR(200) NULL,
+    FirstBeginPlace NVARCHAR(50) NULL,
+    FirstTransferPlace NVARCHAR(50) NULL,
+    FirstEndPlace NVARCHAR(50) NULL,
+    ChargeType NVARCHAR(50) NULL,
+    OrderTrans_Model NVARCHAR(50) NULL,
+    SUMVolumeOfTimber DECIMAL(18,2) NULL,
+    SUMVolume DECIMAL(18,2) NULL,
+    SUMPlate DECIMAL(18,2) NULL,
+    SUMCarton DECIMAL(18,2) NULL,
+    SUMPiece DECIMAL(18,2) NULL,
+    SumGrossWeight DECIMAL(18,2) NULL,
+    SumNetWeight DECIMAL(18,2) NULL,
+    SumExpensesWeight DECIMAL(18,2) NULL,
+    NeedTranship NVARCHAR(1) NULL,
+    TranshipOperationType NVARCHAR(50) NULL,
+    TranshipIsTranship NVARCHAR(1) NULL,
+    TranshipIsAuditing NVARCHAR(1) NULL,
+    TranshipAuditingDate DATETIME NULL,
+    TranshipComputeVehicleDate DATETIME NULL,
+    Area_Code_SearchString NVARCHAR(50) NULL,
+    Area_Code_SearchString1 NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    FinishDate DATETIME NULL
+)
+GO
+
+-- 市内调度的订车登记明细
+CREATE TABLE T_trafficRegisterVehicleInfoDetails_CityDispatching (
+    dispatchingCode NVARCHAR(50) NOT NULL,
+    isexceled BIT NULL,
+    ExcelMan NVARCHAR(200) NULL,
+    ExcelDate NVARCHAR(200) NULL,
+    companiedWithWayBill NVARCHAR(50) NULL,
+    TradeTermsName NVARCHAR(50) NULL,
+    Trans_Model NVARCHAR(50) NULL,
+    BalanceType1 NVARCHAR(50) NULL,
+    ChildCode NVARCHAR(50) NULL,
+    SUMgoodsValue DECIMAL(18,2) NULL,
+    TransFirstBalanceCustomerName NVARCHAR(200) NULL,
+    TranshipType NVARCHAR(50) NULL,
+    Company_Name_CH NVARCHAR(200) NULL,
+    OperationDate DATETIME NULL,
+    Operation_Company_Code NVARCHAR(50) NULL,
+    OperationType NVARCHAR(50) NULL,
+    RegDate DATETIME NULL,
+    ComputeVehicleDate DATETIME NULL,
+    TranshipTransportCompanyName NVARCHAR(200) NULL,
+    FirstCarNumber NVARCHAR(50) NULL,
+    SecondCarNumber NVARCHAR(50) NULL,
+    BalanceType2 NVARCHAR(50) NULL,
+    TranshipFirstCarNumber NVARCHAR(50) NULL,
+    TranshipSecondCarNumber NVARCHAR(50) NULL,
+    TranshipTrans_Model NVARCHAR(50) NULL,
+    TranshipDispatchingCode NVARCHAR(50) NULL,
+    TransportCompanyName NVARCHAR(200) NULL,
+    BusinessCode NVARCHAR(50) NULL,
+    ShipperName NVARCHAR(200) NULL,
+    ConsigneeName NVARCHAR(200) NULL,
+    FirstBeginPlace NVARCHAR(50) NULL,
+    FirstTransferPlace NVARCHAR(50) NULL,
+    FirstEndPlace NVARCHAR(50) NULL,
+    ChargeType NVARCHAR(50) NULL,
+    OrderTrans_Model NVARCHAR(50) NULL,
+    SUMVolumeOfTimber DECIMAL(18,2) NULL,
+    SUMVolume DECIMAL(18,2) NULL,
+    SUMPlate DECIMAL(18,2) NULL,
+    SUMCarton DECIMAL(18,2) NULL,
+    SUMPiece DECIMAL(18,2) NULL,
+    SumGrossWeight DECIMAL(18,2) NULL,
+    SumNetWeight DECIMAL(18,2) NULL,
+    SumExpensesWeight DECIMAL(18,2) NULL,
+    NeedTranship NVARCHAR(1) NULL,
+    TranshipOperationType NVARCHAR(50) NULL,
+    TranshipIsTranship NVARCHAR(1) NULL,
+    TranshipIsAuditing NVARCHAR(1) NULL,
+    TranshipAuditingDate DATETIME NULL,
+    TranshipComputeVehicleDate DATETIME NULL,
+    Area_Code_SearchString NVARCHAR(50) NULL,
+    Area_Code_SearchString1 NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    FinishDate DATETIME NULL
+)
+GO
+
+-- 每日操作表（转关）
+CREATE VIEW V_Balance_ToExcel_OperationEveryday AS
+SELECT ISNULL(isexceled, 0) AS IsExcel, dispatchingCode AS DispatchingCode, companiedWithWayBill, TradeTermsName, Trans_Model, BalanceType1, ChildCode, SUMgoodsValue, TransFirstBalanceCustomerName, TranshipType, Company_Name_CH, OperationDate, Operation_Company_Code, OperationType, RegDate, ComputeVehicleDate, TranshipTransportCompanyName, FirstCarNumber, SecondCarNumber, BalanceType2, TranshipFirstCarNumber, TranshipSecondCarNumber, TranshipTrans_Model, TranshipDispatchingCode, TransportCompanyName, BusinessCode, ShipperName, ConsigneeName, FirstBeginPlace, FirstTransferPlace, FirstEndPlace, ChargeType, OrderTrans_Model, SUMVolumeOfTimber, SUMVolume, SUMPlate, SUMCarton, SUMPiece, SumGrossWeight, SumNetWeight, SumExpensesWeight, NeedTranship, TranshipOperationType, TranshipIsTranship, TranshipIsAuditing, TranshipAuditingDate, TranshipComputeVehicleDate, Area_Code_SearchString, Area_Code_SearchString1, ModifyDate, FinishDate
+FROM T_trafficRegisterVehicleInfoDetails
+UNION ALL
+SELECT ISNULL(isexceled, 0) AS IsExcel, dispatchingCode AS DispatchingCode, companiedWithWayBill, TradeTermsName, Trans_Model, BalanceType1, ChildCode, SUMgoodsValue, TransFirstBalanceCustomerName, TranshipType, Company_Name_CH, OperationDate, Operation_Company_Code, OperationType, RegDate, ComputeVehicleDate, TranshipTransportCompanyName, FirstCarNumber, SecondCarNumber, BalanceType2, TranshipFirstCarNumber, TranshipSecondCarNumber, TranshipTrans_Model, TranshipDispatchingCode, TransportCompanyName, BusinessCode, ShipperName, ConsigneeName, FirstBeginPlace, FirstTransferPlace, FirstEndPlace, ChargeType, OrderTrans_Model, SUMVolumeOfTimber, SUMVolume, SUMPlate, SUMCarton, SUMPiece, SumGrossWeight, SumNetWeight, SumExpensesWeight, NeedTranship, TranshipOperationType, TranshipIsTranship, TranshipIsAuditing, TranshipAuditingDate, TranshipComputeVehicleDate, Area_Code_SearchString, Area_Code_SearchString1, ModifyDate, FinishDate
+FROM T_trafficRegisterVehicleInfoDetails_CityDispatching
+GO
+
+-- 派车类型
+CREATE TABLE T_baseTrans_RegisterVehicleType (
+    RegisterVehicleType NVARCHAR(50) NOT NULL PRIMARY KEY,
+    LineType NVARCHAR(50) NULL
+)
+GO

@@ -1,0 +1,62 @@
+// Stand-in for DevExpress labels, buttons, panels and splitters: the matching WinForms controls.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public partial class LabelControl : Label
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        public AppearanceObject Appearance { get { return appearance; } }
+    }
+
+    public partial class SimpleButton : Button
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        public AppearanceObject Appearance { get { return appearance; } }
+    }
+
+    public partial class PanelControl : Panel, ISupportInitialize
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        public AppearanceObject Appearance { get { return appearance; } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// A panel that draws its caption (Text) at the top unless ShowCaption is false.
+    public partial class GroupControl : PanelControl
+    {
+        private bool showCaption = true;
+        public GroupControl() { BorderStyle = BorderStyle.FixedSingle; }
+        public bool ShowCaption { get { return showCaption; } set { showCaption = value; Invalidate(); } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (showCaption) e.Graphics.DrawString(Text, Font, SystemBrushes.ControlText, 3, 3);
+        }
+    }
+
+    public partial class SplitContainerControl : SplitContainer, ISupportInitialize
+    {
+        /// Horizontal: panels side by side.
+        public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
+        public int SplitterPosition { get { return SplitterDistance; } set { try { SplitterDistance = value; } catch (System.InvalidOperationException) { } catch (System.ArgumentException) { } } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class SplitterControl : Splitter { }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public partial class DXErrorProvider : ErrorProvider { }
+}
+
+namespace DevExpress.XtraBars.Alerter
+{
+    public partial class AlertControl : Component { }
+}
