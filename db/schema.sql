@@ -854,7 +854,10 @@ CREATE TABLE T_OperateCostPayAbleInfo (
     IsCheck NVARCHAR(1) NULL,
     Checker NVARCHAR(50) NULL,
     CheckDate DATETIME NULL,
-    BillNO NVARCHAR(30) NULL
+    BillNO NVARCHAR(30) NULL,
+    -- 2015 版各项费用与备注（应付操作费用对账单-2015）
+    Remark NVARCHAR(500) NULL,
+    A1_1 DECIMAL(18,2) NULL, A1_2 DECIMAL(18,2) NULL, A1_3 DECIMAL(18,2) NULL, A1_4 DECIMAL(18,2) NULL, A1_5 DECIMAL(18,2) NULL, A2 DECIMAL(18,2) NULL, A3 DECIMAL(18,2) NULL, A4 DECIMAL(18,2) NULL, A5 DECIMAL(18,2) NULL, A6 DECIMAL(18,2) NULL, A7 DECIMAL(18,2) NULL, A8 DECIMAL(18,2) NULL, A9 DECIMAL(18,2) NULL, A10 DECIMAL(18,2) NULL, A11 DECIMAL(18,2) NULL, A12 DECIMAL(18,2) NULL, B1 DECIMAL(18,2) NULL, B2 DECIMAL(18,2) NULL, B3 DECIMAL(18,2) NULL, B4 DECIMAL(18,2) NULL, B5 DECIMAL(18,2) NULL, B6 DECIMAL(18,2) NULL, B7 DECIMAL(18,2) NULL, B8 DECIMAL(18,2) NULL, B9 DECIMAL(18,2) NULL, B10 DECIMAL(18,2) NULL, C1_1 DECIMAL(18,2) NULL, C1_2 DECIMAL(18,2) NULL, C1_3 DECIMAL(18,2) NULL, C1_4 DECIMAL(18,2) NULL, C1_5 DECIMAL(18,2) NULL, C2 DECIMAL(18,2) NULL, D1 DECIMAL(18,2) NULL, D2 DECIMAL(18,2) NULL, D3 DECIMAL(18,2) NULL, D4 DECIMAL(18,2) NULL, D5 DECIMAL(18,2) NULL, D6 DECIMAL(18,2) NULL, D7 DECIMAL(18,2) NULL, D8 DECIMAL(18,2) NULL, D9 DECIMAL(18,2) NULL, D10 DECIMAL(18,2) NULL, D11 DECIMAL(18,2) NULL, D12 DECIMAL(18,2) NULL, E1 DECIMAL(18,2) NULL, E2 DECIMAL(18,2) NULL, E3 DECIMAL(18,2) NULL, E4 DECIMAL(18,2) NULL, E5 DECIMAL(18,2) NULL, E7 DECIMAL(18,2) NULL, E8 DECIMAL(18,2) NULL
 )
 GO
 
@@ -1151,4 +1154,558 @@ CREATE TABLE T_baseTrans_RegisterVehicleType (
     RegisterVehicleType NVARCHAR(50) NOT NULL PRIMARY KEY,
     LineType NVARCHAR(50) NULL
 )
+GO
+
+-- 对账单（对账单生成）：AccountCode 由保存时编号
+-- 对账单主表
+CREATE TABLE T_Balance_AccountCheckingOrder_Main (
+    AccountCode NVARCHAR(50) NOT NULL,
+    AccountDate NVARCHAR(50) NULL,
+    AccountType NVARCHAR(50) NULL,
+    AccountBatch NVARCHAR(50) NULL,
+    PrintType NVARCHAR(50) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    Operation_Company_Code NVARCHAR(50) NULL,
+    Sys_Company_Code NVARCHAR(50) NULL,
+    AccountCarNumber NVARCHAR(50) NULL,
+    AccountCarMaster NVARCHAR(50) NULL,
+    AccountTotalFee DECIMAL(18,2) NULL,
+    TransportCompanyCode NVARCHAR(50) NULL,
+    TransportCompanyName NVARCHAR(50) NULL,
+    ShortTranCompanyName NVARCHAR(50) NULL
+)
+GO
+
+-- 对账单明细（自有车/外协车）
+CREATE TABLE T_Balance_AccountCheckingOrder_Details (
+    AccountCode NVARCHAR(50) NOT NULL,
+    DispatchingCode NVARCHAR(50) NULL,
+    Company_Name_CH NVARCHAR(50) NULL,
+    AttemperVehicleCode NVARCHAR(50) NULL,
+    TransportCompanyCode NVARCHAR(50) NULL,
+    TransportCompanyName NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    CarNumber NVARCHAR(50) NULL,
+    SecondCarNumber NVARCHAR(50) NULL,
+    Trans_Model NVARCHAR(50) NULL,
+    RegTrans_Model NVARCHAR(50) NULL,
+    BalanceTrans_Model NVARCHAR(50) NULL,
+    ComputeVehicleDate DATETIME NULL,
+    FinishDate DATETIME NULL,
+    StartPlaceID NVARCHAR(50) NULL,
+    StartPlaceName NVARCHAR(50) NULL,
+    TransferPlaceID NVARCHAR(50) NULL,
+    TransferPlaceName NVARCHAR(50) NULL,
+    EndPlaceID NVARCHAR(50) NULL,
+    EndPlaceName NVARCHAR(50) NULL,
+    SumExpensesWeight DECIMAL(18,2) NULL,
+    OperationType NVARCHAR(50) NULL,
+    ReturnType NVARCHAR(50) NULL,
+    TransFee DECIMAL(18,2) NULL,
+    BlanceTransFee DECIMAL(18,2) NULL,
+    PayRemark NVARCHAR(50) NULL,
+    RegRemark NVARCHAR(50) NULL,
+    AttemperRemark NVARCHAR(50) NULL,
+    TotalFee DECIMAL(18,2) NULL,
+    ReturnRowID NVARCHAR(50) NULL,
+    Fee_One DECIMAL(18,2) NULL,
+    Fee_Two DECIMAL(18,2) NULL,
+    Fee_Three DECIMAL(18,2) NULL,
+    Fee_Four DECIMAL(18,2) NULL,
+    Fee_Five DECIMAL(18,2) NULL,
+    Fee_Six DECIMAL(18,2) NULL,
+    Fee_Seven DECIMAL(18,2) NULL,
+    Fee_Eight DECIMAL(18,2) NULL,
+    Fee_Nine DECIMAL(18,2) NULL,
+    OtherFee_One DECIMAL(18,2) NULL,
+    OtherFee_Two DECIMAL(18,2) NULL,
+    OtherFee_Three DECIMAL(18,2) NULL,
+    OtherFee_Four DECIMAL(18,2) NULL,
+    OtherFee_Five DECIMAL(18,2) NULL,
+    OtherFee_Six DECIMAL(18,2) NULL,
+    OtherFee_Seven DECIMAL(18,2) NULL,
+    OtherFee_Eight DECIMAL(18,2) NULL,
+    OtherFee_Nine DECIMAL(18,2) NULL,
+    OtherFee_Ten DECIMAL(18,2) NULL,
+    OtherFee_Eleven DECIMAL(18,2) NULL
+)
+GO
+
+-- 对账单明细（转关自有车/外协车）
+CREATE TABLE T_Balance_AccountCheckingOrder_ZGDetails (
+    AccountCode NVARCHAR(50) NOT NULL,
+    DispatchingCode NVARCHAR(50) NULL,
+    Company_Name_CH NVARCHAR(50) NULL,
+    AttemperVehicleCode NVARCHAR(50) NULL,
+    TransportCompanyCode NVARCHAR(50) NULL,
+    TransportCompanyName NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    CarNumber NVARCHAR(50) NULL,
+    SecondCarNumber NVARCHAR(50) NULL,
+    Trans_Model NVARCHAR(50) NULL,
+    RegTrans_Model NVARCHAR(50) NULL,
+    BalanceTrans_Model NVARCHAR(50) NULL,
+    ComputeVehicleDate DATETIME NULL,
+    FinishDate DATETIME NULL,
+    StartPlaceID NVARCHAR(50) NULL,
+    StartPlaceName NVARCHAR(50) NULL,
+    TransferPlaceID NVARCHAR(50) NULL,
+    TransferPlaceName NVARCHAR(50) NULL,
+    EndPlaceID NVARCHAR(50) NULL,
+    EndPlaceName NVARCHAR(50) NULL,
+    SumExpensesWeight DECIMAL(18,2) NULL,
+    OperationType NVARCHAR(50) NULL,
+    ReturnType NVARCHAR(50) NULL,
+    TransFee DECIMAL(18,2) NULL,
+    BlanceTransFee DECIMAL(18,2) NULL,
+    PayRemark NVARCHAR(50) NULL,
+    RegRemark NVARCHAR(50) NULL,
+    AttemperRemark NVARCHAR(50) NULL,
+    TotalFee DECIMAL(18,2) NULL,
+    ReturnRowID NVARCHAR(50) NULL,
+    Fee_One DECIMAL(18,2) NULL,
+    Fee_Two DECIMAL(18,2) NULL,
+    Fee_Three DECIMAL(18,2) NULL,
+    Fee_Four DECIMAL(18,2) NULL,
+    Fee_Five DECIMAL(18,2) NULL,
+    Fee_Six DECIMAL(18,2) NULL,
+    Fee_Seven DECIMAL(18,2) NULL,
+    Fee_Eight DECIMAL(18,2) NULL,
+    Fee_Nine DECIMAL(18,2) NULL,
+    OtherFee_One DECIMAL(18,2) NULL,
+    OtherFee_Two DECIMAL(18,2) NULL,
+    OtherFee_Three DECIMAL(18,2) NULL,
+    OtherFee_Four DECIMAL(18,2) NULL,
+    OtherFee_Five DECIMAL(18,2) NULL,
+    OtherFee_Six DECIMAL(18,2) NULL,
+    OtherFee_Seven DECIMAL(18,2) NULL,
+    OtherFee_Eight DECIMAL(18,2) NULL,
+    OtherFee_Nine DECIMAL(18,2) NULL,
+    OtherFee_Ten DECIMAL(18,2) NULL,
+    OtherFee_Eleven DECIMAL(18,2) NULL
+)
+GO
+
+-- 对账单明细（短驳）
+CREATE TABLE T_Balance_AccountCheckingOrder_DBDetails (
+    AccountCode NVARCHAR(50) NOT NULL,
+    AttemperVehicleCode NVARCHAR(50) NULL,
+    AttemperVehicleDate DATETIME NULL,
+    OperationType NVARCHAR(50) NULL,
+    StartPlaceName NVARCHAR(50) NULL,
+    DispatchingCode NVARCHAR(50) NULL,
+    CarNumber NVARCHAR(50) NULL,
+    Trans_Model NVARCHAR(50) NULL,
+    BusinessCode NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    ShortTranshipUnit NVARCHAR(50) NULL,
+    ShortTranshipLine NVARCHAR(50) NULL,
+    ShortTranCarType NVARCHAR(50) NULL,
+    ShortTranshipCode NVARCHAR(50) NULL,
+    ShortTranshipFee DECIMAL(18,2) NULL,
+    Remark NVARCHAR(50) NULL,
+    ID UNIQUEIDENTIFIER NULL,
+    ShortTranCompanyCode NVARCHAR(50) NULL
+)
+GO
+
+-- ===== 应付操作费用对账单（issue 7） =====
+-- 用户及其下级（GetUserRelation：本人加 T_sysUserRelation_New 中的下级）
+CREATE FUNCTION GetUserRelation (@User_Name NVARCHAR(50))
+RETURNS TABLE
+AS
+RETURN (SELECT User_Name FROM T_sysUserRelation_New WHERE FatherUser_Name = @User_Name UNION SELECT @User_Name)
+GO
+
+-- 应付操作费用对账单-2015（BillType A：T_OperateCostPayAbleInfo，B：T_OperateCostPayAbleInfoCollect，C：T_attemperPayMoneyMain）
+CREATE TABLE T_OperateCostPayAbleBill (
+    BillNO NVARCHAR(30) NOT NULL PRIMARY KEY,
+    TheirRange NVARCHAR(10) NULL,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    PayMoney DECIMAL(18,2) NULL,
+    RepMoney DECIMAL(18,2) NULL,
+    BillMoney DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    Sys_Company_Code NVARCHAR(20) NULL,
+    BillType NVARCHAR(1) NULL
+)
+GO
+
+-- 应付操作费用信息（2015，汇总表）
+CREATE TABLE T_OperateCostPayAbleInfoCollect (
+    BillCode NVARCHAR(30) NOT NULL,
+    SuppCode NVARCHAR(20) NOT NULL,
+    SuppName NVARCHAR(100) NULL,
+    HappenSiteCode NVARCHAR(200) NULL,
+    HappenSite NVARCHAR(200) NULL,
+    HappenTime DATETIME NULL,
+    Remark NVARCHAR(500) NULL,
+    A1_1 DECIMAL(18,2) NULL, A1_2 DECIMAL(18,2) NULL, A1_3 DECIMAL(18,2) NULL, A1_4 DECIMAL(18,2) NULL, A1_5 DECIMAL(18,2) NULL, A2 DECIMAL(18,2) NULL, A3 DECIMAL(18,2) NULL, A4 DECIMAL(18,2) NULL, A5 DECIMAL(18,2) NULL, A6 DECIMAL(18,2) NULL, A7 DECIMAL(18,2) NULL, A8 DECIMAL(18,2) NULL, A9 DECIMAL(18,2) NULL, A10 DECIMAL(18,2) NULL, A11 DECIMAL(18,2) NULL, A12 DECIMAL(18,2) NULL, B1 DECIMAL(18,2) NULL, B2 DECIMAL(18,2) NULL, B3 DECIMAL(18,2) NULL, B4 DECIMAL(18,2) NULL, B5 DECIMAL(18,2) NULL, B6 DECIMAL(18,2) NULL, B7 DECIMAL(18,2) NULL, B8 DECIMAL(18,2) NULL, B9 DECIMAL(18,2) NULL, B10 DECIMAL(18,2) NULL, C1_1 DECIMAL(18,2) NULL, C1_2 DECIMAL(18,2) NULL, C1_3 DECIMAL(18,2) NULL, C1_4 DECIMAL(18,2) NULL, C1_5 DECIMAL(18,2) NULL, C2 DECIMAL(18,2) NULL, D1 DECIMAL(18,2) NULL, D2 DECIMAL(18,2) NULL, D3 DECIMAL(18,2) NULL, D4 DECIMAL(18,2) NULL, D5 DECIMAL(18,2) NULL, D6 DECIMAL(18,2) NULL, D7 DECIMAL(18,2) NULL, D8 DECIMAL(18,2) NULL, D9 DECIMAL(18,2) NULL, D10 DECIMAL(18,2) NULL, D11 DECIMAL(18,2) NULL, D12 DECIMAL(18,2) NULL, E1 DECIMAL(18,2) NULL, E2 DECIMAL(18,2) NULL, E3 DECIMAL(18,2) NULL, E4 DECIMAL(18,2) NULL, E5 DECIMAL(18,2) NULL, E7 DECIMAL(18,2) NULL, E8 DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    TheirRange NVARCHAR(10) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    IsCheck NVARCHAR(1) NULL,
+    Checker NVARCHAR(50) NULL,
+    CheckDate DATETIME NULL,
+    BillNO NVARCHAR(30) NULL
+)
+GO
+
+-- 操作费用录入单主表（2015，汇总表）
+CREATE TABLE T_OperateCostMainCollect_2015 (
+    BillCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    HappenSite NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL
+)
+GO
+
+-- 操作费用录入单的订单（2015，汇总表）
+CREATE TABLE T_OperateCostOrderCollect_2015 (
+    BillCode NVARCHAR(30) NOT NULL,
+    DispatchingCode NVARCHAR(30) NULL,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    OrderCode NVARCHAR(30) NULL,
+    BusinessCode NVARCHAR(30) NULL,
+    ChildCode NVARCHAR(30) NULL
+)
+GO
+
+-- 国内车操作成本（C 类账单的明细）
+CREATE TABLE T_attemperPayMoneyMain (
+    ID INT NOT NULL PRIMARY KEY,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    DispatchingCode NVARCHAR(30) NULL,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    HappenTime DATETIME NULL,
+    HappenSite NVARCHAR(50) NULL,
+    Remark NVARCHAR(500) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    TheirRange NVARCHAR(10) NULL,
+    BillNO NVARCHAR(30) NULL,
+    PriceAccount DECIMAL(18,2) NULL
+)
+GO
+
+-- 国内车操作成本的费用项
+CREATE TABLE T_attemperPayMoneyDetails (
+    RowID INT NOT NULL PRIMARY KEY,
+    ID INT NOT NULL,
+    CostPriceName NVARCHAR(50) NULL,
+    Price DECIMAL(18,2) NULL,
+    PriceCurrency NVARCHAR(10) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    AuditorData DATETIME NULL,
+    Auditor NVARCHAR(50) NULL,
+    PriceRMB DECIMAL(18,2) NULL,
+    Rate DECIMAL(18,4) NULL
+)
+GO
+
+-- 应付操作费用对账单-其它
+CREATE TABLE T_OperateCostOtherPayAbleBill (
+    BillNO NVARCHAR(30) NOT NULL PRIMARY KEY,
+    TheirRange NVARCHAR(10) NULL,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    PayMoney DECIMAL(18,2) NULL,
+    RepMoney DECIMAL(18,2) NULL,
+    BillMoney DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    Sys_Company_Code NVARCHAR(20) NULL,
+    BillType NVARCHAR(1) NULL
+)
+GO
+
+-- 应付操作费用信息（其它：P/V/X/D 各项费用）
+CREATE TABLE T_OperateCostOtherPayAbleInfo (
+    BillCode NVARCHAR(30) NOT NULL,
+    SuppCode NVARCHAR(20) NOT NULL,
+    SuppName NVARCHAR(100) NULL,
+    HappenSiteCode NVARCHAR(200) NULL,
+    HappenSite NVARCHAR(200) NULL,
+    HappenTime DATETIME NULL,
+    Remark NVARCHAR(500) NULL,
+    P1 DECIMAL(18,2) NULL, P2 DECIMAL(18,2) NULL, P3 DECIMAL(18,2) NULL, P4 DECIMAL(18,2) NULL, P5 DECIMAL(18,2) NULL, P6 DECIMAL(18,2) NULL, P7 DECIMAL(18,2) NULL, P8 DECIMAL(18,2) NULL, P9 DECIMAL(18,2) NULL, P10 DECIMAL(18,2) NULL, P11 DECIMAL(18,2) NULL, P12 DECIMAL(18,2) NULL, P13 DECIMAL(18,2) NULL, P14 DECIMAL(18,2) NULL, P15 DECIMAL(18,2) NULL, P16 DECIMAL(18,2) NULL, P17 DECIMAL(18,2) NULL, P18 DECIMAL(18,2) NULL, P19 DECIMAL(18,2) NULL, P20 DECIMAL(18,2) NULL, P21 DECIMAL(18,2) NULL, V1 DECIMAL(18,2) NULL, V2 DECIMAL(18,2) NULL, V3 DECIMAL(18,2) NULL, V4 DECIMAL(18,2) NULL, V5 DECIMAL(18,2) NULL, V6 DECIMAL(18,2) NULL, V7 DECIMAL(18,2) NULL, V8 DECIMAL(18,2) NULL, V9 DECIMAL(18,2) NULL, V10 DECIMAL(18,2) NULL, V11 DECIMAL(18,2) NULL, V12 DECIMAL(18,2) NULL, V13 DECIMAL(18,2) NULL, V14 DECIMAL(18,2) NULL, V15 DECIMAL(18,2) NULL, V16 DECIMAL(18,2) NULL, V17 DECIMAL(18,2) NULL, X1 DECIMAL(18,2) NULL, D1 DECIMAL(18,2) NULL, D2 DECIMAL(18,2) NULL, D3 DECIMAL(18,2) NULL, D4 DECIMAL(18,2) NULL, D5 DECIMAL(18,2) NULL, D6 DECIMAL(18,2) NULL, D7 DECIMAL(18,2) NULL, D8 DECIMAL(18,2) NULL, D9 DECIMAL(18,2) NULL, D10 DECIMAL(18,2) NULL, D11 DECIMAL(18,2) NULL, D12 DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    TheirRange NVARCHAR(10) NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    IsCheck NVARCHAR(1) NULL,
+    Checker NVARCHAR(50) NULL,
+    CheckDate DATETIME NULL,
+    BillNO NVARCHAR(30) NULL
+)
+GO
+
+-- 操作费用录入单主表（其它）
+CREATE TABLE T_OperateCostMain_Other (
+    BillCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    HappenSite NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    Remark NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL
+)
+GO
+
+-- 操作费用录入单的订单（其它）
+CREATE TABLE T_OperateCostOrder_Other (
+    BillCode NVARCHAR(30) NOT NULL,
+    DispatchingCode NVARCHAR(30) NULL,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    OrderCode NVARCHAR(30) NULL,
+    BusinessCode NVARCHAR(30) NULL,
+    ChildCode NVARCHAR(30) NULL
+)
+GO
+
+-- 应付操作费用对账单-2015：审核账单及其明细
+CREATE PROCEDURE P_OperateCostPayAbleBill_Audit @BillNO NVARCHAR(30), @Auditor NVARCHAR(50)
+AS
+BEGIN
+    UPDATE T_OperateCostPayAbleBill SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+    UPDATE T_OperateCostPayAbleInfo SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+    UPDATE T_OperateCostPayAbleInfoCollect SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+    UPDATE T_attemperPayMoneyMain SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+END
+GO
+
+-- 应付操作费用对账单-2015：反审核账单（明细保持已审核，删除账单后可再生成账单）
+CREATE PROCEDURE P_OperateCostPayAbleBill_UnAudit @BillNO NVARCHAR(30), @Auditor NVARCHAR(50)
+AS
+BEGIN
+    UPDATE T_OperateCostPayAbleBill SET IsAuditing = 'N', Auditor = NULL, AuditingDate = NULL WHERE BillNO = @BillNO
+END
+GO
+
+-- 应付操作费用对账单-2015：删除未审核的账单，明细的账单号清空
+CREATE PROCEDURE P_OperateCostPayAbleBill_Delete @BillNO NVARCHAR(30)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM T_OperateCostPayAbleBill WHERE BillNO = @BillNO AND ISNULL(IsAuditing, 'N') = 'Y')
+        RAISERROR('已审核的账单不可删除！', 16, 1)
+    UPDATE T_OperateCostPayAbleInfo SET BillNO = NULL WHERE BillNO = @BillNO
+    UPDATE T_OperateCostPayAbleInfoCollect SET BillNO = NULL WHERE BillNO = @BillNO
+    UPDATE T_attemperPayMoneyMain SET BillNO = NULL WHERE BillNO = @BillNO
+    DELETE FROM T_OperateCostPayAbleBill WHERE BillNO = @BillNO
+END
+GO
+
+-- 应付操作费用对账单-其它：审核账单及其明细
+CREATE PROCEDURE P_OperateCostOtherPayAbleBill_Audit @BillNO NVARCHAR(30), @Auditor NVARCHAR(50)
+AS
+BEGIN
+    UPDATE T_OperateCostOtherPayAbleBill SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+    UPDATE T_OperateCostOtherPayAbleInfo SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+END
+GO
+
+-- 应付操作费用对账单-其它：反审核账单（明细保持已审核，删除账单后可再生成账单）
+CREATE PROCEDURE P_OperateCostOtherPayAbleBill_UnAudit @BillNO NVARCHAR(30), @Auditor NVARCHAR(50)
+AS
+BEGIN
+    UPDATE T_OperateCostOtherPayAbleBill SET IsAuditing = 'N', Auditor = NULL, AuditingDate = NULL WHERE BillNO = @BillNO
+END
+GO
+
+-- 应付操作费用对账单-其它：删除未审核的账单，明细的账单号清空
+CREATE PROCEDURE P_OperateCostOtherPayAbleBill_Delete @BillNO NVARCHAR(30)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM T_OperateCostOtherPayAbleBill WHERE BillNO = @BillNO AND ISNULL(IsAuditing, 'N') = 'Y')
+        RAISERROR('已审核的账单不可删除！', 16, 1)
+    UPDATE T_OperateCostOtherPayAbleInfo SET BillNO = NULL WHERE BillNO = @BillNO
+    DELETE FROM T_OperateCostOtherPayAbleBill WHERE BillNO = @BillNO
+END
+GO
+
+-- 应付操作费用对账单：审核账单及其明细
+CREATE PROCEDURE P_SumOperateCostPayAbleBill_Audit @BillNO NVARCHAR(30), @Auditor NVARCHAR(50)
+AS
+BEGIN
+    UPDATE T_SumOperateCostPayAbleBill SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+    UPDATE T_SumOperateCostPayAbleInfo SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+    UPDATE T_SumOperateCostPayAbleInfoCollect SET IsAuditing = 'Y', Auditor = @Auditor, AuditingDate = GETDATE() WHERE BillNO = @BillNO
+END
+GO
+
+-- 应付操作费用对账单：反审核账单（明细保持已审核，删除账单后可再生成账单）
+CREATE PROCEDURE P_SumOperateCostPayAbleBill_UnAudit @BillNO NVARCHAR(30), @Auditor NVARCHAR(50)
+AS
+BEGIN
+    UPDATE T_SumOperateCostPayAbleBill SET IsAuditing = 'N', Auditor = NULL, AuditingDate = NULL WHERE BillNO = @BillNO
+END
+GO
+
+-- 应付操作费用对账单：删除未审核的账单，明细的账单号清空
+CREATE PROCEDURE P_SumOperateCostPayAbleBill_Delete @BillNO NVARCHAR(30)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM T_SumOperateCostPayAbleBill WHERE BillNO = @BillNO AND ISNULL(IsAuditing, 'N') = 'Y')
+        RAISERROR('已审核的账单不可删除！', 16, 1)
+    UPDATE T_SumOperateCostPayAbleInfo SET BillNO = NULL WHERE BillNO = @BillNO
+    UPDATE T_SumOperateCostPayAbleInfoCollect SET BillNO = NULL WHERE BillNO = @BillNO
+    DELETE FROM T_SumOperateCostPayAbleBill WHERE BillNO = @BillNO
+END
+GO
+
+-- ===== 短驳明细NEW、短驳对账单（issue 9） =====
+-- 短驳登记主表：每个短驳流水号(BillCode)一行；Bill_Code 为短驳对账单号，未生成时为 N
+CREATE TABLE T_ShortTransShipMain (
+    BillCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    SuppCode NVARCHAR(20) NULL,
+    SuppName NVARCHAR(100) NULL,
+    HappenSiteCode NVARCHAR(50) NULL,
+    HappenSite NVARCHAR(50) NULL,
+    HappenTime DATETIME NULL,
+    CarNumber NVARCHAR(20) NULL,
+    CarType NVARCHAR(20) NULL,
+    ShipLine NVARCHAR(100) NULL,
+    Charge DECIMAL(18,2) NULL,
+    LoadGoodsCharge DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    Rate DECIMAL(18,4) NULL,
+    IsOldCar NVARCHAR(1) NULL,
+    Remk NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    IsAuditing NVARCHAR(1) NULL,
+    Auditor NVARCHAR(50) NULL,
+    AuditingDate DATETIME NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    Sys_Company_Code NVARCHAR(20) NULL,
+    Bill_Code NVARCHAR(30) NULL
+)
+GO
+
+-- 短驳登记的派车单/订单
+CREATE TABLE T_ShortTransShipOrder (
+    BillCode NVARCHAR(30) NOT NULL,
+    DispatchingCode NVARCHAR(30) NULL,
+    OrderCode NVARCHAR(30) NULL,
+    BusinessCode NVARCHAR(30) NULL,
+    ChildCode NVARCHAR(30) NULL,
+    TrafficCompanyName NVARCHAR(100) NULL,
+    SumPiece DECIMAL(18,2) NULL,
+    SumGrossWeight DECIMAL(18,2) NULL,
+    SumNetWeight DECIMAL(18,2) NULL,
+    SumGoodsValue DECIMAL(18,2) NULL
+)
+GO
+
+-- 短驳明细（每个短驳流水号的每个派车单一行）
+CREATE VIEW V_ShortTransShipInfo AS
+SELECT m.BillCode, m.SuppCode, m.SuppName, m.HappenSiteCode, m.HappenSite, m.HappenTime, m.CarNumber, m.CarType, m.ShipLine,
+       m.Charge, m.LoadGoodsCharge, m.Currency, m.Rate, m.Charge * m.Rate AS ChargeRMB, m.IsOldCar, m.Remk, m.Recorder, m.RecordDate,
+       m.Modifier, m.ModifyDate, ISNULL(m.IsAuditing, 'N') AS IsAuditing, m.Auditor, m.AuditingDate, m.Operation_Company_Code,
+       m.Sys_Company_Code, ISNULL(m.Bill_Code, 'N') AS Bill_Code,
+       d.DispatchingCode, d.OrderCode, d.BusinessCode, d.ChildCode, d.TrafficCompanyName, d.SumPiece, d.SumGrossWeight, d.SumNetWeight, d.SumGoodsValue,
+       o.SumCarton, o.SumPlate, o.SumVolume, o.SumExpensesWeight, o.CompaniedWithWaybill,
+       v.FirstCarNumber, v.CarTpye, v.ComputeVehicleDate, r.VehicleModel, r.OperationType
+FROM T_ShortTransShipMain m
+LEFT JOIN T_ShortTransShipOrder d ON d.BillCode = m.BillCode
+LEFT JOIN T_orderMain o ON o.OrderCode = d.OrderCode
+LEFT JOIN T_attemperVehicleMain v ON v.DispatchingCode = d.DispatchingCode
+LEFT JOIN T_trafficRegisterVehicleInfo r ON r.DispatchingCode = d.DispatchingCode
+GO
+
+-- 短驳对账单：运费、对冲应收款、其他应扣费用、罚款、应付金额
+CREATE TABLE T_ShortAttemBlanceBill (
+    Bill_Code NVARCHAR(30) NOT NULL PRIMARY KEY,
+    Bill_Year INT NULL,
+    Bill_Month INT NULL,
+    Bill_Index INT NULL,
+    Bill_BalanceCustCode NVARCHAR(20) NULL,
+    Bill_BalanceCust NVARCHAR(100) NULL,
+    Bill_TransCharge DECIMAL(18,2) NULL,
+    RecAppMony DECIMAL(18,2) NULL,
+    OtherDeductedFee DECIMAL(18,2) NULL,
+    AmerceMony DECIMAL(18,2) NULL,
+    Bill_Money DECIMAL(18,2) NULL,
+    Bill_Currency NVARCHAR(10) NULL,
+    Bill_Remk NVARCHAR(500) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    WayB_Audit NVARCHAR(1) NULL,
+    WayB_AuditingMan NVARCHAR(50) NULL,
+    WayB_AuditingDate DATETIME NULL
+)
+GO
+
+-- 运输公司档案
+CREATE TABLE T_transCompany_Info (
+    Company_Code NVARCHAR(20) NOT NULL PRIMARY KEY,
+    Company_Short NVARCHAR(50) NULL,
+    Company_Name NVARCHAR(100) NULL
+)
+GO
+
+-- 派车单的运输公司
+ALTER TABLE T_attemperVehicleMain ADD TransportCompanyCode NVARCHAR(20) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TransportCompanyName NVARCHAR(100) NULL
+GO
+
+-- 派车单的附加费（自有短驳费转入自有车应付）
+CREATE TABLE T_attemperVehicleAdditiveCharge (
+    DispatchingCode NVARCHAR(30) NOT NULL,
+    ChargeName NVARCHAR(50) NULL,
+    Charge DECIMAL(18,2) NULL,
+    Currency NVARCHAR(10) NULL,
+    BillRate DECIMAL(18,4) NULL,
+    ChargeRMB DECIMAL(18,2) NULL,
+    ComputeVehicleDate DATETIME NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL
+)
+GO
+
+-- 自有短驳费转入派车单的附加费
+CREATE PROCEDURE P_DuanBoAdditiveCharge @DispatchingCode NVARCHAR(30), @OptCompany_Code NVARCHAR(20), @Recorder NVARCHAR(50),
+    @Currency NVARCHAR(10), @BillRate DECIMAL(18,4), @Charge DECIMAL(18,2), @ComputeVehicleDate DATETIME
+AS
+BEGIN
+    INSERT INTO T_attemperVehicleAdditiveCharge (DispatchingCode, ChargeName, Charge, Currency, BillRate, ChargeRMB, ComputeVehicleDate, Operation_Company_Code, Recorder, RecordDate)
+    VALUES (@DispatchingCode, N'短驳费', @Charge, @Currency, @BillRate, @Charge * @BillRate, @ComputeVehicleDate, @OptCompany_Code, @Recorder, GETDATE())
+END
 GO

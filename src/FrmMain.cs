@@ -12,6 +12,9 @@ namespace DrateZo
         {
             InitializeComponent();
             AddScreen("应付金额汇总", () => new FrmSumOperateCostPayAbleInfo());
+            AddScreen("应付操作费用对账单-2015", () => new FrmOperateCostPayAbleBill());
+            AddScreen("应付操作费用对账单-其它", () => new FrmOperateCostOtherPayAbleBill());
+            AddScreen("应付操作费用对账单", () => new FrmSumOperateCostPayAbleBill());
             AddScreen("应付金额汇总（汇总表）", () => new FrmSumOperateCostPayAbleInfoNew());
             AddScreen("运单信息", () => new FrmWayBInfo());
             AddScreen("操作费报批", () => new FrmOperationCost());
@@ -22,6 +25,10 @@ namespace DrateZo
             AddScreen("快递应收账单查询", () => new FrmExpressReceivableInfo());
             AddScreen("应收仓租", () => new FrmStrock_PayableInfoFollow());
             AddScreen("服务供应商档案编辑", () => { FrmServerSupplierEdit.editStatic = "新增"; return new FrmServerSupplierEdit(); });
+            AddScreen("订单付款信息", () => new FrmSelectOrderPayMoney());
+            AddScreen("操作成本(按港车)", () => new FrmBalanceInfoToExcel_OperationCostAll_Hks());
+            AddScreen("导出每日操作表（转关）", () => new FrmBalanceInfoToExcel_OperationEveryday());
+            AddScreen("短驳明细信息", () => new FrmBalanceInfoToExcel_ShortFeeInfo());
         }
 
         /// <summary>

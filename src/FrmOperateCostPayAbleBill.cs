@@ -11,8 +11,6 @@ using UI.ClientPublic;
 using UI.PublicControl;
 using UI.WebClient;
 using DevExpress.XtraEditors.Repository;
-using UI.ClientWebMethod;
-using Aspose.Cells.Charts;
 using System.Diagnostics;
 using Aspose.Cells;
 using System.IO;

@@ -82,5 +82,96 @@ namespace BlanceWebServiceHost
             return new DALStockBillDetails().UpdateUpdateStockBillDetail(ds.Tables["T_StockBillDetails"]);
         }
         #endregion
+
+        #region 操作成本导出
+        public DataSet SelectBalanceToExcelOperationCostScatter(SelectPaginationParameter parameter)
+        {
+            return new DALBalanceToExcelOperationCost().SelectBalanceToExcelOperationCostScatter(parameter);
+        }
+
+        public DataSet SelectBaseBalanceSubject(InputSelectParameter parameter)
+        {
+            return new DALBalanceToExcelOperationCost().SelectBaseBalanceSubject(parameter);
+        }
+
+        public DataSet SelectBaseBalanceSubjectBalanceItemNew(InputSelectParameter parameter)
+        {
+            return new DALBalanceToExcelOperationCost().SelectBaseBalanceSubjectBalanceItemNew(parameter);
+        }
+
+        public DataSet SelectBalanceToExcelOperationCostAll_Hks(SelectPaginationParameter parameter)
+        {
+            return new DALBalanceToExcelOperationCost().SelectBalanceToExcelOperationCostAll_Hks(parameter);
+        }
+
+        public DataSet SelectBalanceToExcelOperationCostAll(SelectPaginationParameter parameter)
+        {
+            return new DALBalanceToExcelOperationCost().SelectBalanceToExcelOperationCostAll(parameter);
+        }
+
+        public bool IsAuditing(string ID, string IsAuditing, string Auditor)
+        {
+            return new DALBalanceToExcelOperationCost().IsAuditing(ID, IsAuditing, Auditor);
+        }
+
+        public DataSet SelectOperationEveryday(SelectPaginationParameter parameter)
+        {
+            return new DALBalanceToExcelOperationCost().SelectOperationEveryday(parameter);
+        }
+
+        public DataSet SelectBalanceToExcelOperationCostScatter_short(SelectPaginationParameter parameter)
+        {
+            return new DALBalanceToExcelOperationCost().SelectBalanceToExcelOperationCostScatter_short(parameter);
+        }
+        #endregion
+
+        #region 对账单生成、短驳费修改
+        public DataSet UpdateAccountCheckingOrder(RpcParameter Parameter)
+        {
+            return new BBalanceAccountCheckingOrder().UpdateAccountCheckingOrder(Parameter);
+        }
+
+        public DataSet UpdateShortTranFee(RpcParameter Parameter)
+        {
+            return new BBalanceAccountCheckingOrder().UpdateShortTranFee(Parameter);
+        }
+        #endregion
+
+        #region 短驳明细NEW、短驳对账单
+        public DataSet SelectBalanceToExcelOperationCostScatter_short_NEW(SelectPaginationParameter parameter)
+        {
+            return new DALBalanceToExcelOperationCost_NEW().SelectBalanceToExcelOperationCostScatter_short_NEW(parameter);
+        }
+
+        public bool UpdateShortTransCharge(string BillCode, decimal Charge, string Remk)
+        {
+            return new DALBalanceToExcelOperationCost_NEW().UpdateShortTransCharge(BillCode, Charge, Remk);
+        }
+
+        public DataSet UpdateShortAttemBlanceBill(RpcParameter Parameter)
+        {
+            return new DALBalanceToExcelOperationCost_NEW().UpdateShortAttemBlanceBill(Parameter);
+        }
+
+        public DataSet Select_ShortAttemBlanceBill(SelectPaginationParameter param)
+        {
+            return new DALBalanceToExcelOperationCost_NEW().Select_ShortAttemBlanceBill(param);
+        }
+
+        public DataSet CheckShortAttemBlanceBill(DataSet ds)
+        {
+            return new DALBalanceToExcelOperationCost_NEW().CheckShortAttemBlanceBill(ds);
+        }
+
+        public void SupplementShortAttemBlanceBill(DataSet ds)
+        {
+            new DALBalanceToExcelOperationCost_NEW().SupplementShortAttemBlanceBill(ds);
+        }
+
+        public bool UpdateShortTransDetails(string BillCode, string Bill_Code, decimal Charge)
+        {
+            return new DALBalanceToExcelOperationCost_NEW().UpdateShortTransDetails(BillCode, Bill_Code, Charge);
+        }
+        #endregion
     }
 }

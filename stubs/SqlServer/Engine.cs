@@ -253,7 +253,7 @@ namespace SqlServerStandIn
             foreach (string sql in translator.Translate(s))
             {
                 var ps = Bind(sql);
-                if (TSql.Tokenize(sql)[0].IsAny("SELECT", "(", "VALUES"))
+                if (TSql.Tokenize(sql)[0].IsAny("SELECT", "(", "VALUES", "WITH"))
                 {
                     Results.Add(Query(sql, ps));
                     continue;

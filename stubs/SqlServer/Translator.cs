@@ -98,6 +98,7 @@ namespace SqlServerStandIn
                     case "getdate":
                         t.RemoveRange(i, close - i + 1);
                         t.InsertRange(i, new[] { Tok.W("strftime"), Tok.Op("("), Tok.Str("%Y-%m-%d %H:%M:%f"), Tok.Op(","), Tok.Str("now"), Tok.Op(","), Tok.Str("localtime"), Tok.Op(")") });
+                        if (i > 0 && t[i - 1].Is("DEFAULT")) { t.Insert(i + 8, Tok.Op(")")); t.Insert(i, Tok.Op("(")); }
                         break;
                     case "datediff":
                     case "dateadd":
@@ -144,10 +145,14 @@ namespace SqlServerStandIn
                 {
                     int last = t[p + 1].Is("(") ? TSql.Match(t, p + 1) : p + 1;
                     var limit = t.GetRange(p + 1, last - p);
-                    t.RemoveRange(p, last - p + 1);
+                    bool percent = last + 1 < t.Count && t[last + 1].Is("PERCENT");
+                    t.RemoveRange(p, last - p + (percent ? 2 : 1));
                     TSql.SelectEnds(t, s, out listEnd, out scopeEnd);
-                    t.Insert(scopeEnd, Tok.W("LIMIT"));
-                    t.InsertRange(scopeEnd + 1, limit);
+                    if (!percent)
+                    {
+                        t.Insert(scopeEnd, Tok.W("LIMIT"));
+                        t.InsertRange(scopeEnd + 1, limit);
+                    }
                 }
                 TSql.SelectEnds(t, s, out listEnd, out scopeEnd);
                 // alias = expr  ->  expr AS alias
