@@ -1709,3 +1709,723 @@ BEGIN
     VALUES (@DispatchingCode, N'短驳费', @Charge, @Currency, @BillRate, @Charge * @BillRate, @ComputeVehicleDate, @OptCompany_Code, @Recorder, GETDATE())
 END
 GO
+
+-- ===== 香港发票、运费更新（issue 11） =====
+-- 香港发票主表（InvoiceMode：N 普通、O 旧版、C 现金；IsCheck：Y 已审核）
+CREATE TABLE T_Balance_InvoiceHK (
+    SystemID NVARCHAR(50) NOT NULL PRIMARY KEY,
+    InvoiceCode NVARCHAR(50) NULL,
+    InvoiceDate DATETIME NULL,
+    TheirRange DATETIME NULL,
+    CustCode NVARCHAR(20) NULL,
+    CustName NVARCHAR(100) NULL,
+    TotalMoney DECIMAL(18,2) NULL,
+    Currency_Sign NVARCHAR(10) NULL,
+    EngMoney NVARCHAR(200) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    InvoiceMode NVARCHAR(1) NULL,
+    Remark NVARCHAR(200) NULL,
+    OtherRemark NVARCHAR(200) NULL,
+    IsCheck NVARCHAR(1) NULL,
+    Checker NVARCHAR(50) NULL,
+    CheckDate DATETIME NULL,
+    BK_WB_NO NVARCHAR(50) NULL,
+    ShipperName NVARCHAR(100) NULL,
+    ConsigneeName NVARCHAR(100) NULL,
+    PlateAndCarton NVARCHAR(100) NULL
+)
+GO
+
+-- 香港发票明细
+CREATE TABLE T_Balance_InvoiceHK_Details (
+    SystemID NVARCHAR(50) NOT NULL,
+    SerialNo INT NOT NULL,
+    ItemName NVARCHAR(200) NULL,
+    Quantity DECIMAL(18,2) NULL,
+    Unit NVARCHAR(20) NULL,
+    UnitPrice DECIMAL(18,2) NULL,
+    Amount DECIMAL(18,2) NULL,
+    Remark NVARCHAR(200) NULL
+)
+GO
+
+-- 香港发票打印信息（汇率、开户银行、账号）
+CREATE TABLE T_Balance_InvoiceHK_PrintInfo (
+    SystemID NVARCHAR(50) NOT NULL PRIMARY KEY,
+    InvoiceCode NVARCHAR(50) NULL,
+    ExchangeRate NVARCHAR(50) NULL,
+    OtherExchangeRate NVARCHAR(50) NULL,
+    BankOfDeposit NVARCHAR(100) NULL,
+    BankOfDeposit_Eng NVARCHAR(100) NULL,
+    AccountName NVARCHAR(100) NULL,
+    AccountName_Eng NVARCHAR(100) NULL,
+    HKDAccount NVARCHAR(50) NULL,
+    USDAccount NVARCHAR(50) NULL
+)
+GO
+
+-- 发票号码池（IType：O 旧版、N 新版、C 现金；IsUse：A 可用、B 已用）
+CREATE TABLE T_Balance_InvoiceInfo (
+    InvoiceCode NVARCHAR(50) NOT NULL,
+    IType NVARCHAR(1) NOT NULL,
+    IsUse NVARCHAR(1) NULL,
+    AreaID NVARCHAR(50) NULL
+)
+GO
+
+-- 发票号段（新增号段时号码加入号码池）
+CREATE TABLE T_Balance_InvoiceCodeArea (
+    AreaID NVARCHAR(50) NOT NULL PRIMARY KEY,
+    IType NVARCHAR(1) NULL,
+    StartCode NVARCHAR(50) NULL,
+    EndCode NVARCHAR(50) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL
+)
+GO
+
+-- 发票资料信息的分页视图
+CREATE VIEW V_Balance_InvoiceHK AS
+SELECT SystemID, InvoiceCode, InvoiceDate, TheirRange, CustCode, CustName, TotalMoney, Currency_Sign, EngMoney, Recorder, RecordDate,
+    Modifier, ModifyDate, Operation_Company_Code, InvoiceMode, Remark, OtherRemark, IsCheck, Checker, CheckDate, BK_WB_NO
+FROM T_Balance_InvoiceHK
+GO
+
+-- 客户档案的业务员
+ALTER TABLE T_custExisting ADD Main_Business_Man NVARCHAR(50) NULL
+GO
+
+-- ===== 运输应付对账单、出车借款 =====
+-- 派车单上对账单用到的列（车次费用、线路、车主、对账单号与折算结果）
+ALTER TABLE T_attemperVehicleMain ADD beginCity NVARCHAR(50) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD StartPlaceName NVARCHAR(100) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TransferPlaceName NVARCHAR(100) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD endcity NVARCHAR(50) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD EndPlaceName NVARCHAR(100) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD Currency NVARCHAR(10) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD SettlementType NVARCHAR(20) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TranOwner NVARCHAR(50) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD VehicleManageType NVARCHAR(20) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD AttemperType NVARCHAR(20) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TransCharge DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TransAdditiveCharge DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TransAdditiveReason NVARCHAR(200) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TransUnusualCharge DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TransUnusualReason NVARCHAR(200) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD BalaceTransCharge DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD DriverAnotherCharge DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD DriverLoanCharge DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD DriverLoanRate DECIMAL(18,4) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD LoanShouXuFei DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD TollFee DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD RealignFee DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD NightFee DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD OverweightFee DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD ShortFee DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD OtherFee DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD OperationTotalValue DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD OtherTransFee DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD OutputValue DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD BillRate DECIMAL(18,4) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD BillCurrecy NVARCHAR(10) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD WayB_AccountMan NVARCHAR(50) NULL
+GO
+ALTER TABLE T_attemperVehicleMain ADD Bill_Code NVARCHAR(30) NULL
+GO
+
+-- 派车单的附加费：对账单按 ID 写回折算结果和对账单号
+ALTER TABLE T_attemperVehicleAdditiveCharge ADD ID INT NULL
+GO
+ALTER TABLE T_attemperVehicleAdditiveCharge ADD AttemperVehicleCode NVARCHAR(30) NULL
+GO
+ALTER TABLE T_attemperVehicleAdditiveCharge ADD FreeMoney DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleAdditiveCharge ADD BillCurrecy NVARCHAR(10) NULL
+GO
+ALTER TABLE T_attemperVehicleAdditiveCharge ADD BillCharge DECIMAL(18,2) NULL
+GO
+ALTER TABLE T_attemperVehicleAdditiveCharge ADD Bill_Code NVARCHAR(30) NULL
+GO
+
+-- 派车单的特殊费用
+CREATE TABLE T_attemperVehicleUnusual (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    Currency NVARCHAR(10) NULL,
+    TransCharge DECIMAL(18,2) NULL,
+    BillRate DECIMAL(18,4) NULL,
+    BillCurrecy NVARCHAR(10) NULL,
+    BillCharge DECIMAL(18,2) NULL,
+    Bill_Code NVARCHAR(30) NULL
+)
+GO
+
+-- 司机的其他费用
+CREATE TABLE T_attemperDriverAnotherCharge (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    Currency NVARCHAR(10) NULL,
+    FreeMoney DECIMAL(18,2) NULL,
+    BillRate DECIMAL(18,4) NULL,
+    BillCurrecy NVARCHAR(10) NULL,
+    BillCharge DECIMAL(18,2) NULL,
+    Bill_Code NVARCHAR(30) NULL
+)
+GO
+
+-- 车主管理费明细（按月 TermDate、车号 CarNumber；Subject_Code 232 保险 233 补助 253 其他 252 油卡 220 信息费 230 管理费）
+CREATE TABLE T_Balance_CancelAfterCerification_CreditFeeDetails (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AttemperVehicleCode NVARCHAR(30) NULL,
+    CarNumber NVARCHAR(20) NULL,
+    TermDate DATETIME NULL,
+    Subject_Code NVARCHAR(10) NULL,
+    Remark NVARCHAR(200) NULL,
+    Price DECIMAL(18,2) NULL,
+    PriceCurrency NVARCHAR(10) NULL,
+    BillRate DECIMAL(18,4) NULL,
+    BillCurrecy NVARCHAR(10) NULL,
+    BillCharge DECIMAL(18,2) NULL,
+    Bill_Code NVARCHAR(30) NULL
+)
+GO
+
+-- 币别
+CREATE TABLE T_baseBalance_CurrencyType (
+    Currency_Sign NVARCHAR(10) NOT NULL PRIMARY KEY,
+    Currency_Type_Name NVARCHAR(20) NULL
+)
+GO
+
+-- 月汇率（Rate_Date 为 yyyy-MM）：1 Contract_Currency = Exchange_Rate Balance_Currency
+CREATE TABLE T_baseBalanceExchange_Rate (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Rate_Date NVARCHAR(7) NULL,
+    Contract_Currency NVARCHAR(10) NULL,
+    Balance_Currency NVARCHAR(10) NULL,
+    Exchange_Rate DECIMAL(18,4) NULL
+)
+GO
+
+-- 运输应付对账单
+CREATE TABLE T_AttemBlanceBill (
+    Bill_Code NVARCHAR(30) NOT NULL PRIMARY KEY,
+    Bill_Year NVARCHAR(4) NULL,
+    Bill_Month NVARCHAR(2) NULL,
+    Bill_Index NVARCHAR(2) NULL,
+    Bill_Type NVARCHAR(20) NULL,
+    PrintType NVARCHAR(2) NULL,
+    Bill_BalanceCustCode NVARCHAR(20) NULL,
+    Bill_BalanceCust NVARCHAR(100) NULL,
+    Bill_Settlement NVARCHAR(20) NULL,
+    Bill_Currency NVARCHAR(10) NULL,
+    Bill_TransCharge DECIMAL(18,2) NULL,
+    Bill_TransAdditiveCharge DECIMAL(18,2) NULL,
+    Bill_TransUnusualCharge DECIMAL(18,2) NULL,
+    Bill_DriverAnotherCharge DECIMAL(18,2) NULL,
+    Bill_DriverLoanCharge DECIMAL(18,2) NULL,
+    Bill_ManagerCharge DECIMAL(18,2) NULL,
+    Bill_Money DECIMAL(18,2) NULL,
+    Bill_Check_Money DECIMAL(18,2) NULL,
+    Bill_Remk NVARCHAR(500) NULL,
+    ValueSum DECIMAL(18,2) NULL,
+    AppCheckMoney DECIMAL(18,2) NULL,
+    SafetyMoney DECIMAL(18,2) NULL,
+    ReclaimedMoney DECIMAL(18,2) NULL,
+    AppWriteoffMoney DECIMAL(18,2) NULL,
+    TaxOfSafety DECIMAL(18,2) NULL,
+    TaxOfMoneySum DECIMAL(18,2) NULL,
+    TaxOfMoney DECIMAL(18,2) NULL,
+    AppPickMoney DECIMAL(18,2) NULL,
+    OtherItmMoney DECIMAL(18,2) NULL,
+    OtherItmRemk NVARCHAR(200) NULL,
+    OilCardMony DECIMAL(18,2) NULL,
+    GprsUseMony DECIMAL(18,2) NULL,
+    ManageMony DECIMAL(18,2) NULL,
+    OtherDeductedFee DECIMAL(18,2) NULL,
+    RecAppMoney DECIMAL(18,2) NULL,
+    AmerceMoney DECIMAL(18,2) NULL,
+    RecMoneyRemark NVARCHAR(200) NULL,
+    CommissionsRemark NVARCHAR(200) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    IsCheck NVARCHAR(1) NULL,
+    CheckMan NVARCHAR(50) NULL,
+    CheckDate DATETIME NULL
+)
+GO
+
+-- 自有车提成对账单
+CREATE TABLE T_Commission_Sum (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bill_Code NVARCHAR(30) NULL,
+    PaymentCompany NVARCHAR(100) NULL,
+    ResponsibleKnotFee NVARCHAR(50) NULL,
+    CarNum NVARCHAR(20) NULL,
+    CarType NVARCHAR(20) NULL,
+    AccountCarMaster NVARCHAR(50) NULL,
+    AttributionDate NVARCHAR(7) NULL,
+    YingfaCommission DECIMAL(18,2) NULL,
+    Pension DECIMAL(18,2) NULL,
+    ShouldTaxValue DECIMAL(18,2) NULL,
+    PersonalTax DECIMAL(18,2) NULL,
+    ActualCommission DECIMAL(18,2) NULL,
+    OtherValue DECIMAL(18,2) NULL,
+    Notes NVARCHAR(200) NULL,
+    CarKind NVARCHAR(20) NULL
+)
+GO
+
+-- 自有车报销对账单
+CREATE TABLE T_MeetClearing_Sum (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bill_Code NVARCHAR(30) NULL,
+    PaymentCompany NVARCHAR(100) NULL,
+    BillOwner NVARCHAR(50) NULL,
+    ResponsibleKnotFee NVARCHAR(50) NULL,
+    CarNum NVARCHAR(20) NULL,
+    CarType NVARCHAR(20) NULL,
+    AttributionDate NVARCHAR(7) NULL,
+    BusinessValue DECIMAL(18,2) NULL,
+    YingfaCommission DECIMAL(18,2) NULL,
+    Pension DECIMAL(18,2) NULL,
+    ShouldTaxValue DECIMAL(18,2) NULL,
+    PersonalTax DECIMAL(18,2) NULL,
+    OtherValue DECIMAL(18,2) NULL,
+    ActualCommission DECIMAL(18,2) NULL,
+    MeetReimbursement DECIMAL(18,2) NULL,
+    ChargebackValue DECIMAL(18,2) NULL,
+    chargeBackvalue_one DECIMAL(18,2) NULL,
+    ActualReimbursement DECIMAL(18,2) NULL,
+    OtherItmMoney DECIMAL(18,2) NULL,
+    OilCardMony DECIMAL(18,2) NULL,
+    GprsUseMony DECIMAL(18,2) NULL,
+    ManageMony DECIMAL(18,2) NULL,
+    CarKind NVARCHAR(20) NULL
+)
+GO
+
+-- 自有车实体账单及其明细、扣款计算、报销计算
+CREATE TABLE T_BalanceCarValueAffirm (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bill_Code NVARCHAR(30) NULL,
+    ResponsiblePerson NVARCHAR(50) NULL,
+    FirstCarNumber NVARCHAR(20) NULL,
+    SecondCarNumber NVARCHAR(20) NULL,
+    CarType NVARCHAR(20) NULL,
+    HaveDate DATETIME NULL,
+    PayCalculationNetAmount DECIMAL(18,2) NULL,
+    RealPayCalculationNetAmount DECIMAL(18,2) NULL,
+    CheckOffFee DECIMAL(18,2) NULL,
+    AccountCode NVARCHAR(30) NULL
+)
+GO
+
+CREATE TABLE T_BalanceCarValueAffirm_Details (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bill_Code NVARCHAR(30) NULL,
+    DispatchingCode NVARCHAR(30) NULL,
+    ComputeVehicleDate DATETIME NULL,
+    TransferPlaceName NVARCHAR(100) NULL,
+    StartPlaceName NVARCHAR(100) NULL,
+    EndPlaceName NVARCHAR(100) NULL,
+    FinishDate DATETIME NULL,
+    ReturnType NVARCHAR(20) NULL,
+    TransFee DECIMAL(18,2) NULL,
+    TollFee DECIMAL(18,2) NULL,
+    RealignFee DECIMAL(18,2) NULL,
+    NightFee DECIMAL(18,2) NULL,
+    OverweightFee DECIMAL(18,2) NULL,
+    ShortFee DECIMAL(18,2) NULL,
+    OtherFee DECIMAL(18,2) NULL,
+    DriverAnotherCharge DECIMAL(18,2) NULL,
+    OperationTotalValue DECIMAL(18,2) NULL,
+    OtherTransFee DECIMAL(18,2) NULL,
+    RideLoanFee DECIMAL(18,2) NULL,
+    BalanceTransFee DECIMAL(18,2) NULL
+)
+GO
+
+CREATE TABLE T_Balance_DeductCalculation (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bill_Code NVARCHAR(30) NULL,
+    MonthOperationValue DECIMAL(18,2) NULL,
+    PayDeduct DECIMAL(18,2) NULL,
+    BalanceOutSocial DECIMAL(18,2) NULL,
+    LeviableIncome DECIMAL(18,2) NULL,
+    PersonalIncome DECIMAL(18,2) NULL,
+    OtherPayFee DECIMAL(18,2) NULL,
+    RealPayDeduct DECIMAL(18,2) NULL
+)
+GO
+
+CREATE TABLE T_BalanceReimburseCalculation (
+    ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bill_Code NVARCHAR(30) NULL,
+    PayCalculationFee DECIMAL(18,2) NULL,
+    RideLoanFee DECIMAL(18,2) NULL,
+    ConcurFee DECIMAL(18,2) NULL,
+    PayCalculationNetAmount DECIMAL(18,2) NULL
+)
+GO
+
+-- 个人所得税税率表：应税收入在 (LowerLimit, UpperLimit] 内时，税额 = 应税收入 × TaxRate − QuickDeduction
+CREATE TABLE T_basePersonalIncomeTax (
+    LowerLimit DECIMAL(18,2) NOT NULL PRIMARY KEY,
+    UpperLimit DECIMAL(18,2) NULL,
+    TaxRate DECIMAL(18,4) NOT NULL,
+    QuickDeduction DECIMAL(18,2) NOT NULL
+)
+GO
+
+-- 运输公司的结算公司（应付对账单导出抬头）
+ALTER TABLE T_transCompany_Info ADD BalanceCompany_Code NVARCHAR(20) NULL
+GO
+
+-- 出车借款申请（每个派车单一笔）
+CREATE TABLE T_transVehicle_Out_Money (
+    DispatchingCode NVARCHAR(30) NOT NULL PRIMARY KEY,
+    RegisterDate DATETIME NULL,
+    Disp_TransModel NVARCHAR(20) NULL,
+    ComputeVehicleDate DATETIME NULL,
+    StartPlaceName NVARCHAR(100) NULL,
+    TransferPlaceName NVARCHAR(100) NULL,
+    EndPlaceName NVARCHAR(100) NULL,
+    TrafficCompanyName NVARCHAR(100) NULL,
+    FirstCarNumber NVARCHAR(20) NULL,
+    SecondCarNumber NVARCHAR(20) NULL,
+    Trans_Model NVARCHAR(20) NULL,
+    Driver NVARCHAR(50) NULL,
+    DriverMaster NVARCHAR(50) NULL,
+    Vehicle_Manage_Type NVARCHAR(20) NULL,
+    LoanFee DECIMAL(18,2) NULL,
+    LoanFeeDate DATETIME NULL,
+    DriverLoanReason NVARCHAR(200) NULL,
+    VehicleRemark NVARCHAR(200) NULL,
+    LoanFeeAuditor NVARCHAR(1) NULL,
+    LoanFeeAuditingDate DATETIME NULL,
+    LoanFeeAuditor_ren NVARCHAR(50) NULL
+)
+GO
+
+-- 出车借款审批的查询视图
+CREATE VIEW V_transVehicle_Out_Money AS
+SELECT DispatchingCode, RegisterDate, Disp_TransModel, ComputeVehicleDate, StartPlaceName, TransferPlaceName, EndPlaceName, TrafficCompanyName,
+       FirstCarNumber, SecondCarNumber, Trans_Model, Driver, DriverMaster, Vehicle_Manage_Type, LoanFee, LoanFeeDate, DriverLoanReason, VehicleRemark,
+       LoanFeeAuditor, LoanFeeAuditingDate, LoanFeeAuditor_ren
+FROM T_transVehicle_Out_Money
+GO
+
+-- ===== 应收/应付信息跟进（issue 10） =====
+-- 应收信息跟进：每个客户每个所属期间一笔应收；SumMoney/GatheringDate/IsAllback 由收款明细汇总
+CREATE TABLE T_Balance_ReceivableInfoFollow (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustCode NVARCHAR(20) NULL,
+    CustName NVARCHAR(100) NULL,
+    CustFinanceState NVARCHAR(1) NULL,
+    TheirRange DATETIME NULL,
+    MonthBalanceType NVARCHAR(20) NULL,
+    EndBillDay INT NULL,
+    OperationArea NVARCHAR(50) NULL,
+    SalesMan NVARCHAR(50) NULL,
+    SalesManCode NVARCHAR(50) NULL,
+    OperationType NVARCHAR(50) NULL,
+    OperationTypeCode NVARCHAR(20) NULL,
+    SendDate DATETIME NULL,
+    ConfirmDate DATETIME NULL,
+    Weight DECIMAL(18,3) NULL,
+    AmountReceivable DECIMAL(18,2) NULL,
+    CurrencyType NVARCHAR(10) NULL,
+    InvoiceCode NVARCHAR(50) NULL,
+    MakeInvoceDate DATETIME NULL,
+    MakeInvoiceCompany NVARCHAR(100) NULL,
+    FaPiaoTaiTou NVARCHAR(100) NULL,
+    FaPiaoLeiXing NVARCHAR(20) NULL,
+    BillingStaff NVARCHAR(50) NULL,
+    FollowInfo NVARCHAR(500) NULL,
+    MarketFollowInfo NVARCHAR(500) NULL,
+    Remark NVARCHAR(500) NULL,
+    OverdueLevel NVARCHAR(100) NULL,
+    IsProblemCust NVARCHAR(1) NULL,
+    IsCancel NVARCHAR(1) NULL,
+    SumMoney DECIMAL(18,2) NULL,
+    GatheringDate DATETIME NULL,
+    IsAllback NVARCHAR(1) NULL,
+    DeductScale DECIMAL(18,4) NULL,
+    CommissionDate DATETIME NULL,
+    IsCommission NVARCHAR(1) NULL,
+    CheckState NVARCHAR(1) NULL,
+    TermOfPayment DATETIME NULL,
+    TermDays INT NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL
+)
+GO
+
+-- 应收收款明细（FatherRowID 指向 T_Balance_ReceivableInfoFollow.RowID）
+CREATE TABLE T_Balance_ReceivableInfo (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FatherRowID INT NOT NULL,
+    ReceivedMoney DECIMAL(18,2) NULL,
+    CurrencyType NVARCHAR(10) NULL,
+    GatheringDate DATETIME NULL,
+    IsAllback NVARCHAR(1) NULL,
+    Recver NVARCHAR(50) NULL,
+    Remark NVARCHAR(500) NULL
+)
+GO
+
+-- 应收跟进查询视图（列表、编辑、导出共用同一列集）
+CREATE VIEW V_BalanceReceivableFollowInfo_New AS
+SELECT f.*, f.CustCode AS Cust_Code, f.SumMoney AS ReceivedMoney
+FROM T_Balance_ReceivableInfoFollow f
+GO
+
+CREATE VIEW V_BalanceReceivableFollowInfo_171123 AS
+SELECT * FROM V_BalanceReceivableFollowInfo_New
+GO
+
+CREATE VIEW V_BalanceReceivableFollowInfo_Export AS
+SELECT * FROM V_BalanceReceivableFollowInfo_New
+GO
+
+-- 销售人员提成：已全额回收且计提成的应收，提成 = 实收 × 提成比例
+CREATE VIEW V_BalanceSaleManDeductInfo AS
+SELECT f.RowID, f.SalesMan, f.CustCode AS Cust_Code, f.CustName, f.OperationArea, f.TheirRange, f.CurrencyType, f.AmountReceivable,
+       f.SumMoney AS ReceivedMoney, f.GatheringDate, f.DeductScale, f.SumMoney * f.DeductScale AS DeductMoney
+FROM T_Balance_ReceivableInfoFollow f
+WHERE f.IsAllback = 'Y' AND f.IsCommission = 'Y' AND ISNULL(f.IsCancel, 'N') = 'N'
+GO
+
+-- 结算业务类型
+CREATE TABLE T_baseBalanceSevice_Type (
+    SeviceTypeCode NVARCHAR(20) NOT NULL PRIMARY KEY,
+    SeviceTypeName NVARCHAR(50) NULL
+)
+GO
+
+-- 系统用户（业务员：IsSalesMan='Y'，未停用：UserDelState<>'N'）
+CREATE TABLE T_sysUser (
+    User_Name NVARCHAR(50) NOT NULL PRIMARY KEY,
+    Employee_Name NVARCHAR(50) NULL,
+    IsSalesMan NVARCHAR(1) NULL,
+    UserDelState NVARCHAR(1) NULL
+)
+GO
+
+-- 客户的结算/业务资料（应收跟进新增时带出）
+ALTER TABLE T_custExisting ADD MainBusinessUserName NVARCHAR(50) NULL
+GO
+ALTER TABLE T_custExisting ADD Cust_Area NVARCHAR(50) NULL
+GO
+ALTER TABLE T_custExisting ADD Business_Check NVARCHAR(20) NULL
+GO
+ALTER TABLE T_custExisting ADD DeductScale DECIMAL(18,4) NULL
+GO
+ALTER TABLE T_custExisting ADD CommissionDate DATETIME NULL
+GO
+ALTER TABLE T_custExisting ADD IsCommission NVARCHAR(1) NULL
+GO
+ALTER TABLE T_custExisting ADD Cust_State NVARCHAR(20) NULL
+GO
+ALTER TABLE T_sysUseCompany_Child ADD Parent_Company_Code NVARCHAR(20) NULL
+GO
+ALTER TABLE T_sysUseCompany_Child ADD Recorder NVARCHAR(50) NULL
+GO
+ALTER TABLE T_sysUseCompany_Child ADD RecordDate DATETIME NULL
+GO
+
+-- 应付信息跟进：每个服务供应商每个所属期间一笔应付；RequestMoney/SumMoney/UnpaidMoney 等由请款、付款汇总
+CREATE TABLE T_Balance_PayableInfoFollow (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustCode NVARCHAR(20) NULL,
+    CustName NVARCHAR(100) NULL,
+    BusinessArea NVARCHAR(50) NULL,
+    OperationArea NVARCHAR(50) NULL,
+    TheirRange NVARCHAR(7) NULL,
+    MonthBalanceType NVARCHAR(20) NULL,
+    OperationType NVARCHAR(50) NULL,
+    CurrencyType NVARCHAR(10) NULL,
+    AmountReceivable DECIMAL(18,2) NULL,
+    HedgeMoney DECIMAL(18,2) NULL,
+    InvoiceCode NVARCHAR(50) NULL,
+    FaPiaoLeiXing NVARCHAR(20) NULL,
+    PaymentCompany NVARCHAR(100) NULL,
+    MakeInvoiceCompany NVARCHAR(100) NULL,
+    MakeInvoiceDate DATETIME NULL,
+    ReceivBillDate DATETIME NULL,
+    ReceivInvoiceDate DATETIME NULL,
+    ConfirmDate DATETIME NULL,
+    IsProblemCust NVARCHAR(1) NULL,
+    BillingStaff NVARCHAR(50) NULL,
+    Employee_Name NVARCHAR(50) NULL,
+    Remark NVARCHAR(500) NULL,
+    CheckState NVARCHAR(1) NULL,
+    RequestMoney DECIMAL(18,2) NULL,
+    RequestMoneyIsAuditing NVARCHAR(1) NULL,
+    SumMoney DECIMAL(18,2) NULL,
+    UnpaidMoney DECIMAL(18,2) NULL,
+    PaymentDate DATETIME NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL
+)
+GO
+
+-- 请款（FatherRowID 指向 T_Balance_PayableInfoFollow.RowID）
+CREATE TABLE T_Balance_PayableInfo (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FatherRowID INT NOT NULL,
+    RequestMoneyDate DATETIME NULL,
+    RequestMoney DECIMAL(18,2) NULL,
+    Requester NVARCHAR(50) NULL,
+    RequestMoneyIsAuditing NVARCHAR(1) NULL,
+    RequestMoneyAuditer NVARCHAR(50) NULL,
+    RequestMoneyAuditDate DATETIME NULL,
+    PayedMoney DECIMAL(18,2) NULL,
+    PayedDate DATETIME NULL,
+    Payer NVARCHAR(50) NULL,
+    CheckState NVARCHAR(1) NULL,
+    Remark NVARCHAR(500) NULL
+)
+GO
+
+-- 付款（FatherRowID 指向 T_Balance_PayableInfo.RowID）
+CREATE TABLE T_Balance_PayableInfoDetail (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FatherRowID INT NOT NULL,
+    PayedMoney DECIMAL(18,2) NULL,
+    PayedDate DATETIME NULL,
+    CheckState NVARCHAR(1) NULL,
+    Payer NVARCHAR(50) NULL,
+    Remark NVARCHAR(500) NULL
+)
+GO
+
+-- 应付跟进查询视图：Cust_LongName 为服务供应商全称
+CREATE VIEW V_Balance_PayableInfoFollow AS
+SELECT f.*, s.Name AS Cust_LongName
+FROM T_Balance_PayableInfoFollow f LEFT JOIN T_ServerSupplier s ON s.Code = f.CustCode
+GO
+
+-- ===== 应收成本科目、客户资质文件、管理人员登记表（issue 5） =====
+-- 应收/应付费用科目；ItmClass 为科目类别（场站类、异常类的项目名称可改）
+CREATE TABLE T_baseRecAndCostItem (
+    CostItemCode NVARCHAR(20) NOT NULL PRIMARY KEY,
+    CostItmName NVARCHAR(50) NULL,
+    ItmClass NVARCHAR(20) NULL
+)
+GO
+
+-- 各区域的应收成本科目：ItemCode = 区域编码 + 两位序号
+CREATE TABLE T_baseRecAndCostItemAddr (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Area_Code NVARCHAR(20) NULL,
+    ItemCode NVARCHAR(20) NULL,
+    ItmName NVARCHAR(50) NULL,
+    CostItemCode NVARCHAR(20) NULL,
+    Unit NVARCHAR(20) NULL,
+    Seq INT NULL,
+    Remrk NVARCHAR(200) NULL
+)
+GO
+
+CREATE VIEW V_BaseRecAndCostItemAddr AS
+SELECT a.RowID, a.Area_Code, r.Area_Name, a.ItemCode, a.ItmName, a.CostItemCode, c.CostItmName, a.Unit, a.Seq, a.Remrk
+FROM T_baseRecAndCostItemAddr a
+LEFT JOIN T_baseAttem_Area r ON r.Area_Code = a.Area_Code
+LEFT JOIN T_baseRecAndCostItem c ON c.CostItemCode = a.CostItemCode
+GO
+
+-- 客户英文名称、结算币别（客户资质文件的客户选择）
+ALTER TABLE T_custExisting ADD Cust_Name_Eng NVARCHAR(100) NULL
+GO
+ALTER TABLE T_custExisting ADD CurrencyType NVARCHAR(10) NULL
+GO
+
+-- 客户资质文件：每项证件为 原件/复印件/无
+CREATE TABLE T_CustAptitudesFiles (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CustCode NVARCHAR(20) NULL,
+    IsSign NVARCHAR(10) NULL,
+    InfoGatherTab NVARCHAR(10) NULL,
+    TaxReg NVARCHAR(10) NULL,
+    License NVARCHAR(10) NULL,
+    TaxTitle NVARCHAR(10) NULL,
+    InvoiceTax NVARCHAR(10) NULL,
+    InvoiceType NVARCHAR(20) NULL,
+    ChildCompanyCode NVARCHAR(20) NULL,
+    Remrk NVARCHAR(500) NULL,
+    Operation_Company_Code NVARCHAR(20) NULL,
+    Sys_Company_Code NVARCHAR(20) NULL,
+    Recorder NVARCHAR(50) NULL,
+    RecordDate DATETIME NULL,
+    Modifier NVARCHAR(50) NULL,
+    ModifyDate DATETIME NULL
+)
+GO
+
+CREATE VIEW V_CustAptitudesFiles AS
+SELECT f.*, c.Cust_Name, c.CurrencyType, c.Main_Business_Man
+FROM T_CustAptitudesFiles f LEFT JOIN T_custExisting c ON c.Cust_Code = f.CustCode
+GO
+
+-- 人员登记报表（管理人员登记表等）：EMP_SID 为主键（前缀+报表类型+日期+流水号），EMP_DATE 为 yyyy-MM-dd
+CREATE TABLE balance_employee_report (
+    EMP_SID NVARCHAR(40) NOT NULL PRIMARY KEY,
+    EMP_RP_TYPE NVARCHAR(10) NULL,
+    EMP_SUB_TYPE NVARCHAR(10) NULL,
+    EMP_DATE NVARCHAR(20) NULL,
+    EMP_DATETIME NVARCHAR(20) NULL,
+    EMP_EVENT NVARCHAR(20) NULL,
+    EMP_NO NVARCHAR(10) NULL,
+    EMP_NAME NVARCHAR(50) NULL,
+    EMP_ID NVARCHAR(30) NULL,
+    EMP_ADDR NVARCHAR(200) NULL,
+    EMP_TEL NVARCHAR(50) NULL,
+    EMP_LICENCE NVARCHAR(50) NULL,
+    EMP_COMPANY NVARCHAR(100) NULL,
+    EMP_REG_USERID NVARCHAR(50) NULL,
+    EMP_REG_NAME NVARCHAR(50) NULL,
+    EMP_REG_DATE NVARCHAR(20) NULL,
+    EMP_REG_DATETIME NVARCHAR(20) NULL
+)
+GO

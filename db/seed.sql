@@ -49,3 +49,27 @@ GO
 -- 服务供应商编号起点：新增供应商的编号取 MAX(Code) 后四位加一（表里没有行时界面不新增）
 INSERT INTO T_ServerSupplier (Code, Name, ShortName, IsAuditing, remk) VALUES (N'000000', N'编号起点', N'编号起点', N'N', N'新增供应商的编号从此递增，请勿删除')
 GO
+
+-- 币别（对账单的币制下拉）
+INSERT INTO T_baseBalance_CurrencyType (Currency_Sign, Currency_Type_Name) VALUES (N'RMB', N'人民币')
+GO
+INSERT INTO T_baseBalance_CurrencyType (Currency_Sign, Currency_Type_Name) VALUES (N'HKD', N'港币')
+GO
+INSERT INTO T_baseBalance_CurrencyType (Currency_Sign, Currency_Type_Name) VALUES (N'USD', N'美元')
+GO
+
+-- 个人所得税税率表（月应税收入，起征点 3500 已在计算前扣除）
+INSERT INTO T_basePersonalIncomeTax (LowerLimit, UpperLimit, TaxRate, QuickDeduction) VALUES (0, 1500, 0.03, 0)
+GO
+INSERT INTO T_basePersonalIncomeTax (LowerLimit, UpperLimit, TaxRate, QuickDeduction) VALUES (1500, 4500, 0.10, 105)
+GO
+INSERT INTO T_basePersonalIncomeTax (LowerLimit, UpperLimit, TaxRate, QuickDeduction) VALUES (4500, 9000, 0.20, 555)
+GO
+INSERT INTO T_basePersonalIncomeTax (LowerLimit, UpperLimit, TaxRate, QuickDeduction) VALUES (9000, 35000, 0.25, 1005)
+GO
+INSERT INTO T_basePersonalIncomeTax (LowerLimit, UpperLimit, TaxRate, QuickDeduction) VALUES (35000, 55000, 0.30, 2755)
+GO
+INSERT INTO T_basePersonalIncomeTax (LowerLimit, UpperLimit, TaxRate, QuickDeduction) VALUES (55000, 80000, 0.35, 5505)
+GO
+INSERT INTO T_basePersonalIncomeTax (LowerLimit, UpperLimit, TaxRate, QuickDeduction) VALUES (80000, NULL, 0.45, 13505)
+GO

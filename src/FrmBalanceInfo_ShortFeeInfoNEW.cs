@@ -192,7 +192,7 @@ namespace DrateZo
                 if (this.gvShortTransShipInfo.RowCount < 1) return;
                 DataSetBalanceToExcel_NEW dsv = new DataSetBalanceToExcel_NEW();
                 dsv.Clear();
-                dsv.Merge(dataSetBalanceToExcel_NEW1.V_ShortTransShipInfo);
+                dsv.Merge(dataSetBalanceToExcel_NEW1.V_ShortTransShipInfo.Select("Selected=true"));
                 Aspose.Cells.WorkbookDesigner designer = new Aspose.Cells.WorkbookDesigner();
                 string strFileToExcel = System.IO.Path.Combine(UI.ClientPublic.CommonData.TemplatePath, "FrmBalanceInfo_ShortFeeInfoNEW.xls");
                 if (!System.IO.File.Exists(strFileToExcel))

@@ -47,6 +47,7 @@ namespace DrateZo
             UI.ClientPublic.DGviewSave.InitDGViewXtra(gdvwgdvBalanceInvoice);
             barEditStart.EditValue = DateTime.Now.ToString("yyyy-MM-01");
             barEditEnd.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
+            setbuttonpower();
         }
 
         /// <summary>

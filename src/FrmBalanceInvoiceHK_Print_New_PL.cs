@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DrateZo.WebClient;
 using UI.PublicControl;
 using UI.WebClient;
-using MODEL.ModelHelper;
 using UI.ClientPublic;
 using ClientSystem.ReportManage;
 

@@ -25,10 +25,23 @@ namespace DrateZo
             AddScreen("快递应收账单查询", () => new FrmExpressReceivableInfo());
             AddScreen("应收仓租", () => new FrmStrock_PayableInfoFollow());
             AddScreen("服务供应商档案编辑", () => { FrmServerSupplierEdit.editStatic = "新增"; return new FrmServerSupplierEdit(); });
+            AddScreen("服务供应商档案", () => new FrmServerSupplierList());
+            AddScreen("应收成本科目", () => new FrmBaseRecAndCostItemAddrList());
+            AddScreen("客户资质文件", () => new FrmCustAptitudesFiles());
+            AddScreen("管理人员登记表", () => new admin_register());
             AddScreen("订单付款信息", () => new FrmSelectOrderPayMoney());
             AddScreen("操作成本(按港车)", () => new FrmBalanceInfoToExcel_OperationCostAll_Hks());
+            AddScreen("操作成本（按票）", () => new FrmBalanceInfoToExcel_OperationCostScatter());
             AddScreen("导出每日操作表（转关）", () => new FrmBalanceInfoToExcel_OperationEveryday());
             AddScreen("短驳明细信息", () => new FrmBalanceInfoToExcel_ShortFeeInfo());
+            AddScreen("短驳明细信息NEW", () => new FrmBalanceInfo_ShortFeeInfoNEW());
+            AddScreen("其他扣款信息NEW", () => new FrmBalance_SelectOut_Additional_NEW());
+            AddScreen("短驳对账单NEW", () => new FrmBalance_ShortAttemBlanceBill_NEW());
+            AddScreen("运输应付对账单（车次）", () => new FrmAttemperBalanceBillList());
+            AddScreen("出车借款审批", () => new FrmTransVehicle_Loans_Main());
+            AddScreen("发票资料信息", () => new FrmBalanceInvoiceHK_Main());
+            AddScreen("应收信息跟进表", () => new FrmBalanceInfoToExcel_ReceivableInfoFollow());
+            AddScreen("应付信息跟进表", () => new FrmBalanceInfoToExcel_PayableInfoFollow());
         }
 
         /// <summary>

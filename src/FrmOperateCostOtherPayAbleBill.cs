@@ -366,7 +366,7 @@ WHERE   [DocumentsNO] LIKE '%{0}%' ))", SqlValue(txtApplyCode.EditValue)));
                 dsPageDownList1.Clear();
                 for (int ii = 0; ii < pagenum; ii++)
                 {
-                    dsPageDownList1.PageDownList.AddPageDownListRow(ii.ToString());
+                    dsPageDownList1.PageDownList.AddPageDownListRow((ii + 1).ToString());
                 }
                 dataSetOperateCostOtherPayBill.Clear();
                 dataSetOperateCostOtherPayBill.Merge(aa);

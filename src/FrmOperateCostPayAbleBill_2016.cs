@@ -122,7 +122,7 @@ namespace DrateZo
                     dsPageDownList1.Clear();
                     for (int j = 0; j < pagenum; j++)
                     {
-                        dsPageDownList1.PageDownList.AddPageDownListRow(j.ToString());
+                        dsPageDownList1.PageDownList.AddPageDownListRow((j + 1).ToString());
                     }
                     //清除绑定
                     this.dataSetOperateCostPayBill.Clear();

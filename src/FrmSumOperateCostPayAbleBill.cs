@@ -369,7 +369,7 @@ namespace DrateZo
                 dsPageDownList1.Clear();
                 for (int j = 0; j < pagenum; j++)
                 {
-                    dsPageDownList1.PageDownList.AddPageDownListRow(j.ToString());
+                    dsPageDownList1.PageDownList.AddPageDownListRow((j + 1).ToString());
                 }
                 dataSetSumOperateCostPayAbleBill1.Clear();
                 dataSetSumOperateCostPayAbleBill1.Merge(ds);

@@ -326,7 +326,7 @@ namespace DrateZo
                 string strCodes = "";
                 foreach (DataRow row in rows)
                 {
-                    strCodes += row["DispatchingCode"].ToString();
+                    strCodes += "," + row["DispatchingCode"].ToString();
                 }
                 strCodes = strCodes.Substring(1);
                 if (!rows[0]["LoanFee"].ToString().Trim().Equals("null"))

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using MODEL_Balance;
 using DAL_Balance;
 using Common.DTO;
-using Common.Enum;
 using BusinessLogicLayer.ControllerClasses;
 using System.IO;
 
@@ -43,7 +42,8 @@ namespace DrateZo
                 DataRow dr = MemTable.NewRow();
                 dr["EMP_SID"] = str_MaSID;
                 dr["EMP_NO"] = "";    //序号
-                dr["EMP_DATE"] = "";   //登记日期
+                dr["EMP_RP_TYPE"] = GlobalCommon.mReportAdminRegister;
+                dr["EMP_DATE"] = GlobalCommon.DateToStr(DateTime.Now, false);   //登记日期
                 dr["EMP_NAME"] = "";    //姓名
                 dr["EMP_ID"] = "";    //身份证号
                 dr["EMP_ADDR"] = "";           //地址
@@ -440,9 +440,8 @@ namespace DrateZo
             string FilePath = Application.StartupPath + "\\DataGridImportXml";
             if (Directory.Exists(FilePath))//判断文件夹是否存在
             {
-                // The existence check is on the .xml name while the .xls file is opened below, so
-                // both must be present under the same base name.
-                string strfile = Application.StartupPath + "\\DataGridImportXml\\北京市公安局治安重点人员基本情况月报表.xml"; //实体路径获取   //获取文件       
+                // The existence check is on the .xls file that 映射下载 copies and that is opened below.
+                string strfile = Application.StartupPath + "\\DataGridImportXml\\北京市公安局治安重点人员基本情况月报表.xls"; //实体路径获取   //获取文件       
                 if (File.Exists(strfile) == false) //如果不存在，提示先映射下载
                 {
                     XtraMessageBox.Show("文件不存在，点击"+"\"映射下载\""+"进行保存", "提示", MessageBoxButtons.OK);

@@ -194,6 +194,11 @@ namespace DrateZo.Tests
                 Assert.False(Field<BarButtonItem>(form, "btnNextPage").Enabled);
                 Press(form, "btnFirstPage");
                 Assert.Equal(new[] { "B7S1", "B7S2" }, Column(bills, "BillNO"));
+                // the page list offers every page; picking the last one shows it
+                string[] pages = Column(Table(form, "dsPageDownList1", "PageDownList"), "Page");
+                Assert.Equal(new[] { "1", "2" }, pages);
+                Field<BarEditItem>(form, "barEditItem1").EditValue = pages[1];
+                Assert.Equal(new[] { "B7S3" }, Column(bills, "BillNO"));
             });
         }
 
@@ -326,30 +331,38 @@ namespace DrateZo.Tests
             web.excsql("INSERT INTO T_ServerSupplier (Code, Name, ShortName) VALUES ('SP7L', N'七号查找供应商有限公司', N'七号查找')");
             AddBill("T_OperateCostPayAbleBill", "B7T1");
             AddBill("T_OperateCostPayAbleBill", "B7T2");
-            Ui.Run(() =>
+            try
             {
-                Form form = Open(Bill2015);
-                Field<RadioButton>(form, "rdoCust_Name").Checked = true;
-                Field<TextEdit>(form, "txtCust").Text = "七号查找";
-                Click(Field<Control>(form, "btnSearchSuppName"));
-                Assert.Equal(new[] { "SP7L" }, Column(Table(form, "dsServerSupplier1", "T_ServerSupplier"), "Code"));
-                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(form, "gridControl2"), new object[] { EventArgs.Empty });
-                Assert.Equal("七号查找", Field<PopupContainerEdit>(form, "cboSuppName").EditValue);
-                Assert.Equal("SP7L", Field<TextEdit>(form, "txtSuppCode").EditValue);
+                Ui.Run(() =>
+                {
+                    Form form = Open(Bill2015);
+                    Field<RadioButton>(form, "rdoCust_Name").Checked = true;
+                    Field<TextEdit>(form, "txtCust").Text = "七号查找";
+                    Click(Field<Control>(form, "btnSearchSuppName"));
+                    Assert.Equal(new[] { "SP7L" }, Column(Table(form, "dsServerSupplier1", "T_ServerSupplier"), "Code"));
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(form, "gridControl2"), new object[] { EventArgs.Empty });
+                    Assert.Equal("七号查找", Field<PopupContainerEdit>(form, "cboSuppName").EditValue);
+                    Assert.Equal("SP7L", Field<TextEdit>(form, "txtSuppCode").EditValue);
 
-                Search(form, "B7T");
-                DataTable bills = Table(form, "dataSetOperateCostPayBill", "T_OperateCostPayAbleBill");
-                Assert.Empty(bills.Rows);
-                Click(Field<Control>(form, "btnCustClear"));
-                Search(form, "B7T");
-                Click(Field<Control>(form, "btnSelectAll"));
-                Assert.Equal(new[] { "True", "True" }, Column(bills, "Selected"));
-                bills.Rows[0]["Selected"] = false;
-                Click(Field<Control>(form, "btnReSelect"));
-                Assert.Equal(new[] { "True", "False" }, Column(bills, "Selected"));
-                Click(Field<Control>(form, "btnUnSelect"));
-                Assert.Equal(new[] { "False", "False" }, Column(bills, "Selected"));
-            });
+                    Search(form, "B7T");
+                    DataTable bills = Table(form, "dataSetOperateCostPayBill", "T_OperateCostPayAbleBill");
+                    Assert.Empty(bills.Rows);
+                    Click(Field<Control>(form, "btnCustClear"));
+                    Search(form, "B7T");
+                    Click(Field<Control>(form, "btnSelectAll"));
+                    Assert.Equal(new[] { "True", "True" }, Column(bills, "Selected"));
+                    bills.Rows[0]["Selected"] = false;
+                    Click(Field<Control>(form, "btnReSelect"));
+                    Assert.Equal(new[] { "True", "False" }, Column(bills, "Selected"));
+                    Click(Field<Control>(form, "btnUnSelect"));
+                    Assert.Equal(new[] { "False", "False" }, Column(bills, "Selected"));
+                });
+            }
+            finally
+            {
+                // the supplier screen numbers new suppliers from MAX(Code): take the test supplier out again
+                web.excsql("DELETE FROM T_ServerSupplier WHERE Code='SP7L'");
+            }
         }
         #endregion
 
@@ -450,6 +463,29 @@ namespace DrateZo.Tests
                 Assert.Equal(DBNull.Value, line["BillNO"]);
                 Assert.Equal("Y", line["IsAuditing"]);
                 Assert.Equal(new[] { "审核成功！", "反审核成功！", "是否删除此账单？" }, messages.ToArray());
+            });
+        }
+
+        [Fact]
+        public void SumBillRefusesRepeatedAuditUnAuditAndDeletingAnAuditedBill()
+        {
+            AddBill("T_SumOperateCostPayAbleBill", "B7N1", isAuditing: "Y");
+            AddBill("T_SumOperateCostPayAbleBill", "B7N2");
+            Ui.Run(() =>
+            {
+                List<string> messages = AnswerMessages(DialogResult.Yes);
+                Form form = Open(BillSum);
+                DataTable bills = Table(form, "dataSetSumOperateCostPayAbleBill1", "T_SumOperateCostPayAbleBill");
+                Search(form, "B7N");
+                Tick(bills, "B7N1");
+                Press(form, "Audit");
+                Tick(bills, "B7N2");
+                Press(form, "unAudit");
+                Focus(form, bills, "B7N1");
+                Press(form, "btnDelete");
+                Assert.NotNull(Row("SELECT * FROM T_SumOperateCostPayAbleBill WHERE BillNO='B7N1'"));
+                Assert.Equal("N", Row("SELECT * FROM T_SumOperateCostPayAbleBill WHERE BillNO='B7N2'")["IsAuditing"]);
+                Assert.Equal(new[] { "所选数据已审核，请勿重复操作。", "所选数据尚未审核，请勿重复操作。", "已审核的数据不可删除！" }, messages.ToArray());
             });
         }
 

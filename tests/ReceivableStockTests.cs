@@ -334,6 +334,7 @@ namespace DrateZo.Tests
                 "VALUES (N'入仓', 'R13IN', 'BIN13', N'计算仓十三', 'K13', N'计算客户十三', '{0}', 3, 100, 120, 1.5, '{1}')", DateTime.Today.AddDays(-1).AddMonths(-1).AddDays(-10).ToString("yyyy-MM-dd"), Yesterday));
             web.excsql(string.Format("INSERT INTO T_WarhouseOutStock (StockType, OrderCode, OutBusinessCode, BusinessCode, Position_Name, BalanceCustomerCode, BalanceCustomerName, InWarehouseDate, OutStockTime, Piece, GrossWeight, ExpensesWeight, Volume) " +
                 "VALUES (N'出仓', 'R13OUT', 'BOUT13', 'BIN14', N'计算仓十三', 'K13', N'计算客户十三', '{0}', '{1}', 2, 50, 60, 1)", MonthAgo, DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd")));
+            string rentFile = TempXls("StockRent");
             Ui.Run(() =>
             {
                 List<string> messages = AnswerMessages();
@@ -349,6 +350,9 @@ namespace DrateZo.Tests
                 int days = (int)(DateTime.Today.AddDays(-1) - DateTime.Parse(MonthAgo)).TotalDays + 1;
                 Assert.Equal(days, follow.Select("OrderCode='R13IN'")[0]["StockDay"]);
                 Assert.Equal(days - 2 - 3 + 1 - 1, follow.Select("OrderCode='R13OUT'")[0]["StockDay"]);
+                AnswerSaveDialog(rentFile);
+                Click(form, "btnExport");
+                Ui.Pump();
 
                 Click(form, "btnAdd");
                 Ui.Pump();
@@ -356,8 +360,14 @@ namespace DrateZo.Tests
                 Assert.Equal("W13", Detail("R13IN")["Position_Code"]);
                 Click(form, "btnAdd");
                 Ui.Pump();
-                Assert.Equal(new[] { "成功保存2条记录！", "该结算日期内已存在数据，请重新选择！" }, messages.ToArray());
+                Assert.Equal(new[] { "应收仓租信息导出成功！", "成功保存2条记录！", "该结算日期内已存在数据，请重新选择！" }, messages.ToArray());
             });
+            using (FileStream fs = File.OpenRead(rentFile))
+            {
+                var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
+                Assert.Equal("订单号", sheet.GetRow(0).GetCell(1).StringCellValue);
+                Assert.Equal("R13IN", sheet.GetRow(1).GetCell(1).StringCellValue);
+            }
         }
 
         [Fact]

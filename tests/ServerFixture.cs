@@ -18,6 +18,7 @@ namespace DrateZo.Tests
     /// Usage: put [Collection(ServerCollection.Name)] on a test class and take a ServerFixture in its
     /// constructor; every class in the collection shares one server and one database, so give each
     /// test its own data (codes, names). CommonData.UserName is "admin" unless already set.
+    /// The server also exits by itself when the test process is gone (its second argument).
     /// </summary>
     public class ServerFixture : IDisposable
     {
@@ -41,7 +42,7 @@ namespace DrateZo.Tests
             string bin = Path.GetDirectoryName(new Uri(typeof(ServerFixture).Assembly.CodeBase).LocalPath);
             process = new Process
             {
-                StartInfo = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "BlanceWebService.exe") + "\" " + port)
+                StartInfo = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "BlanceWebService.exe") + "\" " + port + " " + Process.GetCurrentProcess().Id)
                 {
                     WorkingDirectory = Folder,
                     UseShellExecute = false,

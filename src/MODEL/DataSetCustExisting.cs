@@ -27,6 +27,9 @@ namespace MODEL
             {
                 this.Columns.Add("Cust_Code", typeof(string));
                 this.Columns.Add("Cust_Name", typeof(string));
+                this.Columns.Add("Cust_Name_Eng", typeof(string));
+                this.Columns.Add("CurrencyType", typeof(string));
+                this.Columns.Add("Main_Business_Man", typeof(string));
             }
         }
     }

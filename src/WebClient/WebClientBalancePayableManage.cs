@@ -1,9 +1,6 @@
 using System.Data;
-using MODEL.StaticConstant;
 using DAL;
-using MODEL.Balance;
 using MODEL.PublicControl;
-using ST.Client.UI;
 using UI.ClientPublic;
 
 namespace DrateZo.WebClient

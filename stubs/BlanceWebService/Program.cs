@@ -3,17 +3,19 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Common;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
 
 namespace BlanceWebServiceHost
 {
     /// <summary>
-    /// 用法：mono BlanceWebService.exe [端口]。数据库文件不存在时先建库。
+    /// 用法：mono BlanceWebService.exe [端口 [父进程号]]。数据库文件不存在时先建库；给了父进程号时随父进程退出（测试用）。
     /// </summary>
     public static class Program
     {
@@ -26,6 +28,15 @@ namespace BlanceWebServiceHost
         public static void Main(string[] args)
         {
             int port = int.Parse(args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["Port"]);
+            if (args.Length > 1)
+            {
+                int parent = int.Parse(args[1]);
+                new Thread(() =>
+                {
+                    while (IsRunning(parent)) Thread.Sleep(1000);
+                    Environment.Exit(0);
+                }) { IsBackground = true }.Start();
+            }
             CreateDatabaseIfAbsent();
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/BlanceWebService/");
@@ -46,6 +57,18 @@ namespace BlanceWebServiceHost
                 {
                     context.Response.Close();
                 }
+            }
+        }
+
+        private static bool IsRunning(int pid)
+        {
+            try
+            {
+                return !Process.GetProcessById(pid).HasExited;
+            }
+            catch (ArgumentException)
+            {
+                return false;
             }
         }
 

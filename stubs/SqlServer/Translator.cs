@@ -214,7 +214,7 @@ namespace SqlServerStandIn
                         int nn = def.FindIndex(x => x.Is("NOT"));
                         if (nn > 0 && nn + 1 < def.Count && def[nn + 1].Is("NULL")) def.RemoveRange(nn, 2);
                         string tb = name.Text, col = def[0].Text;
-                        extra.Add(string.Format("CREATE {0}TRIGGER [__identity_{1}] AFTER INSERT ON {2} FOR EACH ROW WHEN new.{3} IS NULL BEGIN UPDATE {2} SET {3} = (SELECT ifnull(max({3}),0)+1 FROM {2}) WHERE rowid = new.rowid; END",
+                        extra.Add(string.Format("CREATE {0}TRIGGER [__identity_{1}] AFTER INSERT ON {2} FOR EACH ROW WHEN new.{3} IS NULL BEGIN UPDATE {2} SET {3} = (SELECT ifnull(max({3}),0)+1 FROM {2}) WHERE _rowid_ = new._rowid_; END",
                             temp ? "TEMP " : "", name.Name, tb, col));
                     }
                     if (CharTypes.Contains(def[1].Name))

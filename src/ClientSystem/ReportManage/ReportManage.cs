@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MODEL;
 using UI.WebClient;
-using ClientSystem.TableManage;
 using ClientSystem.ReportManage;
 using UI.ClientPublic;
-using ClientPublic;
-using ReportManage;
 namespace ClientSystem.ReportManage
 {
     public class ReportManage

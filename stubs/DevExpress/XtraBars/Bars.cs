@@ -49,7 +49,6 @@ namespace DevExpress.XtraBars
         public int Width { get; private set; }
     }
 
-    /// A list with AddRange that calls back for each item added.
     public partial class BarList<T> : Collection<T>
     {
         private readonly Action<T> added;
@@ -84,7 +83,6 @@ namespace DevExpress.XtraBars
         }
 
         private void Attach(Bar bar) { if (form != null && bar.ToolStrip.Parent == null) form.Controls.Add(bar.ToolStrip); }
-        /// Bars go to the back of the z-order, so they dock at the form's edges before the other docked controls.
         private void PutBarsOnTop() { foreach (Bar b in bars) if (b.ToolStrip.Parent == form) b.ToolStrip.SendToBack(); }
         public void BeginInit() { }
         public void EndInit() { PutBarsOnTop(); }
@@ -134,7 +132,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// The docking areas of the real bars; here bars dock on the form directly, so these stay hidden.
     public partial class BarDockControl : Control
     {
         public BarDockControl() { Visible = false; }
@@ -161,7 +158,6 @@ namespace DevExpress.XtraBars
         public bool Enabled { get { return enabled; } set { enabled = value; if (toolItem != null) toolItem.Enabled = value; } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; if (toolItem != null) toolItem.Visible = value != BarItemVisibility.Never; } }
 
-        /// The ToolStrip item showing this bar item (made on first use).
         public ToolStripItem ToolStripItem
         {
             get
@@ -205,7 +201,6 @@ namespace DevExpress.XtraBars
         protected override ToolStripItem CreateToolStripItem() { return new ToolStripDropDownButton(); }
     }
 
-    /// A bar item hosting an editor made from Edit (remade when Edit is set); EditValue follows the editor.
     public partial class BarEditItem : BarItem
     {
         private readonly Panel holder = new Panel { Height = 21 };

@@ -26,7 +26,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// A panel that draws its caption (Text) at the top unless ShowCaption is false.
     public partial class GroupControl : PanelControl
     {
         private bool showCaption = true;
@@ -41,7 +40,6 @@ namespace DevExpress.XtraEditors
 
     public partial class SplitContainerControl : SplitContainer, ISupportInitialize
     {
-        /// Horizontal: panels side by side.
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         public int SplitterPosition { get { return SplitterDistance; } set { try { SplitterDistance = value; } catch (System.InvalidOperationException) { } catch (System.ArgumentException) { } } }
         public void BeginInit() { }

@@ -46,7 +46,22 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return inner == null ? base.Text : inner.Text; } set { if (inner == null) base.Text = value; else inner.Text = value; } }
         protected void Sync(Action a) { bool old = syncing; syncing = true; try { a(); } finally { syncing = old; } }
         protected void SetValueFromUser(object value) { if (Equals(editValue, value)) return; editValue = value; RaiseEditValueChanged(); }
-        protected virtual void RaiseEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
+        protected virtual void RaiseEditValueChanged() { WriteBindings(); if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
+
+        /// <summary>
+        /// Mono's CurrencyManager.EndCurrentEdit does not pull the controls' values into the row as .NET's does,
+        /// so a changed EditValue is written to its bound field at once (not when the row already holds it).
+        /// </summary>
+        private void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                BindingManagerBase bm = b.BindingManagerBase;
+                if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never || bm == null || bm.Count == 0 || bm.Position < 0) continue;
+                PropertyDescriptor pd = bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+                if (pd != null && !Equals(pd.GetValue(bm.Current) ?? DBNull.Value, editValue ?? DBNull.Value)) b.WriteValue();
+            }
+        }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); inner.Focus(); }
         public void BeginInit() { }
         public void EndInit() { }
@@ -89,7 +104,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)properties; } }
     }
 
-    /// An editor with a drop-down: ShowPopup shows GetPopupControl() under the editor, ClosePopup hides it.
     public partial class PopupBaseEdit : ButtonEdit
     {
         private ToolStripDropDown dropDown;
@@ -173,7 +187,6 @@ namespace DevExpress.XtraEditors
         public override void ClosePopup() { Combo.DroppedDown = false; }
     }
 
-    /// Lists the rows of Properties.DataSource by DisplayMember; EditValue is the chosen row's ValueMember.
     public partial class LookUpEdit : PopupBaseEdit
     {
         private sealed class Entry { public object Row, Value; public string Display; public override string ToString() { return Display; } }
@@ -376,7 +389,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// The panel a PopupContainerEdit drops down; hidden until shown by its editor.
     public partial class PopupContainerControl : PanelControl
     {
         public PopupContainerControl() { Visible = false; }

@@ -42,7 +42,6 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; set; }
     }
 
-    /// Collection that tells its owner when it changes.
     public partial class NotifyingCollection<T> : Collection<T>
     {
         public event EventHandler Changed;
@@ -69,7 +68,6 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// Editor settings: shared by a stand-alone editor (OwnerEdit) or used to make editors for bar items and grid cells.
     public partial class RepositoryItem : Component, ISupportInitialize
     {
         private readonly AppearanceObject appearance = new AppearanceObject();

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraForm: a plain WinForms Form.
+// Stand-in for DevExpress XtraForm (a plain Form), XtraMessageBox (a MessageBox) and LookAndFeel (style only).
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
@@ -9,7 +9,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
     }
 
-    // Stand-in for XtraMessageBox: shows a WinForms MessageBox.
     public static partial class XtraMessageBox
     {
         public static DialogResult Show(string text) { return MessageBox.Show(text); }
@@ -21,7 +20,6 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.LookAndFeel
 {
-    // Style only: plain properties.
     public partial class UserLookAndFeel
     {
         public string SkinName { get; set; }

@@ -1,0 +1,101 @@
+namespace DrateZo
+{
+    partial class FrmBaseRecAndCostItemAddrList
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+        private void InitializeComponent()
+        {
+            this.panelTop = new System.Windows.Forms.FlowLayoutPanel();
+            this.labelCondition = new System.Windows.Forms.Label();
+            this.txtCondition = new System.Windows.Forms.TextBox();
+            this.btnSelect = new System.Windows.Forms.Button();
+            this.btnAdd = new System.Windows.Forms.Button();
+            this.btnEdit = new System.Windows.Forms.Button();
+            this.gridItems = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.gridItems)).BeginInit();
+            this.panelTop.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelTop
+            // 
+            this.panelTop.AutoSize = true;
+            this.panelTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.labelCondition, this.txtCondition, this.btnSelect, this.btnAdd, this.btnEdit });
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Name = "panelTop";
+            // 
+            // labelCondition
+            // 
+            this.labelCondition.AutoSize = true;
+            this.labelCondition.Name = "labelCondition";
+            this.labelCondition.Text = "区域/科目/项目名称：";
+            // 
+            // txtCondition
+            // 
+            this.txtCondition.Name = "txtCondition";
+            this.txtCondition.Size = new System.Drawing.Size(120, 21);
+            // 
+            // btnSelect
+            // 
+            this.btnSelect.AutoSize = true;
+            this.btnSelect.Name = "btnSelect";
+            this.btnSelect.Text = "查询";
+            this.btnSelect.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.AutoSize = true;
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Text = "新增";
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // btnEdit
+            // 
+            this.btnEdit.AutoSize = true;
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.Text = "修改";
+            this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
+            // 
+            // gridItems
+            // 
+            this.gridItems.AllowUserToAddRows = false;
+            this.gridItems.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridItems.MultiSelect = false;
+            this.gridItems.Name = "gridItems";
+            this.gridItems.ReadOnly = true;
+            this.gridItems.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
+            // FrmBaseRecAndCostItemAddrList
+            // 
+            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.Controls.Add(this.gridItems);
+            this.Controls.Add(this.panelTop);
+            this.Name = "FrmBaseRecAndCostItemAddrList";
+            this.Text = "应收成本科目";
+            ((System.ComponentModel.ISupportInitialize)(this.gridItems)).EndInit();
+            this.panelTop.ResumeLayout(false);
+            this.panelTop.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+        #endregion
+
+        private System.Windows.Forms.FlowLayoutPanel panelTop;
+        private System.Windows.Forms.Label labelCondition;
+        private System.Windows.Forms.TextBox txtCondition;
+        private System.Windows.Forms.Button btnSelect;
+        private System.Windows.Forms.Button btnAdd;
+        private System.Windows.Forms.Button btnEdit;
+        private System.Windows.Forms.DataGridView gridItems;
+    }
+}

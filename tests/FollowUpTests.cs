@@ -1,0 +1,519 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using UI.WebClient;
+using Xunit;
+
+namespace DrateZo.Tests
+{
+    /// <summary>
+    /// Issue 10: 应收信息跟进表 and its dialogs (跟进信息新增, 收款更新/核销, exports, ageing, 销售人员提成表),
+    /// and the payable follow-up list with 跟进信息新增 and 请款/付款更新信息, on the stand-in server.
+    /// </summary>
+    [Collection(ServerCollection.Name)]
+    public class FollowUpTests
+    {
+        private readonly WebClientPublic web = new WebClientPublic();
+
+        public FollowUpTests(ServerFixture server)
+        {
+            if (web.GetDataSetbysql("SELECT * FROM T_baseBalanceSevice_Type WHERE SeviceTypeCode='F10'").Tables[0].Rows.Count == 0)
+            {
+                web.excsql("INSERT INTO T_baseBalanceSevice_Type (SeviceTypeCode, SeviceTypeName) VALUES ('F10', N'普货')");
+                if (web.GetDataSetbysql("SELECT * FROM T_baseBalance_CurrencyType WHERE Currency_Sign='RMB'").Tables[0].Rows.Count == 0)
+                    web.excsql("INSERT INTO T_baseBalance_CurrencyType (Currency_Sign, Currency_Type_Name) VALUES ('RMB', N'人民币')");
+                if (web.GetDataSetbysql("SELECT * FROM T_baseBalance_CurrencyType WHERE Currency_Sign='HKD'").Tables[0].Rows.Count == 0)
+                    web.excsql("INSERT INTO T_baseBalance_CurrencyType (Currency_Sign, Currency_Type_Name) VALUES ('HKD', N'港币')");
+            }
+        }
+
+        #region 帮助
+        /// <summary>Inserts a receivable follow-up record and returns its RowID.</summary>
+        private int AddReceivable(string cust, string currency, decimal amount, string theirRange, string salesMan = "S1", string isCancel = "N")
+        {
+            web.excsql(string.Format("INSERT INTO T_Balance_ReceivableInfoFollow (CustCode, CustName, TheirRange, CurrencyType, AmountReceivable, SalesMan, OperationArea, IsCancel, TermOfPayment, DeductScale, IsCommission) " +
+                "VALUES ('C{0}', N'{0}', '{3}-01', '{1}', {2}, N'{4}', N'深圳', '{5}', '{3}-15', 0.1, 'Y')", cust, currency, amount, theirRange, salesMan, isCancel));
+            return Convert.ToInt32(web.GetDataSetbysql("SELECT MAX(RowID) FROM T_Balance_ReceivableInfoFollow").Tables[0].Rows[0][0]);
+        }
+
+        private DataRow Receivable(int rowId)
+        {
+            return web.GetDataSetbysql("SELECT * FROM T_Balance_ReceivableInfoFollow WHERE RowID=" + rowId).Tables[0].Rows.Cast<DataRow>().SingleOrDefault();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            Type type = form.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        private static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Closes every message box that opens, answering questions with answer, and records its text.</summary>
+        private static List<string> AnswerMessages(DialogResult answer = DialogResult.Yes)
+        {
+            List<string> seen = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
+                    box.DialogResult = answer;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            return seen;
+        }
+
+        /// <summary>When a form of type T opens (modal), runs act on it once.</summary>
+        private static void WhenOpen<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        private static void AnswerSaveDialog(string path)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
+                if (dialog == null) return;
+                timer.Stop();
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+        }
+
+        private static string TempXls(string name)
+        {
+            return Path.Combine(Path.GetTempPath(), "dz10-" + name + "-" + Guid.NewGuid().ToString("N") + ".xls");
+        }
+
+        private static ISheet ReadSheet(string path)
+        {
+            using (FileStream fs = File.OpenRead(path)) return new HSSFWorkbook(fs).GetSheetAt(0);
+        }
+
+        private static List<string> Column(ISheet sheet, int col)
+        {
+            List<string> values = new List<string>();
+            for (int r = 0; r <= sheet.LastRowNum; r++)
+            {
+                ICell cell = sheet.GetRow(r) == null ? null : sheet.GetRow(r).GetCell(col);
+                values.Add(cell == null ? "" : cell.ToString());
+            }
+            return values;
+        }
+
+        private static Form Open(string caption)
+        {
+            FrmMain main = new FrmMain();
+            main.Show();
+            Ui.Pump();
+            return Ui.OpenFromMenu(main, caption);
+        }
+
+        private static DataTable ListRows(Form list)
+        {
+            return Field<DataSet>(list, "dataSetBalanceReceivableFollowInfo1").Tables["V_BalanceReceivableFollowInfo_New"];
+        }
+
+        /// <summary>Searches the receivable list by customer name.</summary>
+        private static void Search(Form list, string custName)
+        {
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(list, "cboTheirRangeStart").Text = "";
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(list, "cboTheirRangeEnd").Text = "";
+            Field<DevExpress.XtraEditors.TextEdit>(list, "textEdit2").EditValue = custName;
+            Field<DevExpress.XtraBars.BarButtonItem>(list, "btnSelect").PerformClick();
+            Ui.Pump();
+        }
+        #endregion
+
+        #region 应收信息跟进表
+        [Fact]
+        public void SearchListsTheCustomersRecordsWithCurrencyTotalsAndReceipts()
+        {
+            int rmb = AddReceivable("查询甲", "RMB", 100m, "2024-03");
+            AddReceivable("查询甲", "HKD", 50.5m, "2024-04");
+            AddReceivable("查询甲", "RMB", 999m, "2024-04", isCancel: "Y");
+            web.excsql("INSERT INTO T_Balance_ReceivableInfo (FatherRowID, ReceivedMoney, CurrencyType, GatheringDate, IsAllback, Recver) VALUES (" + rmb + ", 40, 'RMB', '2024-05-02', 'N', 'admin')");
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                Search(list, "查询甲");
+
+                DataTable rows = ListRows(list);
+                Assert.Equal(new[] { "HKD", "RMB" }, rows.Rows.Cast<DataRow>().Select(r => r["CurrencyType"].ToString()).OrderBy(c => c));
+                string sums = Field<Control>(list, "textBox_sums").Text;
+                Assert.Contains("RMB:0,100.00", sums);
+                Assert.Contains("HKD:0,050.50", sums);
+
+                // the receipts of the focused record show below the list
+                BindingSource follow = Field<BindingSource>(list, "bdscFollow");
+                follow.Position = follow.Find("RowID", rmb);
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gdvwReceivableInfoFollow");
+                view.FocusedRowHandle = follow.Position;
+                Ui.Pump();
+                DataTable receipts = Field<DataSet>(list, "dataSetBalance_ReceivableInfo").Tables["T_Balance_ReceivableInfo"];
+                Assert.Equal(40m, receipts.Rows.Cast<DataRow>().Single()["ReceivedMoney"]);
+            });
+        }
+
+        [Fact]
+        public void AddFromTheListSavesANewRecordAndZeroAmountIsRefused()
+        {
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                messages = AnswerMessages();
+                bool refused = false;
+                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
+                {
+                    BindingSource main = Field<BindingSource>(add, "bdscFollowMain");
+                    DataRowView row = (DataRowView)main.Current;
+                    row["CustCode"] = "C新增乙";
+                    row["CustName"] = "新增乙";
+                    row["OperationType"] = "普货";
+                    row["CurrencyType"] = "RMB";
+                    row["SalesMan"] = "S2";
+                    row["SalesManCode"] = "S2";
+                    row["MonthBalanceType"] = "现结";
+                    row["AmountReceivable"] = 0m;
+                    main.ResetCurrentItem();
+                    Field<DevExpress.XtraBars.BarButtonItem>(add, "barButtonItem1").PerformClick();
+                    refused = add.Visible;
+                    row["AmountReceivable"] = 250m;
+                    main.ResetCurrentItem();
+                    Field<DevExpress.XtraBars.BarButtonItem>(add, "barButtonItem1").PerformClick();
+                });
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnAdd").PerformClick();
+                Assert.True(refused);
+            });
+            Assert.Contains("应收金额不能为0！", messages);
+            Assert.Contains("数据更新成功！", messages);
+            DataRow saved = web.GetDataSetbysql("SELECT * FROM T_Balance_ReceivableInfoFollow WHERE CustName=N'新增乙'").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(250m, saved["AmountReceivable"]);
+            Assert.Equal("admin", saved["Recorder"]);
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM"), Convert.ToDateTime(saved["TheirRange"]).ToString("yyyy-MM"));
+        }
+
+        [Fact]
+        public void CopyAndUpdateFromTheListWriteTheRecord()
+        {
+            int rowId = AddReceivable("复制丙", "RMB", 300m, "2024-02");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                Search(list, "复制丙");
+                messages = AnswerMessages();
+                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
+                {
+                    BindingSource main = Field<BindingSource>(add, "bdscFollowMain");
+                    ((DataRowView)main.Current)["Remark"] = "改过";
+                    main.ResetCurrentItem();
+                    Field<DevExpress.XtraBars.BarButtonItem>(add, "barButtonItem1").PerformClick();
+                });
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnUpdate").PerformClick();
+                Assert.Equal("改过", Receivable(rowId)["Remark"]);
+            });
+            Assert.Contains("数据更新成功！", messages);
+        }
+
+        [Fact]
+        public void VoidAndDeleteChangeTheRecord()
+        {
+            int voided = AddReceivable("作废丁", "RMB", 10m, "2024-02");
+            int deleted = AddReceivable("作废丁", "RMB", 20m, "2024-03");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                Search(list, "作废丁");
+                messages = AnswerMessages(DialogResult.Yes);
+                BindingSource follow = Field<BindingSource>(list, "bdscFollow");
+                follow.Position = follow.Find("RowID", voided);
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnCancel").PerformClick();
+                follow.Position = follow.Find("RowID", deleted);
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnDelete").PerformClick();
+                Assert.Empty(ListRows(list).Rows);
+            });
+            Assert.Contains("作废操作成功。", messages);
+            Assert.Contains("删除成功。", messages);
+            Assert.Equal("Y", Receivable(voided)["IsCancel"]);
+            Assert.Null(Receivable(deleted));
+        }
+
+        [Fact]
+        public void ReceiptAndWriteOffUpdateTheReceivedMoney()
+        {
+            int rowId = AddReceivable("收款戊", "RMB", 100m, "2024-02");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                messages = AnswerMessages();
+                // 收款更新: 60 received, then 50 more is refused (only 40 left)
+                FrmBalanceInfoToExcel_ReceivableInfoFollowGathering receipt = new FrmBalanceInfoToExcel_ReceivableInfoFollowGathering(rowId);
+                receipt.Show();
+                Ui.Pump();
+                Field<DevExpress.XtraEditors.SpinEdit>(receipt, "speReceivedMoney").Value = 60m;
+                Click(Field<Control>(receipt, "btnAdd"));
+                Field<DevExpress.XtraEditors.SpinEdit>(receipt, "speReceivedMoney").Value = 50m;
+                Click(Field<Control>(receipt, "btnAdd"));
+                Click(Field<Control>(receipt, "btnSave"));
+                Ui.Pump();
+                Assert.Equal(60m, Receivable(rowId)["SumMoney"]);
+                Assert.Equal("N", Receivable(rowId)["IsAllback"]);
+
+                // 核销 from the list: the remaining 40 is proposed and marked as fully received
+                Form list = Open("应收信息跟进表");
+                Search(list, "收款戊");
+                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowGathering>(writeOff =>
+                {
+                    Assert.Equal("核销", writeOff.Text);
+                    Assert.Equal(40m, Field<DevExpress.XtraEditors.SpinEdit>(writeOff, "speReceivedMoney").Value);
+                    Click(Field<Control>(writeOff, "btnAdd"));
+                    Click(Field<Control>(writeOff, "btnSave"));
+                });
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnCheck").PerformClick();
+            });
+            Assert.Contains("收款金额不能大于未收金额!", messages);
+            DataRow follow = Receivable(rowId);
+            Assert.Equal(100m, follow["SumMoney"]);
+            Assert.Equal("Y", follow["IsAllback"]);
+            Assert.Equal(2, web.GetDataSetbysql("SELECT * FROM T_Balance_ReceivableInfo WHERE FatherRowID=" + rowId).Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void DetailExportWritesTheQueriedRecords()
+        {
+            AddReceivable("导出己", "RMB", 70m, "2024-06");
+            string path = TempXls("detail");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                Search(list, "导出己");
+                messages = AnswerMessages();
+                AnswerSaveDialog(path);
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnFollowInfo").PerformClick();
+            });
+            Assert.Contains("应收信息明细表导出成功！", messages);
+            ISheet sheet = ReadSheet(path);
+            Assert.Contains(Enumerable.Range(0, sheet.GetRow(0).LastCellNum).Select(i => sheet.GetRow(0).GetCell(i).ToString()), c => c == "客户名称" || c.Contains("客户"));
+            Assert.True(sheet.LastRowNum >= 1);
+        }
+
+        [Fact]
+        public void AgeingExportsBucketTheUnreceivedMoneyByCurrency()
+        {
+            int rowId = AddReceivable("账龄庚", "RMB", 500m, DateTime.Today.AddMonths(-3).ToString("yyyy-MM"));
+            web.excsql("INSERT INTO T_Balance_ReceivableInfo (FatherRowID, ReceivedMoney, CurrencyType, IsAllback) VALUES (" + rowId + ", 100, 'RMB', 'N')");
+            AddReceivable("账龄庚", "HKD", 80m, DateTime.Today.ToString("yyyy-MM"));
+            web.excsql("UPDATE T_Balance_ReceivableInfoFollow SET SumMoney=100 WHERE RowID=" + rowId);
+            string path = TempXls("age");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                messages = AnswerMessages();
+                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollow_BalanceAge>(age =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(age, "txtCustName").EditValue = "账龄庚";
+                    Click(Field<Control>(age, "btnSelect"));
+                    DataTable result = (DataTable)Field<BindingSource>(age, "bdsAge").DataSource;
+                    DataRow only = result.Rows.Cast<DataRow>().Single();
+                    Assert.Equal("RMB", only["CurrencyType"]);
+                    Assert.Equal(400m, only["UnpaidMoney"]);
+                    Assert.Equal(400m, (decimal)only["Age61_90"] + (decimal)only["Age91_180"]);
+                    AnswerSaveDialog(path);
+                    Click(Field<Control>(age, "btnOutExcel"));
+                    age.Close();
+                });
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnFollowInfoZLRMB").PerformClick();
+            });
+            Assert.Contains("账龄分析表（RMB）导出成功!", messages);
+            Assert.Contains("账龄庚", Column(ReadSheet(path), 1));
+        }
+
+        [Fact]
+        public void SummaryExportsGroupByCustomerAndByMonth()
+        {
+            AddReceivable("汇总辛", "RMB", 100m, "2023-01");
+            AddReceivable("汇总辛", "RMB", 200m, "2023-02");
+            Ui.Run(() =>
+            {
+                foreach (Form form in new Form[] { new FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel(), new FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_N() })
+                {
+                    form.Show();
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboTheirRangeStart").Text = "2023-01";
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboTheirRangeEnd").Text = "2023-12";
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "txtCustName").EditValue = "汇总辛";
+                    Click(Field<Control>(form, "btnSelect"));
+                    DataTable result = (DataTable)Field<BindingSource>(form, "bdsSummary").DataSource;
+                    if (form is FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_N)
+                        Assert.Equal(new[] { 100m, 200m }, result.Rows.Cast<DataRow>().Select(r => (decimal)r["AmountReceivable"]));
+                    else
+                        Assert.Equal(300m, result.Rows.Cast<DataRow>().Single()["UnreceivedMoney"]);
+                    string path = TempXls("summary");
+                    AnswerSaveDialog(path);
+                    List<string> messages = AnswerMessages();
+                    Click(Field<Control>(form, "btnOutExcel"));
+                    Assert.Contains("C汇总辛", Column(ReadSheet(path), 0));
+                }
+            });
+        }
+
+        [Fact]
+        public void SalesmanCommissionExportWritesTheReportLines()
+        {
+            int rowId = AddReceivable("提成壬", "RMB", 1000m, "2022-05", salesMan: "提成员");
+            web.excsql("UPDATE T_Balance_ReceivableInfoFollow SET SumMoney=1000, IsAllback='Y', GatheringDate='2022-06-10' WHERE RowID=" + rowId);
+            string path = TempXls("commission");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                messages = AnswerMessages();
+                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_SaleManOrder>(form =>
+                {
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboYear").EditValue = "2022";
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboMonth").EditValue = "06";
+                    Field<DevExpress.XtraEditors.PopupContainerEdit>(form, "txtSalesMan").EditValue = "提成员";
+                    AnswerSaveDialog(path);
+                    Click(Field<Control>(form, "btnOutExcel"));
+                    form.Close();
+                });
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnFollowTc").PerformClick();
+            });
+            Assert.Contains("销售人员提成表导出成功!", messages);
+            ISheet sheet = ReadSheet(path);
+            Assert.Equal("2022年06月销售人员提成表", sheet.GetRow(0).GetCell(0).ToString());
+            List<string> customers = Column(sheet, 1);
+            Assert.Contains("'C提成壬", customers);
+            Assert.Contains("100.00", Column(sheet, 10));
+        }
+        #endregion
+
+        #region 应付信息跟进
+        private int AddPayable(string supp, decimal amount, decimal hedge)
+        {
+            web.excsql(string.Format("INSERT INTO T_ServerSupplier (Code, Name, ShortName, IsAuditing) VALUES ('P{0}', N'{0}有限公司', N'{0}', 'Y')", supp));
+            web.excsql(string.Format("INSERT INTO T_Balance_PayableInfoFollow (CustCode, CustName, TheirRange, MonthBalanceType, CurrencyType, AmountReceivable, HedgeMoney, BusinessArea) " +
+                "VALUES ('P{0}', N'{0}', '{1}', N'月结', 'RMB', {2}, {3}, N'深圳')", supp, DateTime.Today.AddMonths(-1).ToString("yyyy-MM"), amount, hedge));
+            return Convert.ToInt32(web.GetDataSetbysql("SELECT MAX(RowID) FROM T_Balance_PayableInfoFollow").Tables[0].Rows[0][0]);
+        }
+
+        private DataRow Payable(int rowId)
+        {
+            return web.GetDataSetbysql("SELECT * FROM T_Balance_PayableInfoFollow WHERE RowID=" + rowId).Tables[0].Rows[0];
+        }
+
+        private static void SearchPayable(Form list, string supp)
+        {
+            Field<DevExpress.XtraEditors.TextEdit>(list, "txtCustName").EditValue = supp;
+            Click(Field<Control>(list, "btnSelect"));
+        }
+
+        [Fact]
+        public void PayableRequestAuditAndPaymentUpdateTheFollowUp()
+        {
+            int rowId = AddPayable("付款癸", 1000m, 200m);
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应付信息跟进表");
+                SearchPayable(list, "付款癸");
+                messages = AnswerMessages();
+                // 请款: 900 is refused (only 800 payable after the hedge), 500 is saved
+                WhenOpen<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "txtRequestMoney").EditValue = 900m;
+                    Click(Field<Control>(form, "btnAdd"));
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "txtRequestMoney").EditValue = 500m;
+                    Click(Field<Control>(form, "btnAdd"));
+                    Field<DevExpress.XtraBars.BarButtonItem>(form, "btnSave").PerformClick();
+                });
+                Click(Field<Control>(list, "btnRequest"));
+                Assert.Equal(500m, Payable(rowId)["RequestMoney"]);
+
+                // 批量审核 approves the request
+                Click(Field<Control>(list, "btnAuditAll"));
+                Assert.Equal("Y", Payable(rowId)["RequestMoneyIsAuditing"]);
+
+                // 付款: 300 paid against the approved request
+                WhenOpen<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
+                {
+                    Click(Field<Control>(form, "btnAddPay"));
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "txtPay").EditValue = 300m;
+                    Click(Field<Control>(form, "btnAddPay"));
+                    Field<DevExpress.XtraBars.BarButtonItem>(form, "btnSave").PerformClick();
+                });
+                Click(Field<Control>(list, "btnPay"));
+            });
+            Assert.Contains("请款金额不能大于应付金额!", messages);
+            Assert.Contains("审核成功!", messages);
+            DataRow follow = Payable(rowId);
+            Assert.Equal(300m, follow["SumMoney"]);
+            Assert.Equal(500m, follow["UnpaidMoney"]);
+        }
+
+        [Fact]
+        public void PayableAddSavesAndAgeingExports()
+        {
+            AddPayable("账龄子", 600m, 100m);
+            string path = TempXls("payable-age");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应付信息跟进表");
+                messages = AnswerMessages();
+                WhenOpen<FrmBalanceInfoToExcel_PayableInfoFollowAdd>(add =>
+                {
+                    BindingSource main = Field<BindingSource>(add, "bdscFollowMain");
+                    DataRowView row = (DataRowView)main.Current;
+                    row["CustCode"] = "P账龄子";
+                    row["CustName"] = "账龄子";
+                    row["BusinessArea"] = "深圳";
+                    row["MonthBalanceType"] = "月结";
+                    row["AmountReceivable"] = 50m;
+                    main.ResetCurrentItem();
+                    Field<DevExpress.XtraBars.BarButtonItem>(add, "btnSave").PerformClick();
+                });
+                Click(Field<Control>(list, "btnAdd"));
+                SearchPayable(list, "账龄子");
+                Assert.Equal(2, Field<DataSet>(list, "dataSetBalancePayableFollow").Tables["V_Balance_PayableInfoFollow"].Rows.Count);
+                AnswerSaveDialog(path);
+                Click(Field<Control>(list, "btnAgeExportRMB"));
+            });
+            Assert.Contains("添加成功!", messages);
+            Assert.Contains("应付账龄分析表(RMB)导出成功!", messages);
+            List<string> unpaid = Column(ReadSheet(path), 4);
+            Assert.Contains("550", unpaid);
+        }
+        #endregion
+    }
+}
