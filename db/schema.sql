@@ -2429,3 +2429,53 @@ CREATE TABLE balance_employee_report (
     EMP_REG_DATETIME NVARCHAR(20) NULL
 )
 GO
+
+-- ===== 没有界面的公共调用（issue 14） =====
+-- 运输应付单据：RequestMoney、PayedMoney 为明细合计，UnpaidMoney = AmountPayable − PayedMoney（保存明细时重算）
+CREATE TABLE T_Balance_PayableInfoOfTrans (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TransportCompanyCode NVARCHAR(20) NULL,
+    TransportCompanyName NVARCHAR(100) NULL,
+    TheirRange NVARCHAR(7) NULL,
+    CurrencyType NVARCHAR(10) NULL,
+    AmountPayable DECIMAL(18,2) NULL,
+    RequestMoney DECIMAL(18,2) NULL,
+    PayedMoney DECIMAL(18,2) NULL,
+    UnpaidMoney DECIMAL(18,2) NULL,
+    Remark NVARCHAR(500) NULL
+)
+GO
+
+-- 运输应付单据的请款明细（FatherRowID 指向 T_Balance_PayableInfoOfTrans.RowID）
+CREATE TABLE T_Balance_PayableInfoOfTransRequestDetail (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FatherRowID INT NOT NULL,
+    RequestMoneyDate DATETIME NULL,
+    RequestMoney DECIMAL(18,2) NULL,
+    Requester NVARCHAR(50) NULL,
+    Remark NVARCHAR(500) NULL
+)
+GO
+
+-- 运输应付单据的付款明细（FatherRowID 指向 T_Balance_PayableInfoOfTrans.RowID）
+CREATE TABLE T_Balance_PayableInfoOfTransDetail (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FatherRowID INT NOT NULL,
+    PayedMoney DECIMAL(18,2) NULL,
+    PayedDate DATETIME NULL,
+    Payer NVARCHAR(50) NULL,
+    Remark NVARCHAR(500) NULL
+)
+GO
+
+-- 审批日志（WebclientsysOperateLog.InsertsysOperateLog 批量插入）
+CREATE TABLE T_sysOperateLog (
+    RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    User_Name NVARCHAR(50) NULL,
+    Form_Name NVARCHAR(100) NULL,
+    BillCode NVARCHAR(50) NULL,
+    OperateType NVARCHAR(50) NULL,
+    OperateContent NVARCHAR(500) NULL,
+    OperateDate DATETIME NULL
+)
+GO

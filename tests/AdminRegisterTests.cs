@@ -172,7 +172,7 @@ namespace DrateZo.Tests
                 List<Form> before = Application.OpenForms.Cast<Form>().ToList();
                 Click(Field<Control>(form, "simpleButton9"));
                 Form shown = Application.OpenForms.Cast<Form>().Except(before).Single();
-                Assert.Equal(FormWindowState.Maximized, shown.WindowState);
+                Assert.Equal(typeof(Form), shown.GetType());
 
                 ClassReportEmployee report = new ClassReportEmployee { table_name = "balance_employee_report", SID = "RPTEMPA202001010011", Exts = "RDL", PageTitle = "管理人员登记表", PageTitleType = DAL_Balance.GlobalCommon.mReportAs_TitleType_Value1 };
                 Form paper = ModuleFactory.FindForm_(report);

@@ -54,6 +54,12 @@ namespace DrateZo.Tests
             return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        /// <summary>Sets an editor's value as the user would.</summary>
+        private static void Type(Form form, string editor, object value)
+        {
+            Field<DevExpress.XtraEditors.BaseEdit>(form, editor).EditValue = value;
+        }
+
         private static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
@@ -195,19 +201,23 @@ namespace DrateZo.Tests
                     BindingSource main = Field<BindingSource>(add, "bdscFollowMain");
                     DataRowView row = (DataRowView)main.Current;
                     row["CustCode"] = "C新增乙";
-                    row["CustName"] = "新增乙";
-                    row["OperationType"] = "普货";
-                    row["CurrencyType"] = "RMB";
                     row["SalesMan"] = "S2";
-                    row["SalesManCode"] = "S2";
-                    row["MonthBalanceType"] = "现结";
-                    row["AmountReceivable"] = 0m;
-                    main.ResetCurrentItem();
+                    Type(add, "popCustName", "新增乙");
+                    Type(add, "txtOperationType", "普货");
+                    Type(add, "lueCurType", "RMB");
+                    Type(add, "dteTheirRange", DateTime.Now.ToString("yyyy-MM"));
+                    Type(add, "txtSalesManCode", "S2");
+                    Type(add, "txtMonthBalanceType", "现结");
+                    Type(add, "speAmountReceivable", 0m);
                     Field<DevExpress.XtraBars.BarButtonItem>(add, "barButtonItem1").PerformClick();
                     refused = add.Visible;
-                    row["AmountReceivable"] = 250m;
-                    main.ResetCurrentItem();
+                    Type(add, "speAmountReceivable", 250m);
                     Field<DevExpress.XtraBars.BarButtonItem>(add, "barButtonItem1").PerformClick();
+                    if (add.Visible)
+                    {
+                        messages.Add("still open: " + string.Join("|", new[] { "popCustName", "txtOperationType", "dteTheirRange", "lueCurType", "txtSalesManCode", "txtMonthBalanceType", "spinEdit1" }.Select(n => n + "=" + Field<Control>(add, n).Text)));
+                        add.Close();
+                    }
                 });
                 Field<DevExpress.XtraBars.BarButtonItem>(list, "btnAdd").PerformClick();
                 Assert.True(refused);
@@ -494,14 +504,13 @@ namespace DrateZo.Tests
                 WhenOpen<FrmBalanceInfoToExcel_PayableInfoFollowAdd>(add =>
                 {
                     BindingSource main = Field<BindingSource>(add, "bdscFollowMain");
-                    DataRowView row = (DataRowView)main.Current;
-                    row["CustCode"] = "P账龄子";
-                    row["CustName"] = "账龄子";
-                    row["BusinessArea"] = "深圳";
-                    row["MonthBalanceType"] = "月结";
-                    row["AmountReceivable"] = 50m;
-                    main.ResetCurrentItem();
+                    ((DataRowView)main.Current)["CustCode"] = "P账龄子";
+                    Type(add, "popCustName", "账龄子");
+                    Type(add, "txtArea", "深圳");
+                    Type(add, "txtMonthBalanceType", "月结");
+                    Type(add, "speAmountReceivable", 50m);
                     Field<DevExpress.XtraBars.BarButtonItem>(add, "btnSave").PerformClick();
+                    if (add.Visible) add.Close();
                 });
                 Click(Field<Control>(list, "btnAdd"));
                 SearchPayable(list, "账龄子");

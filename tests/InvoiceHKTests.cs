@@ -385,9 +385,16 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 DataTable grid = Search(form, "客户11批量");
-                AnswerMessages();
+                List<string> messages = AnswerMessages();
+                int stuck = 0;
+                Timer closer = new Timer { Interval = 2000 };
+                closer.Tick += (s, e) => { foreach (Form pl in Application.OpenForms.OfType<FrmBalanceInvoiceHK_Print_New_PL>().ToList()) { stuck++; pl.Close(); } };
+                closer.Start();
                 Tick(grid, "L11A", "L11B");
                 Press(form, "btnPricePL");
+                closer.Stop();
+                Assert.Equal("", string.Join("|", messages));
+                Assert.Equal(0, stuck);
             });
             string[] codes = Query("SELECT InvoiceCode FROM T_Balance_InvoiceHK WHERE CustName = '客户11批量' ORDER BY SystemID").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
             Assert.Equal(new[] { "B1101", "B1102", "" }, codes.OrderBy(c => c == "" ? "Z" : c).ToArray());

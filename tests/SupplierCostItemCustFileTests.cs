@@ -118,7 +118,8 @@ namespace DrateZo.Tests
                 Click(Field<Control>(list, "btnDelete"));
                 Assert.Equal(1, Field<DataGridView>(list, "gridSuppliers").Rows.Count);
 
-                Assert.Equal("新增", ClickOpens<FrmServerSupplierEdit>(list, "btnAdd") == null ? "" : FrmServerSupplierEdit.editStatic);
+                ClickOpens<FrmServerSupplierEdit>(list, "btnAdd");
+                Assert.Equal("新增", FrmServerSupplierEdit.editStatic);
             });
             Assert.Contains("删除成功！", messages);
             Assert.Null(Row("SELECT * FROM T_ServerSupplier WHERE Code='000751'"));

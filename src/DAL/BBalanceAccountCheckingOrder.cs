@@ -10,7 +10,7 @@ namespace DAL
     /// <summary>
     /// 对账单保存、短驳费修改
     /// </summary>
-    public class BBalanceAccountCheckingOrder
+    public partial class BBalanceAccountCheckingOrder
     {
         #region 对账单
         /// <summary>

@@ -1,7 +1,5 @@
 using MODEL;
 using System.Data;
-using DrateZo.Sql;
-using DrateZo.Common.OtherEncryptService;
 using MODEL.PublicControl;
 using DAL;
 namespace DrateZo.WebClient

@@ -433,5 +433,56 @@ namespace BlanceWebServiceHost
             return new DALCommitTable().CommitTable(ds, sqlText);
         }
         #endregion
+        #region 对账单核对、车次、汇率、运输应付单据（没有界面的调用）
+        public DataSet SelectAccountCheckingOrder(SelectPaginationParameter param)
+        {
+            return new BBalanceAccountCheckingOrder().SelectAccountCheckingOrder(param);
+        }
+
+        public DataSet CheckAccountCheckingOrder(MODEL.DataSetAccountCheckingOrder ds)
+        {
+            return new BBalanceAccountCheckingOrder().CheckAccountCheckingOrder(ds);
+        }
+
+        public void SupplementAcountShort(DataSet ds)
+        {
+            new BBalanceAccountCheckingOrder().SupplementAcountShort(ds);
+        }
+
+        public MODEL.DataSetAttemperVehicleMain SelectAttemperVehicleMain(SelectPaginationParameter parameter)
+        {
+            return new BAttemperVehicleMain().SelectAttemperVehicleMain(parameter);
+        }
+
+        public MODEL.DataSetAttemperVehicleMain UpdateAttemperVehicleMain(MODEL.DataSetAttemperVehicleMain dsMain)
+        {
+            return new BAttemperVehicleMain().UpdateAttemperVehicleMain(dsMain);
+        }
+
+        public void UpdateFeeInfo(MODEL.DataSetAttemperVehicleMain ds)
+        {
+            new BAttemperVehicleMain().UpdateFeeInfo(ds);
+        }
+
+        public bool UpdateExchangeRateDetails(DataSet ds)
+        {
+            return new T_ExchangeRate().UpdateExchangeRateDetails(ds.Tables[0]);
+        }
+
+        public bool UpdatePayableInfoOfTrans(DataSet ds)
+        {
+            return new DALT_Balance_PayableInfoOfTrans().UpdatePayableInfoOfTrans(ds.Tables["T_Balance_PayableInfoOfTrans"]);
+        }
+
+        public bool UpdatePayableInfoOfTransRequestDetail(DataSet ds)
+        {
+            return new DALT_Balance_PayableInfoOfTransRequestDetail().UpdatePayableInfoOfTransRequestDetail(ds.Tables["T_Balance_PayableInfoOfTransRequestDetail"]);
+        }
+
+        public bool UpdatePayableInfoOfTransDetail(DataSet ds)
+        {
+            return new DALT_Balance_PayableInfoOfTransDetail().UpdatePayableInfoOfTransDetail(ds.Tables["T_Balance_PayableInfoOfTransDetail"]);
+        }
+        #endregion
     }
 }

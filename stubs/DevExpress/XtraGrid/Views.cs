@@ -318,8 +318,11 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void BestFitColumn(GridColumn c)
         {
             if (GridControl == null) return;
-            foreach (DataGridViewColumn dc in GridControl.InnerGrid.Columns)
-                if (dc.Tag == c) { dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells; c.Width = dc.Width; }
+            // setting the column's Width rebuilds the grid's columns: take the width first, then set it
+            DataGridViewColumn fit = GridControl.InnerGrid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(dc => dc.Tag == c);
+            if (fit == null) return;
+            fit.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            c.Width = fit.Width;
         }
 
         public void BestFitColumns() { foreach (GridColumn c in VisibleColumnsInOrder()) BestFitColumn(c); }
