@@ -2479,3 +2479,191 @@ CREATE TABLE T_sysOperateLog (
     OperateDate DATETIME NULL
 )
 GO
+
+-- 应收运费（每票一行：总单号、业务编号、子单号；各费用项）
+CREATE TABLE T_TrafficChargeInfo (
+    FatherDispatchingCode NVARCHAR(30) NULL,
+    BusinessCode NVARCHAR(30) NOT NULL,
+    ChildCode INT NOT NULL,
+    HK_RouterBorkCharge DECIMAL(18,2) NULL,
+    CN_PushTruckCharge DECIMAL(18,2) NULL,
+    HK_PushNightCharge DECIMAL(18,2) NULL,
+    HK_PushDayCharge DECIMAL(18,2) NULL,
+    CN_WaitCharge DECIMAL(18,2) NULL,
+    HK_WaitCharge DECIMAL(18,2) NULL,
+    CN_SafetyAddCharge DECIMAL(18,2) NULL,
+    CN_SafetyCharge DECIMAL(18,2) NULL,
+    CN_MutDPCharge DECIMAL(18,2) NULL,
+    HK_MutDPCharge DECIMAL(18,2) NULL,
+    HK_BorkCharge DECIMAL(18,2) NULL,
+    HK_RuleCharge DECIMAL(18,2) NULL,
+    HK_RocaseCharge DECIMAL(18,2) NULL,
+    HK_InStockCharge DECIMAL(18,2) NULL,
+    HK_OutStockCharge DECIMAL(18,2) NULL,
+    CN_OtherCharge DECIMAL(18,2) NULL,
+    CN_LoadGoodsCharge DECIMAL(18,2) NULL,
+    CN_UnLoadGoodsCharge DECIMAL(18,2) NULL,
+    HK_LoadGoodsCharge DECIMAL(18,2) NULL,
+    HK_UnLoadGoodsCharge DECIMAL(18,2) NULL,
+    F_OilAddCharge DECIMAL(18,2) NULL,
+    S_TransCharge DECIMAL(18,2) NULL,
+    S_OilAddCharge DECIMAL(18,2) NULL,
+    CN_ShortTrans DECIMAL(18,2) NULL,
+    F_TransCharge DECIMAL(18,2) NULL,
+    CN_HighWayCharge DECIMAL(18,2) NULL,
+    BalanceCustCode NVARCHAR(20) NULL,
+    BalanceCustName NVARCHAR(100) NULL,
+    Unit NVARCHAR(20) NULL,
+    BlbeginCity NVARCHAR(50) NULL,
+    BltransferCity NVARCHAR(50) NULL,
+    Blendcity NVARCHAR(50) NULL,
+    SlbeginCity NVARCHAR(50) NULL,
+    SltransferCity NVARCHAR(50) NULL,
+    Slendcity NVARCHAR(50) NULL
+)
+GO
+
+-- 应收运费（整车，未录的费用为 0）：第一个结果为运费各项，第二个为香港费用和运单信息
+CREATE PROCEDURE P_GetTraffiChargeInfo_All @FatherDispatchingCode NVARCHAR(30), @BusinessCode NVARCHAR(30), @ChildCode INT
+AS
+BEGIN
+    SELECT ISNULL(HK_RouterBorkCharge, 0) AS HK_RouterBorkCharge, ISNULL(CN_PushTruckCharge, 0) AS CN_PushTruckCharge, ISNULL(HK_PushNightCharge, 0) AS HK_PushNightCharge, ISNULL(HK_PushDayCharge, 0) AS HK_PushDayCharge, ISNULL(CN_WaitCharge, 0) AS CN_WaitCharge, ISNULL(HK_WaitCharge, 0) AS HK_WaitCharge, ISNULL(CN_SafetyAddCharge, 0) AS CN_SafetyAddCharge, ISNULL(CN_SafetyCharge, 0) AS CN_SafetyCharge, ISNULL(CN_MutDPCharge, 0) AS CN_MutDPCharge, ISNULL(HK_MutDPCharge, 0) AS HK_MutDPCharge, ISNULL(CN_OtherCharge, 0) AS CN_OtherCharge, ISNULL(CN_LoadGoodsCharge, 0) AS CN_LoadGoodsCharge, ISNULL(CN_UnLoadGoodsCharge, 0) AS CN_UnLoadGoodsCharge, ISNULL(HK_LoadGoodsCharge, 0) AS HK_LoadGoodsCharge, ISNULL(HK_UnLoadGoodsCharge, 0) AS HK_UnLoadGoodsCharge, ISNULL(F_OilAddCharge, 0) AS F_OilAddCharge, ISNULL(S_TransCharge, 0) AS S_TransCharge, ISNULL(S_OilAddCharge, 0) AS S_OilAddCharge, ISNULL(F_TransCharge, 0) AS F_TransCharge, ISNULL(CN_HighWayCharge, 0) AS CN_HighWayCharge FROM T_TrafficChargeInfo WHERE FatherDispatchingCode = @FatherDispatchingCode AND BusinessCode = @BusinessCode AND ChildCode = @ChildCode
+    SELECT ISNULL(HK_BorkCharge, 0) AS HK_BorkCharge, ISNULL(HK_RuleCharge, 0) AS HK_RuleCharge, ISNULL(HK_RocaseCharge, 0) AS HK_RocaseCharge, ISNULL(HK_InStockCharge, 0) AS HK_InStockCharge, ISNULL(HK_OutStockCharge, 0) AS HK_OutStockCharge, BusinessCode, BalanceCustCode, BalanceCustName, Unit, BlbeginCity, BltransferCity, Blendcity, SlbeginCity, SltransferCity, Slendcity FROM T_TrafficChargeInfo WHERE FatherDispatchingCode = @FatherDispatchingCode AND BusinessCode = @BusinessCode AND ChildCode = @ChildCode
+END
+GO
+
+-- 应收运费（单票，未录的费用为 0）：一个结果含全部列
+CREATE PROCEDURE P_GetTraffiChargeInfo_Mess @BusinessCode NVARCHAR(30), @ChildCode INT
+AS
+BEGIN
+    SELECT FatherDispatchingCode, BusinessCode, ChildCode, BalanceCustCode, BalanceCustName, Unit, BlbeginCity, BltransferCity, Blendcity, SlbeginCity, SltransferCity, Slendcity, ISNULL(HK_RouterBorkCharge, 0) AS HK_RouterBorkCharge, ISNULL(CN_PushTruckCharge, 0) AS CN_PushTruckCharge, ISNULL(HK_PushNightCharge, 0) AS HK_PushNightCharge, ISNULL(HK_PushDayCharge, 0) AS HK_PushDayCharge, ISNULL(CN_WaitCharge, 0) AS CN_WaitCharge, ISNULL(HK_WaitCharge, 0) AS HK_WaitCharge, ISNULL(CN_SafetyAddCharge, 0) AS CN_SafetyAddCharge, ISNULL(CN_SafetyCharge, 0) AS CN_SafetyCharge, ISNULL(CN_MutDPCharge, 0) AS CN_MutDPCharge, ISNULL(HK_MutDPCharge, 0) AS HK_MutDPCharge, ISNULL(HK_BorkCharge, 0) AS HK_BorkCharge, ISNULL(HK_RuleCharge, 0) AS HK_RuleCharge, ISNULL(HK_RocaseCharge, 0) AS HK_RocaseCharge, ISNULL(HK_InStockCharge, 0) AS HK_InStockCharge, ISNULL(HK_OutStockCharge, 0) AS HK_OutStockCharge, ISNULL(CN_OtherCharge, 0) AS CN_OtherCharge, ISNULL(CN_LoadGoodsCharge, 0) AS CN_LoadGoodsCharge, ISNULL(CN_UnLoadGoodsCharge, 0) AS CN_UnLoadGoodsCharge, ISNULL(HK_LoadGoodsCharge, 0) AS HK_LoadGoodsCharge, ISNULL(HK_UnLoadGoodsCharge, 0) AS HK_UnLoadGoodsCharge, ISNULL(F_OilAddCharge, 0) AS F_OilAddCharge, ISNULL(S_TransCharge, 0) AS S_TransCharge, ISNULL(S_OilAddCharge, 0) AS S_OilAddCharge, ISNULL(CN_ShortTrans, 0) AS CN_ShortTrans, ISNULL(F_TransCharge, 0) AS F_TransCharge, ISNULL(CN_HighWayCharge, 0) AS CN_HighWayCharge FROM T_TrafficChargeInfo WHERE BusinessCode = @BusinessCode AND ChildCode = @ChildCode
+END
+GO
+
+-- 应收运费更新（整车）
+CREATE PROCEDURE P_UpdateTraffiChargeInfo_All
+    @FatherDispatchingCode NVARCHAR(30),
+    @HK_RouterBorkCharge DECIMAL(18,2),
+    @CN_PushTruckCharge DECIMAL(18,2),
+    @HK_PushNightCharge DECIMAL(18,2),
+    @HK_PushDayCharge DECIMAL(18,2),
+    @CN_WaitCharge DECIMAL(18,2),
+    @HK_WaitCharge DECIMAL(18,2),
+    @CN_SafetyAddCharge DECIMAL(18,2),
+    @CN_SafetyCharge DECIMAL(18,2),
+    @CN_MutDPCharge DECIMAL(18,2),
+    @HK_MutDPCharge DECIMAL(18,2),
+    @HK_BorkCharge DECIMAL(18,2),
+    @HK_RuleCharge DECIMAL(18,2),
+    @HK_RocaseCharge DECIMAL(18,2),
+    @HK_InStockCharge DECIMAL(18,2),
+    @HK_OutStockCharge DECIMAL(18,2),
+    @CN_OtherCharge DECIMAL(18,2),
+    @CN_LoadGoodsCharge DECIMAL(18,2),
+    @CN_UnLoadGoodsCharge DECIMAL(18,2),
+    @HK_LoadGoodsCharge DECIMAL(18,2),
+    @HK_UnLoadGoodsCharge DECIMAL(18,2),
+    @F_OilAddCharge DECIMAL(18,2),
+    @S_TransCharge DECIMAL(18,2),
+    @S_OilAddCharge DECIMAL(18,2),
+    @CN_ShortTrans DECIMAL(18,2),
+    @F_TransCharge DECIMAL(18,2),
+    @CN_HighWayCharge DECIMAL(18,2),
+    @BusinessCode NVARCHAR(30),
+    @ChildCode INT
+AS
+BEGIN
+    UPDATE T_TrafficChargeInfo SET
+        HK_RouterBorkCharge = @HK_RouterBorkCharge,
+        CN_PushTruckCharge = @CN_PushTruckCharge,
+        HK_PushNightCharge = @HK_PushNightCharge,
+        HK_PushDayCharge = @HK_PushDayCharge,
+        CN_WaitCharge = @CN_WaitCharge,
+        HK_WaitCharge = @HK_WaitCharge,
+        CN_SafetyAddCharge = @CN_SafetyAddCharge,
+        CN_SafetyCharge = @CN_SafetyCharge,
+        CN_MutDPCharge = @CN_MutDPCharge,
+        HK_MutDPCharge = @HK_MutDPCharge,
+        HK_BorkCharge = @HK_BorkCharge,
+        HK_RuleCharge = @HK_RuleCharge,
+        HK_RocaseCharge = @HK_RocaseCharge,
+        HK_InStockCharge = @HK_InStockCharge,
+        HK_OutStockCharge = @HK_OutStockCharge,
+        CN_OtherCharge = @CN_OtherCharge,
+        CN_LoadGoodsCharge = @CN_LoadGoodsCharge,
+        CN_UnLoadGoodsCharge = @CN_UnLoadGoodsCharge,
+        HK_LoadGoodsCharge = @HK_LoadGoodsCharge,
+        HK_UnLoadGoodsCharge = @HK_UnLoadGoodsCharge,
+        F_OilAddCharge = @F_OilAddCharge,
+        S_TransCharge = @S_TransCharge,
+        S_OilAddCharge = @S_OilAddCharge,
+        CN_ShortTrans = @CN_ShortTrans,
+        F_TransCharge = @F_TransCharge,
+        CN_HighWayCharge = @CN_HighWayCharge
+    WHERE FatherDispatchingCode = @FatherDispatchingCode AND BusinessCode = @BusinessCode AND ChildCode = @ChildCode
+END
+GO
+
+-- 应收运费更新（单票）
+CREATE PROCEDURE P_UpdateTraffiChargeInfo_Mess
+    @FatherDispatchingCode NVARCHAR(30),
+    @HK_RouterBorkCharge DECIMAL(18,2),
+    @CN_PushTruckCharge DECIMAL(18,2),
+    @HK_PushNightCharge DECIMAL(18,2),
+    @HK_PushDayCharge DECIMAL(18,2),
+    @CN_WaitCharge DECIMAL(18,2),
+    @HK_WaitCharge DECIMAL(18,2),
+    @CN_SafetyAddCharge DECIMAL(18,2),
+    @CN_SafetyCharge DECIMAL(18,2),
+    @CN_MutDPCharge DECIMAL(18,2),
+    @HK_MutDPCharge DECIMAL(18,2),
+    @HK_BorkCharge DECIMAL(18,2),
+    @HK_RuleCharge DECIMAL(18,2),
+    @HK_RocaseCharge DECIMAL(18,2),
+    @HK_InStockCharge DECIMAL(18,2),
+    @HK_OutStockCharge DECIMAL(18,2),
+    @CN_OtherCharge DECIMAL(18,2),
+    @CN_LoadGoodsCharge DECIMAL(18,2),
+    @CN_UnLoadGoodsCharge DECIMAL(18,2),
+    @HK_LoadGoodsCharge DECIMAL(18,2),
+    @HK_UnLoadGoodsCharge DECIMAL(18,2),
+    @F_OilAddCharge DECIMAL(18,2),
+    @S_TransCharge DECIMAL(18,2),
+    @S_OilAddCharge DECIMAL(18,2),
+    @CN_ShortTrans DECIMAL(18,2),
+    @F_TransCharge DECIMAL(18,2),
+    @CN_HighWayCharge DECIMAL(18,2),
+    @BusinessCode NVARCHAR(30),
+    @ChildCode INT
+AS
+BEGIN
+    UPDATE T_TrafficChargeInfo SET
+        HK_RouterBorkCharge = @HK_RouterBorkCharge,
+        CN_PushTruckCharge = @CN_PushTruckCharge,
+        HK_PushNightCharge = @HK_PushNightCharge,
+        HK_PushDayCharge = @HK_PushDayCharge,
+        CN_WaitCharge = @CN_WaitCharge,
+        HK_WaitCharge = @HK_WaitCharge,
+        CN_SafetyAddCharge = @CN_SafetyAddCharge,
+        CN_SafetyCharge = @CN_SafetyCharge,
+        CN_MutDPCharge = @CN_MutDPCharge,
+        HK_MutDPCharge = @HK_MutDPCharge,
+        HK_BorkCharge = @HK_BorkCharge,
+        HK_RuleCharge = @HK_RuleCharge,
+        HK_RocaseCharge = @HK_RocaseCharge,
+        HK_InStockCharge = @HK_InStockCharge,
+        HK_OutStockCharge = @HK_OutStockCharge,
+        CN_OtherCharge = @CN_OtherCharge,
+        CN_LoadGoodsCharge = @CN_LoadGoodsCharge,
+        CN_UnLoadGoodsCharge = @CN_UnLoadGoodsCharge,
+        HK_LoadGoodsCharge = @HK_LoadGoodsCharge,
+        HK_UnLoadGoodsCharge = @HK_UnLoadGoodsCharge,
+        F_OilAddCharge = @F_OilAddCharge,
+        S_TransCharge = @S_TransCharge,
+        S_OilAddCharge = @S_OilAddCharge,
+        CN_ShortTrans = @CN_ShortTrans,
+        F_TransCharge = @F_TransCharge,
+        CN_HighWayCharge = @CN_HighWayCharge
+    WHERE BusinessCode = @BusinessCode AND ChildCode = @ChildCode
+END
+GO

@@ -37,8 +37,8 @@ namespace DrateZo.Tests
         /// <summary>Inserts a receivable follow-up record and returns its RowID.</summary>
         private int AddReceivable(string cust, string currency, decimal amount, string theirRange, string salesMan = "S1", string isCancel = "N")
         {
-            web.excsql(string.Format("INSERT INTO T_Balance_ReceivableInfoFollow (CustCode, CustName, TheirRange, CurrencyType, AmountReceivable, SalesMan, OperationArea, IsCancel, TermOfPayment, DeductScale, IsCommission) " +
-                "VALUES ('C{0}', N'{0}', '{3}-01', '{1}', {2}, N'{4}', N'深圳', '{5}', '{3}-15', 0.1, 'Y')", cust, currency, amount, theirRange, salesMan, isCancel));
+            web.excsql(string.Format("INSERT INTO T_Balance_ReceivableInfoFollow (CustCode, CustName, TheirRange, CurrencyType, AmountReceivable, SalesMan, SalesManCode, OperationArea, IsCancel, TermOfPayment, DeductScale, IsCommission, OperationType, MonthBalanceType) " +
+                "VALUES ('C{0}', N'{0}', '{3}-01', '{1}', {2}, N'{4}', N'{4}', N'深圳', '{5}', '{3}-15', 0.1, 'Y', N'普货', N'现结')", cust, currency, amount, theirRange, salesMan, isCancel));
             return Convert.ToInt32(web.GetDataSetbysql("SELECT MAX(RowID) FROM T_Balance_ReceivableInfoFollow").Tables[0].Rows[0][0]);
         }
 
@@ -234,6 +234,8 @@ namespace DrateZo.Tests
         public void CopyAndUpdateFromTheListWriteTheRecord()
         {
             int rowId = AddReceivable("复制丙", "RMB", 300m, "2024-02");
+            web.excsql("INSERT INTO T_custExisting (Cust_Code, Cust_Name, Cust_Name_Short, Main_Business_Man, MainBusinessUserName, Cust_Area, Business_Check, DeductScale, IsCommission, System_State) " +
+                "VALUES ('C复制丙', N'复制丙有限公司', N'复制丙', N'S1', N'S1', N'深圳', N'现结', 0.1, 'Y', 'Y')");
             List<string> messages = null;
             Ui.Run(() =>
             {
@@ -242,15 +244,28 @@ namespace DrateZo.Tests
                 messages = AnswerMessages();
                 WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
                 {
-                    BindingSource main = Field<BindingSource>(add, "bdscFollowMain");
-                    ((DataRowView)main.Current)["Remark"] = "改过";
-                    main.ResetCurrentItem();
+                    Type(add, "txtRemark", "改过");
                     Field<DevExpress.XtraBars.BarButtonItem>(add, "barButtonItem1").PerformClick();
+                    if (add.Visible) add.Close();
                 });
                 Field<DevExpress.XtraBars.BarButtonItem>(list, "btnUpdate").PerformClick();
                 Assert.Equal("改过", Receivable(rowId)["Remark"]);
+
+                // 复制: a new record for another period, amounts cleared and typed again
+                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
+                {
+                    Assert.Equal("", Field<Control>(add, "speAmountReceivable").Text.Trim().TrimStart('0').TrimEnd('.', '0'));
+                    Type(add, "dteTheirRange", "2024-03");
+                    Type(add, "speAmountReceivable", 120m);
+                    Field<DevExpress.XtraBars.BarButtonItem>(add, "barButtonItem1").PerformClick();
+                    if (add.Visible) add.Close();
+                });
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnCopy").PerformClick();
             });
-            Assert.Contains("数据更新成功！", messages);
+            Assert.Equal(2, messages.Count(m => m == "数据更新成功！"));
+            DataRow copy = web.GetDataSetbysql("SELECT * FROM T_Balance_ReceivableInfoFollow WHERE CustName=N'复制丙' AND RowID<>" + rowId).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(120m, copy["AmountReceivable"]);
+            Assert.Equal("2024-03", Convert.ToDateTime(copy["TheirRange"]).ToString("yyyy-MM"));
         }
 
         [Fact]
@@ -431,7 +446,7 @@ namespace DrateZo.Tests
         #region 应付信息跟进
         private int AddPayable(string supp, decimal amount, decimal hedge)
         {
-            web.excsql(string.Format("INSERT INTO T_ServerSupplier (Code, Name, ShortName, IsAuditing) VALUES ('P{0}', N'{0}有限公司', N'{0}', 'Y')", supp));
+            web.excsql(string.Format("INSERT INTO T_ServerSupplier (Code, Name, ShortName, IsAuditing) VALUES ('{1}', N'{0}有限公司', N'{0}', 'Y')", supp, supp == "付款癸" ? "000981" : "000982"));
             web.excsql(string.Format("INSERT INTO T_Balance_PayableInfoFollow (CustCode, CustName, TheirRange, MonthBalanceType, CurrencyType, AmountReceivable, HedgeMoney, BusinessArea) " +
                 "VALUES ('P{0}', N'{0}', '{1}', N'月结', 'RMB', {2}, {3}, N'深圳')", supp, DateTime.Today.AddMonths(-1).ToString("yyyy-MM"), amount, hedge));
             return Convert.ToInt32(web.GetDataSetbysql("SELECT MAX(RowID) FROM T_Balance_PayableInfoFollow").Tables[0].Rows[0][0]);

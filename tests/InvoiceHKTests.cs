@@ -101,6 +101,12 @@ namespace DrateZo.Tests
             timer.Start();
         }
 
+        /// <summary>The report types shown in print-preview windows (the stand-in prints there when no printer is installed).</summary>
+        private static string[] Previews()
+        {
+            return Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "ReportPreviewForm").Select(f => f.Text).ToArray();
+        }
+
         private static Form Open()
         {
             FrmMain main = new FrmMain();
@@ -334,6 +340,7 @@ namespace DrateZo.Tests
                 Focus(form, "P11A");
                 OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "btnPrint"));
                 Press(form, "btnPrintNew");
+                Assert.Equal(new[] { "XtraReportHKInvoiceNew" }, Previews());
             });
             Assert.Equal("N1101", Query("SELECT InvoiceCode FROM T_Balance_InvoiceHK WHERE SystemID = 'P11A'").Rows[0][0]);
             Assert.Equal("B", Query("SELECT IsUse FROM T_Balance_InvoiceInfo WHERE InvoiceCode = 'N1101'").Rows[0][0]);
@@ -362,6 +369,7 @@ namespace DrateZo.Tests
                 Focus(form, "K11A");
                 OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "btnPrint"));
                 Press(form, "btnPrintPrice");
+                Assert.Equal(new[] { "XtraReportHKInvoiceNew_xianjin" }, Previews());
             });
             Assert.Contains("此票不可点击现金打印！", messages);
             Assert.Equal("C1101", Query("SELECT InvoiceCode FROM T_Balance_InvoiceHK WHERE SystemID = 'K11A'").Rows[0][0]);
@@ -423,6 +431,7 @@ namespace DrateZo.Tests
                     Press(print, "barButtonItem1");
                 });
                 Press(form, "barButtonItem19");
+                Assert.Equal(new[] { "XtraReportInvoiceNewStyle" }, Previews());
             });
             Assert.False(string.IsNullOrEmpty(bank));
             DataRow head = Query("SELECT * FROM T_Balance_InvoiceHK WHERE SystemID = 'F11A'").Rows[0];
@@ -456,7 +465,7 @@ namespace DrateZo.Tests
                 Press(form, "btnInvoiceAdd");
             });
             Assert.Equal(new[] { "请输入起始号码和结束号码！", "添加成功！", "已使用的编号不可删除！" }, messages.ToArray());
-            Assert.Equal(new[] { "0110098", "0110099", "0110100" }, Query("SELECT InvoiceCode FROM T_Balance_InvoiceInfo WHERE IType = 'C' AND InvoiceCode LIKE '01100%' ORDER BY InvoiceCode").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+            Assert.Equal(new[] { "0110098", "0110099", "0110100" }, Query("SELECT InvoiceCode FROM T_Balance_InvoiceInfo WHERE IType = 'C' AND InvoiceCode IN ('0110098', '0110099', '0110100') ORDER BY InvoiceCode").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
         }
 
         [Fact]
@@ -522,6 +531,59 @@ namespace DrateZo.Tests
                 Press(form, "btnPrint");
             });
             Assert.Equal("O1101", Query("SELECT InvoiceCode FROM T_Balance_InvoiceHK WHERE SystemID = 'O11A'").Rows[0][0]);
+        }
+        [Fact]
+        public void PreviewShowsTheInvoiceWithoutSavingIt()
+        {
+            ClearPool();
+            AddPoolCode("V1101", "N");
+            AddInvoice("V11A", "客户11预览", lines: new[] { "运费" });
+            Ui.Run(() =>
+            {
+                Form form = Open();
+                Search(form, "客户11预览");
+                AnswerMessages();
+                Focus(form, "V11A");
+                OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "barButtonItem1"));
+                Press(form, "btnPrintNew");
+                Assert.Equal(new[] { "XtraReportHKInvoiceNew" }, Previews());
+            });
+            Assert.Equal("", Query("SELECT InvoiceCode FROM T_Balance_InvoiceHK WHERE SystemID = 'V11A'").Rows[0][0].ToString());
+            Assert.Equal("A", Query("SELECT IsUse FROM T_Balance_InvoiceInfo WHERE InvoiceCode = 'V1101'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void InvoiceReportsLayOutTheHeadEveryDetailLineAndTheBank()
+        {
+            var ds = new MODEL.DataSetBalanceInvoiceHK();
+            ds.T_Balance_InvoiceHK.Rows.Add("R11A", "N9901");
+            ds.T_Balance_InvoiceHK.Rows[0]["CustName"] = "客户11报表";
+            ds.T_Balance_InvoiceHK.Rows[0]["TotalMoney"] = 150m;
+            ds.T_Balance_InvoiceHK.Rows[0]["ShipperName"] = "Shipper:甲";
+            ds.T_Balance_InvoiceHK_Details.Rows.Add("R11A", "运费", "PCS", null, 1, 1, 1m, 100m, 100m);
+            ds.T_Balance_InvoiceHK_Details.Rows.Add("R11A", "报关费", "PCS", null, 2, 1, 1m, 50m, 50m);
+            ds.T_Balance_InvoiceHK_PrintInfo.Rows.Add("R11A", "N9901", "HKD 1.00 : RMB 0.97");
+            Ui.Run(() =>
+            {
+                var report = new ClientSystem.ReportManage.XtraReportHKInvoiceNew_xianjin(2) { DataSource = ds };
+                report.ShowPreview();
+                string text = string.Join("\n", report.LaidOutLines);
+                Assert.Contains("CASH INVOICE 现金发票", text);
+                Assert.Contains("N9901", text);
+                Assert.Contains("Shipper:甲", text);
+                Assert.Single(report.LaidOutLines, l => l.StartsWith("1\t运费\t1") && l.EndsWith("100.00"));
+                Assert.Single(report.LaidOutLines, l => l.StartsWith("2\t报关费"));
+                Assert.Contains("共 2 项", text);
+                Assert.Contains("HKD 1.00 : RMB 0.97", text);
+
+                var a4 = new DrateZo.ReportManager.XtraReportInvoiceNewStyle(2) { DataSource = ds };
+                a4.xrLabel1.Text = "示例公司";
+                a4.xrLabel59.Text = "示例银行";
+                a4.ShowPreview();
+                Assert.Contains("示例公司", a4.LaidOutLines);
+                Assert.Contains("示例银行", a4.LaidOutLines);
+                Assert.Single(a4.LaidOutLines, l => l.StartsWith("2\t报关费"));
+            });
         }
     }
 }

@@ -89,7 +89,7 @@ FROM T_custExisting JOIN T_sysUser ON T_sysUser.User_Name = T_custExisting.Main_
             {
                 DateTime first = DateTime.ParseExact(month, "yyyy-MM", System.Globalization.CultureInfo.InvariantCulture);
                 sql += " AND GatheringDate >= @First AND GatheringDate < @Next";
-                p.Add("@First"); p.Add(first); p.Add("@Next"); p.Add(first.AddMonths(1));
+                p.Add("@First"); p.Add(first.ToString("yyyy-MM-dd")); p.Add("@Next"); p.Add(first.AddMonths(1).ToString("yyyy-MM-dd"));
             }
             DataSet ds = DbHelper.GetDataSet(sql + " ORDER BY SalesMan, Cust_Code", p.ToArray());
             ds.Tables[0].TableName = "V_BalanceSaleManDeductInfo";
@@ -174,8 +174,8 @@ FROM T_custExisting JOIN T_sysUser ON T_sysUser.User_Name = T_custExisting.Main_
             List<object> p = new List<object>();
             string start = param.ExtendedProperties["TheirRangeStart"];
             string end = param.ExtendedProperties["TheirRangeEnd"];
-            if (!string.IsNullOrEmpty(start)) { sql += " AND TheirRange >= @Start"; p.Add("@Start"); p.Add(Convert.ToDateTime(start + "-01")); }
-            if (!string.IsNullOrEmpty(end)) { sql += " AND TheirRange < @End"; p.Add("@End"); p.Add(Convert.ToDateTime(end + "-01").AddMonths(1)); }
+            if (!string.IsNullOrEmpty(start)) { sql += " AND TheirRange >= @Start"; p.Add("@Start"); p.Add(start + "-01"); }
+            if (!string.IsNullOrEmpty(end)) { sql += " AND TheirRange < @End"; p.Add("@End"); p.Add(Convert.ToDateTime(end + "-01").AddMonths(1).ToString("yyyy-MM-dd")); }
             foreach (string like in new[] { "CustName", "SalesMan" })
             {
                 string v = param.ExtendedProperties[like];

@@ -320,9 +320,15 @@ namespace DevExpress.XtraReports.UI
             using (var form = new ReportPreviewForm(PrintDocument, GetType().Name)) form.ShowDialog();
         }
 
+        /// <summary>Prints on the default printer; with no printer installed the pages go to the preview window.</summary>
         public void Print()
         {
             CreateDocument();
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                new ReportPreviewForm(PrintDocument, GetType().Name).Show();
+                return;
+            }
             PrintDocument.Print();
         }
 
