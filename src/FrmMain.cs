@@ -42,6 +42,7 @@ namespace DrateZo
             AddScreen("发票资料信息", () => new FrmBalanceInvoiceHK_Main());
             AddScreen("应收信息跟进表", () => new FrmBalanceInfoToExcel_ReceivableInfoFollow());
             AddScreen("应付信息跟进表", () => new FrmBalanceInfoToExcel_PayableInfoFollow());
+            AddScreen("应收运费信息", () => new FrmTransportFee_List());
         }
 
         /// <summary>

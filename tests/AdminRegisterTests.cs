@@ -10,6 +10,7 @@ using MODEL_Balance;
 using NPOI.HSSF.UserModel;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 using static DrateZo.Tests.SupplierCostItemCustFileTests;
 
 namespace DrateZo.Tests
@@ -78,7 +79,7 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form form = Open("管理人员登记表");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 Click(Field<Control>(form, "simpleButton1"));
                 sid1 = Mem(form).Rows[0]["EMP_SID"].ToString();
                 Fill(form, "1", "登记测试甲", "110101199001011234");
@@ -112,7 +113,7 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form form = Open("管理人员登记表");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 Click(Field<Control>(form, "simpleButton1"));
                 sid = Mem(form).Rows[0]["EMP_SID"].ToString();
                 Fill(form, "1", "", "110101199001011234");
@@ -131,7 +132,7 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form form = Open("管理人员登记表");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 QueryName(form, "删除测试");
                 Assert.Equal(2, Mem(form).Rows.Count);
                 View(form).FocusedRowHandle = 0;
@@ -195,7 +196,7 @@ namespace DrateZo.Tests
                 Ui.Run(() =>
                 {
                     Form form = Open("管理人员登记表");
-                    messages = AnswerMessages();
+                    messages = AnswerMessages(DialogResult.Yes);
                     View(form).Columns["EMP_TEL"].Visible = false;
                     Click(Field<Control>(form, "simpleButton8"));
                     form.Close();
@@ -224,7 +225,7 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form form = Open("管理人员登记表");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 Click(Field<Control>(form, "simpleButton11"));
                 Click(Field<Control>(form, "simpleButton12"));
             });

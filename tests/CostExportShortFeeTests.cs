@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -54,81 +55,12 @@ namespace DrateZo.Tests
             return web.GetDataSetbysql("SELECT * FROM T_OperationCostInfo WHERE ID=" + id).Tables[0].Rows[0];
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            Type type = form.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         /// <summary>Enters a value into a bound editor as a user does: focus it, then type.</summary>
         private static void Type(Form form, string name, object value)
         {
             DevExpress.XtraEditors.BaseEdit edit = Field<DevExpress.XtraEditors.BaseEdit>(form, name);
             edit.Focus();
             edit.EditValue = value;
-        }
-
-        private static void Bar(Form form, string name)
-        {
-            Field<DevExpress.XtraBars.BarButtonItem>(form, name).PerformClick();
-        }
-
-        private static void Handler(Form form, string name)
-        {
-            form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        /// <summary>Closes every message box that opens (answering No to questions) and records its text.</summary>
-        private static List<string> AnswerMessages()
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = DialogResult.No;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        /// <summary>Runs the action once on the first open form of type T (a dialog the screen shows).</summary>
-        private static void OnDialog<T>(Action<T> action) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
-                action(dialog);
-            };
-            timer.Start();
-        }
-
-        private static void AnswerSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
         }
 
         private static string SheetText(string path)
@@ -144,14 +76,6 @@ namespace DrateZo.Tests
         private static string TempXls(string name)
         {
             return Path.Combine(Path.GetTempPath(), "dz9-" + name + "-" + Guid.NewGuid().ToString("N") + ".xls");
-        }
-
-        private static Form Open(string caption)
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, caption);
         }
 
         private static DataTable Table(Form form, string dataSet, string table)
@@ -198,17 +122,17 @@ namespace DrateZo.Tests
             AddCost(9111, "港车", "港车供应商");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("操作成本(按港车)");
                 HksSearch(form, "HK9111");
-                Bar(form, "barButtonItem1");
+                Press(form, "barButtonItem1");
                 Tick(HksGrid(form), "ID", 9111);
-                Bar(form, "barButtonItem1");
+                Press(form, "barButtonItem1");
                 Assert.Equal("Y", Cost(9111)["IsAuditing"]);
                 Assert.Equal("admin", Cost(9111)["Auditor"]);
                 Assert.Equal("Y", HksGrid(form).Rows[0]["IsAuditing"]);
                 Tick(HksGrid(form), "ID", 9111);
-                Bar(form, "barButtonItem2");
+                Press(form, "barButtonItem2");
                 Assert.Equal("N", Cost(9111)["IsAuditing"]);
                 Ui.Pump();
                 Assert.Equal(new[] { "请选择要审核的数据！", "审核成功！", "反审成功！" }, messages.ToArray());
@@ -223,13 +147,13 @@ namespace DrateZo.Tests
             web.excsql("INSERT INTO T_trafficRegisterVehicleInfo (DispatchingCode, VehicleModel, dayBalbalance) VALUES ('D9121', 'T9', 'Y')");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("操作成本(按港车)");
                 HksSearch(form, "HK912");
                 Tick(HksGrid(form), "ID", 9121);
                 string path = TempXls("hks");
                 AnswerSaveDialog(path);
-                Bar(form, "btnToExcel");
+                Press(form, "btnToExcel");
                 string text = SheetText(path);
                 Assert.Contains("HK9121", text);
                 Assert.DoesNotContain("HK9122", text);
@@ -242,7 +166,7 @@ namespace DrateZo.Tests
                     shown.AddRange(Field<ListView>(d, "lvInfo").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                     d.Close();
                 });
-                Handler(form, "bandgvOperationCost_All_DoubleClick");
+                Call(form, "bandgvOperationCost_All_DoubleClick");
                 Assert.Contains("HK9121", shown);
                 Assert.Contains("T9", shown);
             });
@@ -258,7 +182,7 @@ namespace DrateZo.Tests
             web.excsql("INSERT INTO T_trafficRegisterVehicleInfoDetails (dispatchingCode, isexceled, BusinessCode, NeedTranship, ModifyDate, FinishDate) VALUES ('E9203', 0, 'YDE9203', 'N', '2001-01-01', '2001-01-01')");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("导出每日操作表（转关）");
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtBusinessCode").EditValue = "YDE92";
                 Click(Field<Control>(form, "btnSelect"));
@@ -268,7 +192,7 @@ namespace DrateZo.Tests
 
                 string path = TempXls("everyday");
                 AnswerSaveDialog(path);
-                Bar(form, "btnToExcel");
+                Press(form, "btnToExcel");
                 Assert.Contains("YDE9202", SheetText(path));
                 DataRow plain = web.GetDataSetbysql("SELECT * FROM T_trafficRegisterVehicleInfoDetails WHERE dispatchingCode='E9201'").Tables[0].Rows[0];
                 DataRow city = web.GetDataSetbysql("SELECT * FROM T_trafficRegisterVehicleInfoDetails_CityDispatching WHERE dispatchingCode='E9202'").Tables[0].Rows[0];
@@ -289,7 +213,7 @@ namespace DrateZo.Tests
         {
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("导出每日操作表（转关）");
                 Field<DevExpress.XtraEditors.DateEdit>(form, "dateStart").EditValue = null;
                 Click(Field<Control>(form, "btnSelect"));
@@ -319,7 +243,7 @@ namespace DrateZo.Tests
             AddCost(9303, "国内车", "没有短驳", "991", 5);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳明细信息");
                 ShortSearch(form, "YD930");
                 DataTable grid = ShortGrid(form);
@@ -330,7 +254,7 @@ namespace DrateZo.Tests
                 Tick(grid, "BusinessCode", "YD9302");
                 string path = TempXls("short");
                 AnswerSaveDialog(path);
-                Bar(form, "btnOutExcel");
+                Press(form, "btnOutExcel");
                 Assert.Contains("YD9302", SheetText(path));
                 Assert.DoesNotContain("YD9301", SheetText(path));
                 Assert.Contains("导出成功！", messages);
@@ -344,7 +268,7 @@ namespace DrateZo.Tests
             AddCost(9312, "国内车", "短驳乙", "104", 30);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳明细信息");
                 ShortSearch(form, "YD931");
                 Click(Field<Control>(form, "simpleButton1"));
@@ -371,7 +295,7 @@ namespace DrateZo.Tests
             AddCost(9323, "国内车", "短驳丁", "104", 10);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳明细信息");
                 ShortSearch(form, "YD932");
                 Tick(ShortGrid(form), "BusinessCode", "YD9321", "YD9322", "YD9323");
@@ -380,7 +304,7 @@ namespace DrateZo.Tests
                     Field<DevExpress.XtraEditors.ComboBoxEdit>(d, "comboBoxEdit1").EditValue = "O";
                     Click(Field<Control>(d, "btnAdd"));
                 });
-                Bar(form, "btnCreateBlanceOrder");
+                Press(form, "btnCreateBlanceOrder");
                 DataTable mains = web.GetDataSetbysql("SELECT * FROM T_Balance_AccountCheckingOrder_Main WHERE ShortTranCompanyName IN (N'短驳丙', N'短驳丁') ORDER BY ShortTranCompanyName").Tables[0];
                 Assert.Equal(2, mains.Rows.Count);
                 DataRow main = mains.Rows.Cast<DataRow>().Single(r => r["ShortTranCompanyName"].ToString() == "短驳丙");
@@ -394,7 +318,7 @@ namespace DrateZo.Tests
                 Assert.Equal("Y", ShortGrid(form).Rows[0]["IsCreateShortTranAccount"]);
 
                 Tick(ShortGrid(form), "BusinessCode", "YD9321");
-                Bar(form, "btnCreateBlanceOrder");
+                Press(form, "btnCreateBlanceOrder");
                 Ui.Pump();
                 Assert.Equal(new[] { "成功生成对账单！", "信息已生成或没有选择数据！" }, messages.ToArray());
             });
@@ -456,16 +380,16 @@ namespace DrateZo.Tests
             AddShip("S9411", "S94", 100, "N", "RMB", "D9411A");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳明细信息NEW");
                 NewSearch(form, "YD9411");
                 Tick(NewGrid(form), "BillCode", "S9411");
-                Bar(form, "btnAudit");
+                Press(form, "btnAudit");
                 Assert.Equal("Y", Ship("S9411")["IsAuditing"]);
                 Assert.Equal("admin", Ship("S9411")["Auditor"]);
                 Assert.Equal("Y", NewGrid(form).Rows[0]["IsAuditing"]);
                 Tick(NewGrid(form), "BillCode", "S9411");
-                Bar(form, "btnReAudit");
+                Press(form, "btnReAudit");
                 Assert.Equal("N", Ship("S9411")["IsAuditing"]);
                 Ui.Pump();
                 Assert.Equal(2, messages.Count);
@@ -480,7 +404,7 @@ namespace DrateZo.Tests
             AddShip("S9422", "S94", 100, "Y", "RMB", "D9422A");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳明细信息NEW");
                 NewSearch(form, "YD942");
                 Tick(NewGrid(form), "BillCode", "S9421");
@@ -508,16 +432,16 @@ namespace DrateZo.Tests
             AddShip("S9434", "S943", 10, "Y", "HKD", "D9434A");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳明细信息NEW");
                 NewSearch(form, "YD943");
                 Tick(NewGrid(form), "BillCode", "S9431", "S9433");
-                Bar(form, "btnCreateBlanceOrder");
+                Press(form, "btnCreateBlanceOrder");
                 Tick(NewGrid(form), "BillCode", "S9431", "S9434");
-                Bar(form, "btnCreateBlanceOrder");
+                Press(form, "btnCreateBlanceOrder");
                 Tick(NewGrid(form), "BillCode", "S9431", "S9432");
                 OnDialog<FrmBalanceAccount_CreateNEW>(d => Click(Field<Control>(d, "btnOK")));
-                Bar(form, "btnCreateBlanceOrder");
+                Press(form, "btnCreateBlanceOrder");
                 string code = "DB" + DateTime.Now.ToString("yyyyMM") + "-S943-01";
                 DataRow bill = web.GetDataSetbysql("SELECT * FROM T_ShortAttemBlanceBill WHERE Bill_Code='" + code + "'").Tables[0].Rows[0];
                 Assert.Equal(150m, Convert.ToDecimal(bill["Bill_TransCharge"]));
@@ -539,7 +463,7 @@ namespace DrateZo.Tests
             web.excsql("INSERT INTO T_attemperVehicleMain (DispatchingCode, FirstCarNumber, ComputeVehicleDate, TransportCompanyName) VALUES ('DV9441', N'粤SS9441', '" + Today + "', N'自有车队')");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳明细信息NEW");
                 NewSearch(form, "YD9441");
                 Field<BindingSource>(form, "bdscOperationCost_Scatter").Position = 0;
@@ -564,13 +488,13 @@ namespace DrateZo.Tests
             AddShip("S9452", "S945", 70, "N", "RMB", "D9452A");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳明细信息NEW");
                 NewSearch(form, "YD945");
                 Tick(NewGrid(form), "BillCode", "S9451");
                 string path = TempXls("shortnew");
                 AnswerSaveDialog(path);
-                Bar(form, "btnOutExcel");
+                Press(form, "btnOutExcel");
                 string text = SheetText(path);
                 Assert.Contains("短驳流水号", text);
                 Assert.Contains("S9451", text);
@@ -592,7 +516,7 @@ namespace DrateZo.Tests
             web.excsql("UPDATE T_ShortTransShipMain SET Bill_Code='DBT9461' WHERE BillCode IN ('S9461', 'S9462')");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("短驳对账单NEW");
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtBillCode").EditValue = "DBT9461";
                 Click(Field<Control>(form, "btnSelect"));
@@ -607,11 +531,11 @@ namespace DrateZo.Tests
                 OnDialog<FrmBalance_SelectOut_Additional_NEW>(d =>
                 {
                     Type(d, "txtOtherDeductFee", 200m);
-                    Bar(d, "btnOK");
+                    Press(d, "btnOK");
                     Type(d, "txtOtherDeductFee", 10m);
                     Type(d, "txtFineFee", 5m);
                     Type(d, "txtRemark", "扣车损");
-                    Bar(d, "btnOK");
+                    Press(d, "btnOK");
                 });
                 Click(Field<Control>(form, "btnAdditional"));
                 DataRow bill = web.GetDataSetbysql("SELECT * FROM T_ShortAttemBlanceBill WHERE Bill_Code='DBT9461'").Tables[0].Rows[0];
@@ -634,23 +558,23 @@ namespace DrateZo.Tests
             web.excsql("INSERT INTO T_baseTrans_RegisterVehicleType (RegisterVehicleType, LineType) VALUES (N'转关947', N'跨境')");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("操作成本(按港车)");
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtSuppName").EditValue = "港九";
                 Click(Field<Control>(form, "btnSearchSuppName"));
                 Assert.Equal(new[] { "港九运输有限公司" }, Table(form, "dsServerSupplier1", "T_ServerSupplier").Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).ToArray());
-                Handler(form, "gridControl1_DoubleClick");
+                Call(form, "gridControl1_DoubleClick");
                 Assert.Equal("港九运输有限公司", Field<Control>(form, "popSuppName").Text);
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtSelect_StartPlace").EditValue = "HKKL947";
                 Click(Field<Control>(form, "btnSelect_StartPlace"));
                 Assert.Equal(1, Table(form, "dataSetDispatchingAttemArea1", "V_Dispatching_Base_Attem_Area").Rows.Count);
-                Handler(form, "tlstSelect_StartPlace_DoubleClick");
+                Call(form, "tlstSelect_StartPlace_DoubleClick");
                 Assert.Equal("九龙947", Field<Control>(form, "popupEditPlace").Text);
 
                 Form everyday = Open("导出每日操作表（转关）");
                 Field<DevExpress.XtraEditors.TextEdit>(everyday, "txtRegisterVehicleType").EditValue = "947";
                 Click(Field<Control>(everyday, "btnSelectRegisterVehicleType"));
-                Handler(everyday, "gridCtrlRegisterVehicleType_DoubleClick");
+                Call(everyday, "gridCtrlRegisterVehicleType_DoubleClick");
                 Assert.Equal("转关947", Field<Control>(everyday, "popupEditRegisterType").Text);
                 Ui.Pump();
                 Assert.Empty(messages);
@@ -693,15 +617,15 @@ namespace DrateZo.Tests
             AddCost(9511, "国内车", "散货供应商");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("操作成本（按票）");
                 ScatterSearch(form, "YD9511");
                 Tick(ScatterGrid(form), "ID", 9511);
-                Bar(form, "btnAudit");
+                Press(form, "btnAudit");
                 Assert.Equal("Y", Cost(9511)["IsAuditing"]);
                 Assert.Equal("admin", ScatterGrid(form).Rows[0]["Auditor"]);
                 Tick(ScatterGrid(form), "ID", 9511);
-                Bar(form, "btnUnAudit");
+                Press(form, "btnUnAudit");
                 Assert.Equal("N", Cost(9511)["IsAuditing"]);
                 Ui.Pump();
                 Assert.Equal(new[] { "审核成功！", "反审成功！" }, messages.ToArray());
@@ -717,13 +641,13 @@ namespace DrateZo.Tests
             web.excsql("UPDATE T_OperationCostInfo SET BusinessCode='YD9521', DispatchingCode='D9521' WHERE ID=9522");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("操作成本（按票）");
                 ScatterSearch(form, "YD952");
                 Tick(ScatterGrid(form), "ID", 9521, 9522, 9523);
                 string path = TempXls("scatter");
                 AnswerSaveDialog(path);
-                Bar(form, "barButtonItem6");
+                Press(form, "barButtonItem6");
                 string text = SheetText(path);
                 Assert.Contains("供应商甲/供应商乙", text);
                 Assert.Contains("|50|", text);

@@ -9,6 +9,7 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -47,69 +48,10 @@ namespace DrateZo.Tests
             return web.GetDataSetbysql("SELECT * FROM T_Balance_ReceivableInfoFollow WHERE RowID=" + rowId).Tables[0].Rows.Cast<DataRow>().SingleOrDefault();
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            Type type = form.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
         /// <summary>Sets an editor's value as the user would.</summary>
         private static void Type(Form form, string editor, object value)
         {
             Field<DevExpress.XtraEditors.BaseEdit>(form, editor).EditValue = value;
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>Closes every message box that opens, answering questions with answer, and records its text.</summary>
-        private static List<string> AnswerMessages(DialogResult answer = DialogResult.Yes)
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = answer;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        /// <summary>When a form of type T opens (modal), runs act on it once.</summary>
-        private static void WhenOpen<T>(Action<T> act) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                act(form);
-            };
-            timer.Start();
-        }
-
-        private static void AnswerSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
         }
 
         private static string TempXls(string name)
@@ -131,14 +73,6 @@ namespace DrateZo.Tests
                 values.Add(cell == null ? "" : cell.ToString());
             }
             return values;
-        }
-
-        private static Form Open(string caption)
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, caption);
         }
 
         private static DataTable ListRows(Form list)
@@ -194,9 +128,9 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form list = Open("应收信息跟进表");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 bool refused = false;
-                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
+                OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
                 {
                     BindingSource main = Field<BindingSource>(add, "bdscFollowMain");
                     DataRowView row = (DataRowView)main.Current;
@@ -241,8 +175,8 @@ namespace DrateZo.Tests
             {
                 Form list = Open("应收信息跟进表");
                 Search(list, "复制丙");
-                messages = AnswerMessages();
-                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
+                messages = AnswerMessages(DialogResult.Yes);
+                OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
                 {
                     Type(add, "txtRemark", "改过");
                     Field<DevExpress.XtraBars.BarButtonItem>(add, "barButtonItem1").PerformClick();
@@ -252,7 +186,7 @@ namespace DrateZo.Tests
                 Assert.Equal("改过", Receivable(rowId)["Remark"]);
 
                 // 复制: a new record for another period, amounts cleared and typed again
-                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
+                OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
                 {
                     Assert.Equal("", Field<Control>(add, "speAmountReceivable").Text.Trim().TrimStart('0').TrimEnd('.', '0'));
                     Type(add, "dteTheirRange", "2024-03");
@@ -299,7 +233,7 @@ namespace DrateZo.Tests
             List<string> messages = null;
             Ui.Run(() =>
             {
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 // 收款更新: 60 received, then 50 more is refused (only 40 left)
                 FrmBalanceInfoToExcel_ReceivableInfoFollowGathering receipt = new FrmBalanceInfoToExcel_ReceivableInfoFollowGathering(rowId);
                 receipt.Show();
@@ -316,7 +250,7 @@ namespace DrateZo.Tests
                 // 核销 from the list: the remaining 40 is proposed and marked as fully received
                 Form list = Open("应收信息跟进表");
                 Search(list, "收款戊");
-                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollowGathering>(writeOff =>
+                OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollowGathering>(writeOff =>
                 {
                     Assert.Equal("核销", writeOff.Text);
                     Assert.Equal(40m, Field<DevExpress.XtraEditors.SpinEdit>(writeOff, "speReceivedMoney").Value);
@@ -342,7 +276,7 @@ namespace DrateZo.Tests
             {
                 Form list = Open("应收信息跟进表");
                 Search(list, "导出己");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 AnswerSaveDialog(path);
                 Field<DevExpress.XtraBars.BarButtonItem>(list, "btnFollowInfo").PerformClick();
             });
@@ -364,8 +298,8 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form list = Open("应收信息跟进表");
-                messages = AnswerMessages();
-                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollow_BalanceAge>(age =>
+                messages = AnswerMessages(DialogResult.Yes);
+                OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollow_BalanceAge>(age =>
                 {
                     Field<DevExpress.XtraEditors.TextEdit>(age, "txtCustName").EditValue = "账龄庚";
                     Click(Field<Control>(age, "btnSelect"));
@@ -405,7 +339,7 @@ namespace DrateZo.Tests
                         Assert.Equal(300m, result.Rows.Cast<DataRow>().Single()["UnreceivedMoney"]);
                     string path = TempXls("summary");
                     AnswerSaveDialog(path);
-                    List<string> messages = AnswerMessages();
+                    List<string> messages = AnswerMessages(DialogResult.Yes);
                     Click(Field<Control>(form, "btnOutExcel"));
                     Assert.Contains("C汇总辛", Column(ReadSheet(path), 0));
                 }
@@ -422,8 +356,8 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form list = Open("应收信息跟进表");
-                messages = AnswerMessages();
-                WhenOpen<FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_SaleManOrder>(form =>
+                messages = AnswerMessages(DialogResult.Yes);
+                OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_SaleManOrder>(form =>
                 {
                     Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboYear").EditValue = "2022";
                     Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboMonth").EditValue = "06";
@@ -472,9 +406,9 @@ namespace DrateZo.Tests
             {
                 Form list = Open("应付信息跟进表");
                 SearchPayable(list, "付款癸");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 // 请款: 900 is refused (only 800 payable after the hedge), 500 is saved
-                WhenOpen<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
+                OnDialog<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
                 {
                     Field<DevExpress.XtraEditors.TextEdit>(form, "txtRequestMoney").EditValue = 900m;
                     Click(Field<Control>(form, "btnAdd"));
@@ -490,7 +424,7 @@ namespace DrateZo.Tests
                 Assert.Equal("Y", Payable(rowId)["RequestMoneyIsAuditing"]);
 
                 // 付款: 300 paid against the approved request
-                WhenOpen<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
+                OnDialog<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
                 {
                     Click(Field<Control>(form, "btnAddPay"));
                     Field<DevExpress.XtraEditors.TextEdit>(form, "txtPay").EditValue = 300m;
@@ -515,8 +449,8 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form list = Open("应付信息跟进表");
-                messages = AnswerMessages();
-                WhenOpen<FrmBalanceInfoToExcel_PayableInfoFollowAdd>(add =>
+                messages = AnswerMessages(DialogResult.Yes);
+                OnDialog<FrmBalanceInfoToExcel_PayableInfoFollowAdd>(add =>
                 {
                     BindingSource main = Field<BindingSource>(add, "bdscFollowMain");
                     ((DataRowView)main.Current)["CustCode"] = "P账龄子";

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -42,63 +43,12 @@ namespace DrateZo.Tests
             return web.GetDataSetbysql(sql).Tables[0];
         }
 
-        internal static T Field<T>(object form, string name)
-        {
-            Type type = form.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
         /// <summary>Types into a bound editor and leaves it (the binding writes the value to the row).</summary>
         internal static void Type(object form, string editor, object value)
         {
             var edit = Field<DevExpress.XtraEditors.BaseEdit>(form, editor);
             edit.EditValue = value;
             foreach (Binding b in edit.DataBindings) b.WriteValue();
-        }
-
-        internal static void Press(object form, string item)
-        {
-            Field<BarItem>(form, item).PerformClick();
-        }
-
-        internal static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>Closes every message box that opens, answering with the answer, and records its text.</summary>
-        internal static List<string> AnswerMessages(DialogResult answer = DialogResult.Yes)
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = answer;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        /// <summary>Runs the action once on the first open form of type T (a dialog the screen shows).</summary>
-        internal static void OnDialog<T>(Action<T> action) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                try { action(form); }
-                finally { if (!form.IsDisposed && form.Visible) form.Close(); }
-            };
-            timer.Start();
         }
 
         /// <summary>The report types shown in print-preview windows (the stand-in prints there when no printer is installed).</summary>
@@ -109,10 +59,7 @@ namespace DrateZo.Tests
 
         private static Form Open()
         {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, Caption);
+            return Ui.Open(Caption);
         }
 
         /// <summary>Searches the customer name (from 2024-01-01 to today) and returns the grid's table.</summary>
@@ -196,7 +143,7 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 DataTable grid = Search(form, "客户11审核");
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.Yes);
                 Press(form, "btnAudit");
                 Assert.Contains("请勾选一条信息！", messages);
                 Tick(grid, "A11A");
@@ -251,7 +198,7 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form form = Open();
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 OnDialog<FrmBalanceInvoiceHK_Info>(info =>
                 {
                     Click(Field<Control>(info, "btnSave"));
@@ -267,7 +214,7 @@ namespace DrateZo.Tests
                     details.Rows[1]["ItemName"] = "报关费";
                     details.Rows[1]["Amount"] = 30m;
                     Click(Field<Control>(info, "btnSave"));
-                });
+                }, close: true);
                 Press(form, "btnAdd");
                 Assert.Equal(new[] { "客户名称不能为空！", "请输入发票明细！", "保存成功！" }, messages.ToArray());
                 DataTable grid = Search(form, "客户11新增");
@@ -290,7 +237,7 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 Search(form, "客户11修改");
-                AnswerMessages();
+                AnswerMessages(DialogResult.Yes);
                 Focus(form, "E11A");
                 OnDialog<FrmBalanceInvoiceHK_Info>(info =>
                 {
@@ -298,17 +245,17 @@ namespace DrateZo.Tests
                     Field<BindingSource>(info, "bdscDetails").Position = 1;
                     Click(Field<Control>(info, "btnDeleteDetail"));
                     Click(Field<Control>(info, "btnSave"));
-                });
+                }, close: true);
                 Press(form, "btnUpdate");
                 Focus(form, "E11A");
-                OnDialog<FrmBalanceInvoiceHK_Info>(info => Click(Field<Control>(info, "btnSave")));
+                OnDialog<FrmBalanceInvoiceHK_Info>(info => Click(Field<Control>(info, "btnSave")), close: true);
                 Press(form, "btnCopy");
                 Focus(form, "E11A");
-                OnDialog<FrmBalanceInvoiceHK_Info>(info => Click(Field<Control>(info, "btnSave")));
+                OnDialog<FrmBalanceInvoiceHK_Info>(info => Click(Field<Control>(info, "btnSave")), close: true);
                 Press(form, "btnCancel");
                 Focus(form, "E11A");
                 bool saveEnabled = true;
-                OnDialog<FrmBalanceInvoiceHK_Info>(info => { saveEnabled = Field<Control>(info, "btnSave").Enabled; info.Close(); });
+                OnDialog<FrmBalanceInvoiceHK_Info>(info => { saveEnabled = Field<Control>(info, "btnSave").Enabled; info.Close(); }, close: true);
                 typeof(FrmBalanceInvoiceHK_Main).GetMethod("gdvBalanceInvoice_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
                 Assert.False(saveEnabled);
             });
@@ -336,9 +283,9 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 Search(form, "客户11打印");
-                AnswerMessages();
+                AnswerMessages(DialogResult.Yes);
                 Focus(form, "P11A");
-                OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "btnPrint"));
+                OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "btnPrint"), close: true);
                 Press(form, "btnPrintNew");
                 Assert.Equal(new[] { "XtraReportHKInvoiceNew" }, Previews());
             });
@@ -363,11 +310,11 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 Search(form, "客户11现金");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 Focus(form, "K11B");
                 Press(form, "btnPrintPrice");
                 Focus(form, "K11A");
-                OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "btnPrint"));
+                OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "btnPrint"), close: true);
                 Press(form, "btnPrintPrice");
                 Assert.Equal(new[] { "XtraReportHKInvoiceNew_xianjin" }, Previews());
             });
@@ -393,7 +340,7 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 DataTable grid = Search(form, "客户11批量");
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.Yes);
                 int stuck = 0;
                 Timer closer = new Timer { Interval = 2000 };
                 closer.Tick += (s, e) => { foreach (Form pl in Application.OpenForms.OfType<FrmBalanceInvoiceHK_Print_New_PL>().ToList()) { stuck++; pl.Close(); } };
@@ -423,13 +370,13 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 Search(form, "客户11A4");
-                AnswerMessages();
+                AnswerMessages(DialogResult.Yes);
                 Focus(form, "F11A");
                 OnDialog<FrmBalanceInvoiceHK_Print_NewStyleA4>(print =>
                 {
                     bank = Convert.ToString(Field<DevExpress.XtraEditors.TextEdit>(print, "txtBankOfDeposit").EditValue);
                     Press(print, "barButtonItem1");
-                });
+                }, close: true);
                 Press(form, "barButtonItem19");
                 Assert.Equal(new[] { "XtraReportInvoiceNewStyle" }, Previews());
             });
@@ -447,7 +394,7 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form form = Open();
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 OnDialog<FrmBalanceInvoiceHK_InvoiceCodeAdd>(add =>
                 {
                     Click(Field<Control>(add, "btnAdd"));
@@ -461,7 +408,7 @@ namespace DrateZo.Tests
                     Click(Field<Control>(add, "btnDelete"));
                     Assert.Single(Field<DataSet>(add, "dataSetBalanceInvoiceHK1").Tables["T_Balance_InvoiceCodeArea"].Select("StartCode = '0110098'"));
                     add.Close();
-                });
+                }, close: true);
                 Press(form, "btnInvoiceAdd");
             });
             Assert.Equal(new[] { "请输入起始号码和结束号码！", "添加成功！", "已使用的编号不可删除！" }, messages.ToArray());
@@ -478,7 +425,7 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 Search(form, "客户11导出");
-                AnswerMessages();
+                AnswerMessages(DialogResult.Yes);
                 OnDialog<FrmBalanceInvoiceHK_OutExcel>(outExcel =>
                 {
                     Field<DevExpress.XtraEditors.DateEdit>(outExcel, "dateStart").EditValue = new DateTime(2024, 5, 1);
@@ -487,7 +434,7 @@ namespace DrateZo.Tests
                     AnswerSaveDialog(path);
                     Click(Field<Control>(outExcel, "btnOutExcel"));
                     outExcel.Close();
-                });
+                }, close: true);
                 Press(form, "btnOutExcel");
             });
             using (var fs = System.IO.File.OpenRead(path))
@@ -501,20 +448,6 @@ namespace DrateZo.Tests
             System.IO.File.Delete(path);
         }
 
-        private static void AnswerSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void OldPrintUsesTheOPool()
         {
@@ -525,9 +458,9 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 Search(form, "客户11旧版");
-                AnswerMessages();
+                AnswerMessages(DialogResult.Yes);
                 Focus(form, "O11A");
-                OnDialog<FrmBalanceInvoiceHK_Print>(print => Press(print, "btnPrint"));
+                OnDialog<FrmBalanceInvoiceHK_Print>(print => Press(print, "btnPrint"), close: true);
                 Press(form, "btnPrint");
             });
             Assert.Equal("O1101", Query("SELECT InvoiceCode FROM T_Balance_InvoiceHK WHERE SystemID = 'O11A'").Rows[0][0]);
@@ -542,9 +475,9 @@ namespace DrateZo.Tests
             {
                 Form form = Open();
                 Search(form, "客户11预览");
-                AnswerMessages();
+                AnswerMessages(DialogResult.Yes);
                 Focus(form, "V11A");
-                OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "barButtonItem1"));
+                OnDialog<FrmBalanceInvoiceHK_Print_New>(print => Press(print, "barButtonItem1"), close: true);
                 Press(form, "btnPrintNew");
                 Assert.Equal(new[] { "XtraReportHKInvoiceNew" }, Previews());
             });

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -48,54 +49,11 @@ namespace DrateZo.Tests
             web.excsql(string.Format("INSERT INTO {0} (BillCode, SuppCode, IsAuditing) VALUES ('{1}', '{2}', 'N')", suffix == "" ? "T_SumOperateCostPayAbleInfo" : "T_OperateCostPayAbleInfo", billCode, supp));
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        /// <summary>Raises the control's Click (also for controls inside a closed popup).</summary>
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         private static void DoubleClick(object control)
         {
             MethodInfo raise = control.GetType().GetMethod("RaiseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
             if (raise != null) raise.Invoke(control, new object[] { EventArgs.Empty });
             else typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private static void Press(Form form, string item)
-        {
-            Field<DevExpress.XtraBars.BarButtonItem>(form, item).PerformClick();
-        }
-
-        /// <summary>Closes every message box that opens and records its text.</summary>
-        private static List<string> AnswerMessages()
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = DialogResult.OK;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        private static Form Open(string caption)
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, caption);
         }
 
         private static DataTable Table(Form form, string dataSet, string table)
@@ -148,20 +106,6 @@ namespace DrateZo.Tests
             Press(form, "btnSelect");
         }
 
-        /// <summary>Answers the next "Save As" dialog with the path.</summary>
-        private static void AnswerSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
-        }
         #endregion
 
         [Fact]
@@ -205,7 +149,7 @@ namespace DrateZo.Tests
             AddBill("Q6A1", "", "S6A", 100m, 20m);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = Open("操作费报批");
                 SearchAndDrill(form, "DQ6A1");
                 Click(Field<Control>(form, "btnAudit"));
@@ -276,7 +220,7 @@ namespace DrateZo.Tests
             AddBill("Q6F2", "", "S6F2", 10m);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = Open("操作费报批");
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtBusinessCode").EditValue = "YDQ6F";
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtFirstCarNumber").EditValue = "粤BQ6F";
@@ -293,7 +237,7 @@ namespace DrateZo.Tests
             AddBill("Q6C1", "_2015", "S6C", 80m, 0m);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = Open("经营成本单审核");
                 Assert.Equal("经营成本单审核", form.Tag);
                 SearchAndDrill(form, "DQ6C1");
@@ -347,7 +291,7 @@ namespace DrateZo.Tests
             AddDP("O6HA1", "YD6HA1");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = Open("应付操作费用信息-HK(DP表)");
                 SearchDP(form, "YD6HA1");
                 Press(form, "btnAudit");
@@ -377,7 +321,7 @@ namespace DrateZo.Tests
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dz-hk-export-" + Guid.NewGuid().ToString("N") + ".xls");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = Open("应付操作费用信息-HK(DP表)");
                 SearchDP(form, "YD6HE1");
                 AnswerSaveDialog(path);
@@ -401,7 +345,7 @@ namespace DrateZo.Tests
             AddDP("O6HR2", "YD6HR2", "K6X");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = Open("应收操作费用信息-HK(DP表)");
                 Field<DevExpress.XtraEditors.TextEdit>(form, "textEdit14").EditValue = "K6R";
                 Click(Field<Control>(form, "simpleButton14"));
@@ -430,7 +374,7 @@ namespace DrateZo.Tests
             AddBill("Q6P3", "", "S6P", 10m);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = Open("操作费报批");
                 Field<DevExpress.XtraBars.BarEditItem>(form, "spinPerNumber1").EditValue = 2;
                 Field<DevExpress.XtraEditors.TextEdit>(form, "textdispatchcode").EditValue = "DQ6P";

@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -53,64 +54,6 @@ namespace DrateZo.Tests
             web.excsql(string.Format("INSERT INTO T_attemperVehicleMain (DispatchingCode, FirstCarNumber) VALUES ('D{0}', N'粤B{0}')", billCode));
             web.excsql(string.Format("INSERT INTO T_trafficRegisterVehicleInfo (DispatchingCode, VehicleModel, dayBalbalance) VALUES ('D{0}', 'T7', 'N')", billCode));
             web.excsql(string.Format("INSERT INTO T_orderMain (OrderCode, BusinessCode, TransFirstBalanceCustomerName) VALUES ('O{0}', 'YD{0}', N'客户七')", billCode));
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            Type type = form.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private static void Press(Form form, string item)
-        {
-            Field<BarButtonItem>(form, item).PerformClick();
-        }
-
-        /// <summary>Closes every message box that opens, answering with the answer, and records its text.</summary>
-        private static List<string> AnswerMessages(DialogResult answer = DialogResult.No)
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = answer;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        private static void AnswerSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
-        }
-
-        private static Form Open(string caption)
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, caption);
         }
 
         private static DataTable Table(Form form, string dataSet, string table)
@@ -310,7 +253,7 @@ namespace DrateZo.Tests
             string path = Path.Combine(Path.GetTempPath(), "dz-bill7-" + Guid.NewGuid().ToString("N") + ".xls");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open(Bill2015);
                 Search(form, "B7E1");
                 Focus(form, Table(form, "dataSetOperateCostPayBill", "T_OperateCostPayAbleBill"), "B7E1");
@@ -411,7 +354,7 @@ namespace DrateZo.Tests
             string path = Path.Combine(Path.GetTempPath(), "dz-bill7o-" + Guid.NewGuid().ToString("N") + ".xls");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open(BillOther);
                 Search(form, "B7V1");
                 Focus(form, Table(form, "dataSetOperateCostOtherPayBill", "T_OperateCostOtherPayAbleBill"), "B7V1");
@@ -497,7 +440,7 @@ namespace DrateZo.Tests
             string path = Path.Combine(Path.GetTempPath(), "dz-bill7u-" + Guid.NewGuid().ToString("N") + ".xls");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open(BillSum);
                 Search(form, "B7W1");
                 Focus(form, Table(form, "dataSetSumOperateCostPayAbleBill1", "T_SumOperateCostPayAbleBill"), "B7W1");

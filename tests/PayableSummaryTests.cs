@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -43,46 +44,6 @@ namespace DrateZo.Tests
             web.excsql(string.Format("INSERT INTO T_orderMain (OrderCode, BusinessCode, TransFirstBalanceCustomerName, OrderApplyCode) VALUES ('O{0}', 'YD{0}', N'客户甲', 'SL{0}')", billCode));
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            Type type = form.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        /// <summary>Raises the control's Click as a user click would (also for controls inside a closed popup).</summary>
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>Closes every message box that opens (answering No to questions) and records its text.</summary>
-        private static List<string> AnswerMessages()
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = DialogResult.No;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        private static Form Open(string caption)
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, caption);
-        }
-
         private DataRow Line(string billCode, bool collect = false)
         {
             return web.GetDataSetbysql("SELECT * FROM T_SumOperateCostPayAbleInfo" + (collect ? "Collect" : "") + " WHERE BillCode='" + billCode + "'").Tables[0].Rows[0];
@@ -102,21 +63,6 @@ namespace DrateZo.Tests
         {
             Field<DevExpress.XtraEditors.TextEdit>(form, "txtBusinessCode").EditValue = billCodeLike;
             Field<DevExpress.XtraBars.BarButtonItem>(form, "btnSearch1").PerformClick();
-        }
-
-        /// <summary>Answers the next "Save As" dialog with the path.</summary>
-        private static void AnswerSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
         }
 
         /// <summary>When the bill dialog opens, sets its adjustment and clicks 生成账单 once.</summary>
@@ -171,7 +117,7 @@ namespace DrateZo.Tests
             AddLine("S8A1", "SP82", "C8A");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("应付金额汇总");
                 Search(form, "YDS8A1");
                 Tick(form, "S8A1");
@@ -206,7 +152,7 @@ namespace DrateZo.Tests
         {
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("应付金额汇总");
                 Field<DevExpress.XtraBars.BarButtonItem>(form, "barButtonItem11").PerformClick();
                 Ui.Pump();
@@ -222,7 +168,7 @@ namespace DrateZo.Tests
             AddLine("S8B2", "SP83", "C8A", isAuditing: "Y", theirRange: "2024-05");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("应付金额汇总");
                 Search(form, "YDS8B");
                 Tick(form, "S8B1", "S8B2");
@@ -249,7 +195,7 @@ namespace DrateZo.Tests
             AddLine("S8C1", "SP84", "C8A");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("应付金额汇总");
                 Search(form, "YDS8C1");
                 Tick(form, "S8C1");
@@ -285,7 +231,7 @@ namespace DrateZo.Tests
             UI.ClientPublic.CommonData.TemplatePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new Uri(typeof(PayableSummaryTests).Assembly.CodeBase).LocalPath), "ExcelTemplate") + "/";
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("应付金额汇总");
                 Search(form, "YDS8E");
                 Tick(form, "S8E2");
@@ -308,7 +254,7 @@ namespace DrateZo.Tests
             AddLine("S8F1", "SP87", "C8A", collect: true);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.No);
                 Form form = Open("应付金额汇总（汇总表）");
                 Search(form, "YDS8F1");
                 Assert.Empty(messages);

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -35,11 +36,6 @@ namespace DrateZo.Tests
         }
 
         #region 帮助
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
         private static void Click(object form, string name)
         {
             object item = Field<object>(form, name);
@@ -50,58 +46,7 @@ namespace DrateZo.Tests
         /// <summary>Closes every message box that opens and records its text: OK for 确定删除, else No.</summary>
         private static List<string> AnswerMessages()
         {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    string msg = text == null ? box.Text : (string)text.GetValue(box);
-                    seen.Add(msg);
-                    box.DialogResult = msg.Contains("确定删除") ? DialogResult.OK : DialogResult.No;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        /// <summary>Answers the next "Save As" dialog with the path.</summary>
-        private static void AnswerSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
-        }
-
-        /// <summary>Runs the action on the dialog of type T once it is shown (modally) by the code under test.</summary>
-        private static void OnDialog<T>(Action<T> action) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (dialog == null) return;
-                timer.Stop();
-                action(dialog);
-            };
-            timer.Start();
-        }
-
-        private static Form Open(string caption)
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, caption);
+            return Ui.AnswerMessages(msg => msg.Contains("确定删除") ? DialogResult.OK : DialogResult.No);
         }
 
         private static string TempXls(string name)

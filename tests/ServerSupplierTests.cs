@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -20,43 +21,6 @@ namespace DrateZo.Tests
         public ServerSupplierTests(ServerFixture server) { }
 
         #region 帮助
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>Closes every message box that opens and records its text.</summary>
-        private static List<string> AnswerMessages()
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = DialogResult.OK;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        private static Form OpenFromMainWindow()
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, "服务供应商档案编辑");
-        }
-
         private DataTable Supplier(string name)
         {
             return web.GetDataSetbysql("SELECT * FROM T_ServerSupplier WHERE Name=N'" + name + "'").Tables[0];
@@ -70,8 +34,8 @@ namespace DrateZo.Tests
             List<string> messages = null;
             Ui.Run(() =>
             {
-                Form form = OpenFromMainWindow();
-                messages = AnswerMessages();
+                Form form = Open("服务供应商档案编辑");
+                messages = AnswerMessages(DialogResult.OK);
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtName").EditValue = "新增测试物流有限公司";
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtShortName").EditValue = "新增测试";
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtTel").EditValue = "0755-1234";
@@ -104,7 +68,7 @@ namespace DrateZo.Tests
                 FrmServerSupplierEdit form = new FrmServerSupplierEdit();
                 form.Show();
                 Ui.Pump();
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.OK);
                 Assert.True(Field<RadioButton>(form, "rdoMonth").Checked);
                 DevExpress.XtraEditors.TextEdit shortName = Field<DevExpress.XtraEditors.TextEdit>(form, "txtShortName");
                 Assert.Equal("修改前", shortName.EditValue);
@@ -129,7 +93,7 @@ namespace DrateZo.Tests
             web.excsql("INSERT INTO T_baseAttem_Area (RowID, Parent_ID, Area_Code, Area_Name) VALUES (7102, 7101, 'QA72', N'区域搜索乙')");
             Ui.Run(() =>
             {
-                Form form = OpenFromMainWindow();
+                Form form = Open("服务供应商档案编辑");
                 Field<DevExpress.XtraEditors.TextEdit>(form, "txtName1").EditValue = "QA7";
                 Click(Field<Control>(form, "btnSearch"));
                 DataTable areas = Field<DataSet>(form, "dataSetDispatchingAttemArea1").Tables["V_Dispatching_Base_Attem_Area"];

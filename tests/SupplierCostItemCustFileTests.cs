@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -21,54 +22,12 @@ namespace DrateZo.Tests
         public SupplierCostItemCustFileTests(ServerFixture server) { }
 
         #region 帮助
-        internal static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        internal static void Call(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        internal static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         /// <summary>Sets an editor's value and writes it to the row it is bound to.</summary>
         internal static void Enter(object form, string editor, object value)
         {
             Control control = Field<Control>(form, editor);
             ((DevExpress.XtraEditors.BaseEdit)control).EditValue = value;
             foreach (Binding b in control.DataBindings) b.WriteValue();
-        }
-
-        /// <summary>Answers every message box that opens (Yes, or OK) and records its text.</summary>
-        internal static List<string> AnswerMessages()
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = DialogResult.Yes;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
-        }
-
-        internal static Form Open(string caption)
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, caption);
         }
 
         /// <summary>Clicks the button and returns the form it opened.</summary>
@@ -113,7 +72,7 @@ namespace DrateZo.Tests
                 Assert.True(Field<RadioButton>(edit, "rdoDay").Checked);
                 edit.Close();
 
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 Focus(list, "gridSuppliers", "Code", "000751");
                 Click(Field<Control>(list, "btnDelete"));
                 Assert.Equal(1, Field<DataGridView>(list, "gridSuppliers").Rows.Count);
@@ -148,7 +107,7 @@ namespace DrateZo.Tests
                 Form list = Open("应收成本科目");
                 Field<TextBox>(list, "txtCondition").Text = "成本区域乙";
                 FrmBaseRecAndCostItemAddrEdit edit = ClickOpens<FrmBaseRecAndCostItemAddrEdit>(list, "btnAdd");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 Field<DevExpress.XtraEditors.TextEdit>(edit, "txtName1").EditValue = "Q77";
                 Click(Field<Control>(edit, "btnSearch"));
                 Call(edit, "treeList2_DoubleClick");
@@ -184,7 +143,7 @@ namespace DrateZo.Tests
                 Click(Field<Control>(list, "btnSelect"));
                 Focus(list, "gridItems", "RowID", rowID);
                 FrmBaseRecAndCostItemAddrEdit edit = ClickOpens<FrmBaseRecAndCostItemAddrEdit>(list, "btnEdit");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 Assert.Equal("Q75", Field<DevExpress.XtraEditors.TextEdit>(edit, "txtArea_Code").EditValue);
                 Enter(edit, "memoRemk", "备注后");
                 Field<DevExpress.XtraBars.BarButtonItem>(edit, "btnSave").PerformClick();
@@ -243,7 +202,7 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form list = Open("客户资质文件");
-                messages = AnswerMessages();
+                messages = AnswerMessages(DialogResult.Yes);
                 FrmCustAptitudesFiles_Edit edit = ClickOpens<FrmCustAptitudesFiles_Edit>(list, "btnAdd");
                 Assert.Contains("ZC75", Field<DataSet>(edit, "dstUseCompanyChild").Tables[0].Rows.Cast<DataRow>().Select(r => r["Child_Company_Code"]));
 
@@ -283,7 +242,7 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form list = Open("客户资质文件");
-                AnswerMessages();
+                AnswerMessages(DialogResult.Yes);
                 Click(Field<Control>(list, "btnSelect"));
                 Focus(list, "gridFiles", "RowID", rowID);
                 FrmCustAptitudesFiles_Edit edit = ClickOpens<FrmCustAptitudesFiles_Edit>(list, "btnEdit");

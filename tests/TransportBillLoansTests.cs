@@ -9,6 +9,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using UI.WebClient;
 using Xunit;
+using static DrateZo.Tests.Ui;
 
 namespace DrateZo.Tests
 {
@@ -46,26 +47,6 @@ namespace DrateZo.Tests
             web.excsql(string.Format("INSERT INTO T_attemperDriverAnotherCharge (AttemperVehicleCode, Currency, FreeMoney) VALUES ('{0}', N'人民币', 20)", code));
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            Type type = form.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private static Form Open(string caption)
-        {
-            FrmMain main = new FrmMain();
-            main.Show();
-            Ui.Pump();
-            return Ui.OpenFromMenu(main, caption);
-        }
-
         /// <summary>Clicks the opener's button and returns the form it opened (null if none).</summary>
         private static Form Press(Form list, string button)
         {
@@ -82,25 +63,6 @@ namespace DrateZo.Tests
             Press(list, "btnSelect");
             DataGridView grid = Field<DataGridView>(list, "gridTrips");
             grid.SelectAll();
-        }
-
-        /// <summary>Closes every message box that opens and records its text.</summary>
-        private static List<string> AnswerMessages()
-        {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    seen.Add(text == null ? box.Text : (string)text.GetValue(box));
-                    box.DialogResult = DialogResult.OK;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return seen;
         }
 
         private DataRow Row(string sql)
@@ -167,7 +129,7 @@ namespace DrateZo.Tests
             web.excsql("UPDATE T_attemperVehicleUnusual SET Currency = N'美元' WHERE AttemperVehicleCode='S12R1'");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form list = Open(TripList);
                 SelectTrips(list, "十二无汇率");
                 Press(list, "btnOther");
@@ -288,20 +250,6 @@ namespace DrateZo.Tests
             return DrateZo.WebClient.ServiceFactory.MainWebService;
         }
 
-        private static void AnswerSaveDialog(string path)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            };
-            timer.Start();
-        }
-
         private static string XlsText(string path)
         {
             NPOI.SS.UserModel.ISheet sheet;
@@ -324,7 +272,7 @@ namespace DrateZo.Tests
                 Field<TextBox>(list, "txtBillCode").Text = code;
                 Assert.Equal("XtraReportAttemperBalanceBill", Press(list, "btnPrint").Text);
                 Assert.Equal("XtraReportAttemBlanceBillOwn", Press(list, "btnPrintOwn").Text);
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 AnswerSaveDialog(path);
                 Press(list, "btnExport");
                 AnswerSaveDialog(pathOwn);
@@ -420,7 +368,7 @@ namespace DrateZo.Tests
             AddLoan("S12LC1", "十二借款系数", "N", 1000);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = OpenLoans("十二借款系数");
                 Field<TextEdit>(form, "txtXishu").EditValue = "";
                 Click(Field<SimpleButton>(form, "btnAuditOK"));
@@ -436,7 +384,7 @@ namespace DrateZo.Tests
             AddLoan("S12LU1", "十二借款反审", "Y", 800);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = OpenLoans("十二借款反审");
                 Field<BarButtonItem>(form, "btnUncheck").PerformClick();
                 Ui.Pump();
@@ -468,7 +416,7 @@ namespace DrateZo.Tests
             AddLoan("S12LN1", "十二借款未选", "N", 300);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = OpenLoans("十二借款未选", false);
                 Field<BarButtonItem>(form, "btnDelete").PerformClick();
                 Ui.Pump();
@@ -484,7 +432,7 @@ namespace DrateZo.Tests
             string path = Path.Combine(Path.GetTempPath(), "s12loan-" + Guid.NewGuid().ToString("N") + ".xls");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = OpenLoans("十二借款导出");
                 AnswerSaveDialog(path);
                 Field<BarButtonItem>(form, "btnOutExcel").PerformClick();
@@ -503,7 +451,7 @@ namespace DrateZo.Tests
             AddLoan("S12LT1", "十二借款全选", "N", 100);
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 Form form = OpenLoans("十二借款全选", false);
                 Button chose = Field<Button>(form, "btnChose");
                 Click(chose);
@@ -526,7 +474,7 @@ namespace DrateZo.Tests
             web.excsql("INSERT INTO T_MeetClearing_Sum (Bill_Code, CarNum, AttributionDate, BusinessValue) VALUES ('S12MC', N'粤BS12MC', '2024-01', 10)");
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 WebClient.WebClientBlanceBill client = new WebClient.WebClientBlanceBill();
                 Assert.Equal(88m, Convert.ToDecimal(client.SelectCommission("S12MC").Tables[0].Rows[0]["ActualCommission"]));
 
@@ -555,7 +503,7 @@ namespace DrateZo.Tests
             DataSet ds = null;
             Ui.Run(() =>
             {
-                List<string> messages = AnswerMessages();
+                List<string> messages = AnswerMessages(DialogResult.OK);
                 ds = new WebClient.WebClientBlanceBill().SelectAccountCheckingOrderOutExcel_GuaKao(new MODEL.PublicControl.SelectPaginationParameter
                 {
                     IntPageIndex = 1, IntPageSize = 10, StrSqlSelectCondition = " AND TransportCompanyName = N'十二挂靠'"
