@@ -30,10 +30,11 @@ namespace DrateZo
             parameter.IntPageIndex = 1;
             parameter.IntPageSize = 0;
             parameter.StrOrderField = "DispatchingCode";
-            string text = txtCondition.Text.Trim().Replace("'", "''");
+            string text = txtCondition.Text.Trim();
             if (text.Length > 0)
             {
-                parameter.StrSqlSelectCondition = string.Format(" AND (TransportCompanyName LIKE '%{0}%' OR FirstCarNumber LIKE '%{0}%' OR TranOwner LIKE '%{0}%')", text);
+                parameter.StrSqlSelectCondition = " AND (TransportCompanyName LIKE @Text OR FirstCarNumber LIKE @Text OR TranOwner LIKE @Text)";
+                parameter.ExtendedProperties.Add("Text", "%" + text + "%");
             }
             return parameter;
         }

@@ -23,24 +23,21 @@ namespace DrateZo
         }
 
         #region 查询
-        private static string EscapeSql(string value)
-        {
-            return value.Replace("'", "''");
-        }
-
         private void SelectFollowInfo()
         {
             object rowId = bdscFollowMain.Current == null ? null : (bdscFollowMain.Current as DataRowView)["RowID"];
-            string sql = "SELECT * FROM V_Balance_PayableInfoFollow WHERE 1=1";
+            SelectPaginationParameter param = new SelectPaginationParameter { StrTableName = "V_Balance_PayableInfoFollow", StrOrderField = "TheirRange DESC, RowID DESC" };
             if (txtCustName.Text.Trim() != "")
             {
-                sql += " AND (CustName LIKE '%" + EscapeSql(txtCustName.Text.Trim()) + "%' OR CustCode LIKE '%" + EscapeSql(txtCustName.Text.Trim()) + "%')";
+                param.StrSqlSelectCondition += " AND (CustName LIKE @CustName OR CustCode LIKE @CustName)";
+                param.ExtendedProperties.Add("CustName", "%" + txtCustName.Text.Trim() + "%");
             }
             if (txtTheirRange.Text.Trim() != "")
             {
-                sql += " AND TheirRange = '" + EscapeSql(txtTheirRange.Text.Trim()) + "'";
+                param.StrSqlSelectCondition += " AND TheirRange = @TheirRange";
+                param.ExtendedProperties.Add("TheirRange", txtTheirRange.Text.Trim());
             }
-            DataSet ds = webpublic.GetDataSetbysql(sql + " ORDER BY TheirRange DESC, RowID DESC");
+            DataSet ds = webpublic.SelectPagination_By_Sql(param);
             ds.Tables[0].TableName = "V_Balance_PayableInfoFollow";
             // 请款/付款窗体按数值读取应付、对冲、请款金额：空值按 0
             foreach (DataRow dr in ds.Tables[0].Rows)

@@ -27,11 +27,13 @@ namespace DrateZo
                     ShowMessage("请选择发票日期！");
                     return;
                 }
-                string sql = string.Format("SELECT * FROM V_Balance_InvoiceHK WHERE InvoiceDate >= '{0}' AND InvoiceDate < '{1}' AND CustName LIKE '%{2}%' " +
-                    "AND Recorder IN (SELECT [User_Name] FROM [GetUserRelation]('{3}')) ORDER BY InvoiceDate, InvoiceCode",
-                    Convert.ToDateTime(dateStart.EditValue).ToString("yyyy-MM-dd"), Convert.ToDateTime(dateEnd.EditValue).AddDays(1).ToString("yyyy-MM-dd"),
-                    Convert.ToString(txtCustName.EditValue).Replace("'", "''"), CommonData.UserName.Replace("'", "''"));
-                DataSet ds = webpublic.GetDataSetbysql(sql);
+                MODEL.PublicControl.SelectPaginationParameter parameter = new MODEL.PublicControl.SelectPaginationParameter { StrTableName = "V_Balance_InvoiceHK", StrOrderField = "InvoiceDate, InvoiceCode",
+                    StrSqlSelectCondition = " AND InvoiceDate >= @Start AND InvoiceDate < @End AND CustName LIKE @CustName AND Recorder IN (SELECT [User_Name] FROM [GetUserRelation](@User))" };
+                parameter.ExtendedProperties.Add("Start", Convert.ToDateTime(dateStart.EditValue).ToString("yyyy-MM-dd"));
+                parameter.ExtendedProperties.Add("End", Convert.ToDateTime(dateEnd.EditValue).AddDays(1).ToString("yyyy-MM-dd"));
+                parameter.ExtendedProperties.Add("CustName", "%" + Convert.ToString(txtCustName.EditValue) + "%");
+                parameter.ExtendedProperties.Add("User", CommonData.UserName);
+                DataSet ds = webpublic.SelectPagination_By_Sql(parameter);
                 ds.Tables[0].TableName = "T_Balance_InvoiceHK";
                 dataSetBalanceInvoiceHK1.T_Balance_InvoiceHK.Clear();
                 dataSetBalanceInvoiceHK1.Merge(ds, false, MissingSchemaAction.Ignore);

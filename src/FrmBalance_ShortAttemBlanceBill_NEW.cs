@@ -17,11 +17,6 @@ namespace DrateZo
             InitializeComponent();
         }
 
-        private static string SqlSafe(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         /// <summary>
         /// 当前对账单，没有时为 null
         /// </summary>
@@ -48,11 +43,13 @@ namespace DrateZo
                 SelectPaginationParameter p = new SelectPaginationParameter();
                 if (txtSupp.Text.Trim() != "")
                 {
-                    p.StrSqlSelectCondition += " and Bill_BalanceCust like '%" + SqlSafe(txtSupp.Text.Trim()) + "%'";
+                    p.StrSqlSelectCondition += " and Bill_BalanceCust like @Supp";
+                    p.ExtendedProperties.Add("Supp", "%" + txtSupp.Text.Trim() + "%");
                 }
                 if (txtBillCode.Text.Trim() != "")
                 {
-                    p.StrSqlSelectCondition += " and Bill_Code like '%" + SqlSafe(txtBillCode.Text.Trim()) + "%'";
+                    p.StrSqlSelectCondition += " and Bill_Code like @BillCode";
+                    p.ExtendedProperties.Add("BillCode", "%" + txtBillCode.Text.Trim() + "%");
                 }
                 DataSet ds = new WebClientBalanceToExcelOperationCost_NEW().Select_ShortAttemBlanceBill(p);
                 dataSetBalanceToExcel_NEW1.Clear();

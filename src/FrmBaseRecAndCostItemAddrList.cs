@@ -29,10 +29,11 @@ namespace DrateZo
                 parameter.IntPageIndex = 1;
                 parameter.IntPageSize = CommonData.PageSize;
                 parameter.StrOrderField = "ItemCode";
-                string text = txtCondition.Text.Trim().Replace("'", "''");
+                string text = txtCondition.Text.Trim();
                 if (text.Length > 0)
                 {
-                    parameter.StrSqlSelectCondition = string.Format(" AND (Area_Name LIKE '%{0}%' OR CostItmName LIKE '%{0}%' OR ItmName LIKE '%{0}%')", text);
+                    parameter.StrSqlSelectCondition = " AND (Area_Name LIKE @Text OR CostItmName LIKE @Text OR ItmName LIKE @Text)";
+                    parameter.ExtendedProperties.Add("Text", "%" + text + "%");
                 }
                 items = new WebClientBaseRecAndCostItemAddr().SelectBaseRecAndCostItemAddr(parameter);
                 gridItems.DataSource = items.V_BaseRecAndCostItemAddr;

@@ -29,14 +29,16 @@ namespace DrateZo
                 parameter.IntPageIndex = iPage;
                 parameter.IntPageSize = CommonData.PageSize;
                 parameter.StrOrderField = "RowID";
-                string name = (custName ?? txtCustName.Text).Trim().Replace("'", "''");
+                string name = (custName ?? txtCustName.Text).Trim();
                 if (name.Length > 0)
                 {
-                    parameter.StrSqlSelectCondition += " AND Cust_Name LIKE '%" + name + "%'";
+                    parameter.StrSqlSelectCondition += " AND Cust_Name LIKE @CustName";
+                    parameter.ExtendedProperties.Add("CustName", "%" + name + "%");
                 }
                 if (!string.IsNullOrEmpty(custCode))
                 {
-                    parameter.StrSqlSelectCondition += " AND CustCode='" + custCode.Replace("'", "''") + "'";
+                    parameter.StrSqlSelectCondition += " AND CustCode=@CustCode";
+                    parameter.ExtendedProperties.Add("CustCode", custCode);
                 }
                 DataSet ds = new WebClientCustAptitudesFiles().SelectCustAptitudesFiles(parameter);
                 gridFiles.DataSource = ds.Tables[0];

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DrateZo.WebClient;
+using MODEL.PublicControl;
 using UI.ClientPublic;
 using UI.WebClient;
 
@@ -24,8 +25,9 @@ namespace DrateZo
         {
             try
             {
-                string text = txtCondition.Text.Trim().Replace("'", "''");
-                DataSet ds = webpublic.GetDataSetbysql("SELECT * FROM T_ServerSupplier WHERE Name LIKE N'%" + text + "%' OR ShortName LIKE N'%" + text + "%' ORDER BY Code");
+                SelectPaginationParameter parameter = new SelectPaginationParameter { StrTableName = "T_ServerSupplier", StrSqlSelectCondition = " AND (Name LIKE @Text OR ShortName LIKE @Text)", StrOrderField = "Code" };
+                parameter.ExtendedProperties.Add("Text", "%" + txtCondition.Text.Trim() + "%");
+                DataSet ds = webpublic.SelectPagination_By_Sql(parameter);
                 gridSuppliers.DataSource = ds.Tables[0];
             }
             catch (Exception ex)
@@ -71,7 +73,9 @@ namespace DrateZo
             if (code == null) return;
             try
             {
-                DataSet ds = webpublic.GetDataSetbysql("SELECT * FROM T_ServerSupplier WHERE Code='" + code.Replace("'", "''") + "'");
+                SelectPaginationParameter parameter = new SelectPaginationParameter { StrTableName = "T_ServerSupplier", StrSqlSelectCondition = " AND Code=@Code", StrOrderField = "Code" };
+                parameter.ExtendedProperties.Add("Code", code);
+                DataSet ds = webpublic.SelectPagination_By_Sql(parameter);
                 ds.Tables[0].TableName = "T_ServerSupplier";
                 FrmServerSupplierEdit.ds = ds;
                 FrmServerSupplierEdit.editStatic = "修改";

@@ -33,8 +33,10 @@ namespace DrateZo
                 }
                 if (mRow.Table.Columns.Contains("DispatchingCode"))
                 {
-                    DataSet ds = new WebClientPublic().GetDataSetbysql("SELECT DispatchingCode,VehicleModel,dayBalbalance,OperationType FROM T_trafficRegisterVehicleInfo WHERE DispatchingCode='"
-                        + Convert.ToString(mRow["DispatchingCode"]).Replace("'", "''") + "'");
+                    MODEL.PublicControl.SelectPaginationParameter parameter = new MODEL.PublicControl.SelectPaginationParameter { StrTableName = "T_trafficRegisterVehicleInfo",
+                        StrSelectField = "DispatchingCode,VehicleModel,dayBalbalance,OperationType", StrSqlSelectCondition = " AND DispatchingCode=@Code", StrOrderField = "DispatchingCode" };
+                    parameter.ExtendedProperties.Add("Code", mRow["DispatchingCode"]);
+                    DataSet ds = new WebClientPublic().SelectPagination_By_Sql(parameter);
                     foreach (DataRow dr in ds.Tables[0].Rows)
                     {
                         lvInfo.Items.Add(new ListViewItem(new string[] { "订车登记-车型", Convert.ToString(dr["VehicleModel"]) }));

@@ -32,10 +32,11 @@ namespace DrateZo
                 SelectPaginationParameter parameter = new SelectPaginationParameter();
                 parameter.IntPageIndex = 1;
                 parameter.IntPageSize = 1000;
-                string text = Convert.ToString(barEditCondition.EditValue).Trim().Replace("'", "''");
+                string text = Convert.ToString(barEditCondition.EditValue).Trim();
                 if (text.Length > 0)
                 {
-                    parameter.StrSqlSelectCondition = string.Format(" AND (DispatchingCode LIKE '%{0}%' OR FirstCarNumber LIKE '%{0}%')", text);
+                    parameter.StrSqlSelectCondition = " AND (DispatchingCode LIKE @Text OR FirstCarNumber LIKE @Text)";
+                    parameter.ExtendedProperties.Add("Text", "%" + text + "%");
                 }
                 DataSetAttemperVehicleMain ds = webAttemper.SelectAttemperVehicleMain(parameter);
                 dataSetAttemperVehicleMain1.T_attemperVehicleMain.Clear();
@@ -55,9 +56,10 @@ namespace DrateZo
             try
             {
                 DataRow row = gdvDispatch.GetDataRow(gdvDispatch.FocusedRowHandle);
-                string code = row == null ? "" : row["DispatchingCode"].ToString().Replace("'", "''");
-                gdcWaybill.DataSource = webpublic.GetDataSetbysql("SELECT BusinessCode, ChildCode, BalanceCustName, F_TransCharge, F_OilAddCharge FROM T_TrafficChargeInfo WHERE FatherDispatchingCode = '"
-                    + code + "' ORDER BY BusinessCode, ChildCode").Tables[0];
+                SelectPaginationParameter parameter = new SelectPaginationParameter { StrTableName = "T_TrafficChargeInfo", StrSelectField = "BusinessCode, ChildCode, BalanceCustName, F_TransCharge, F_OilAddCharge",
+                    StrSqlSelectCondition = " AND FatherDispatchingCode = @Code", StrOrderField = "BusinessCode, ChildCode" };
+                parameter.ExtendedProperties.Add("Code", row == null ? "" : row["DispatchingCode"].ToString());
+                gdcWaybill.DataSource = webpublic.SelectPagination_By_Sql(parameter).Tables[0];
             }
             catch (Exception ex)
             {

@@ -78,11 +78,6 @@ namespace DrateZo.Tests
             return Path.Combine(Path.GetTempPath(), "dz9-" + name + "-" + Guid.NewGuid().ToString("N") + ".xls");
         }
 
-        private static DataTable Table(Form form, string dataSet, string table)
-        {
-            return ((DataSet)Field<object>(form, dataSet)).Tables[table];
-        }
-
         private static void Tick(DataTable table, string column, params object[] keys)
         {
             foreach (DataRow row in table.Rows) row["Selected"] = keys.Select(k => k.ToString()).Contains(row[column].ToString());

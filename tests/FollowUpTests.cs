@@ -59,11 +59,6 @@ namespace DrateZo.Tests
             return Path.Combine(Path.GetTempPath(), "dz10-" + name + "-" + Guid.NewGuid().ToString("N") + ".xls");
         }
 
-        private static ISheet ReadSheet(string path)
-        {
-            using (FileStream fs = File.OpenRead(path)) return new HSSFWorkbook(fs).GetSheetAt(0);
-        }
-
         private static List<string> Column(ISheet sheet, int col)
         {
             List<string> values = new List<string>();

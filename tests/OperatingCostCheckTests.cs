@@ -56,11 +56,6 @@ namespace DrateZo.Tests
             else typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        private static DataTable Table(Form form, string dataSet, string table)
-        {
-            return Field<DataSet>(form, dataSet).Tables[table];
-        }
-
         private DataRow Row(string sql)
         {
             return web.GetDataSetbysql(sql).Tables[0].Rows[0];

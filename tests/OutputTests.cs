@@ -25,14 +25,6 @@ namespace DrateZo.Tests
             return path;
         }
 
-        private static ISheet ReadSheet(string path)
-        {
-            using (FileStream fs = File.OpenRead(path))
-            {
-                return new HSSFWorkbook(fs).GetSheetAt(0);
-            }
-        }
-
         private static string Text(ISheet sheet, int row, int col)
         {
             IRow r = sheet.GetRow(row);

@@ -56,11 +56,6 @@ namespace DrateZo.Tests
             web.excsql(string.Format("INSERT INTO T_orderMain (OrderCode, BusinessCode, TransFirstBalanceCustomerName) VALUES ('O{0}', 'YD{0}', N'客户七')", billCode));
         }
 
-        private static DataTable Table(Form form, string dataSet, string table)
-        {
-            return Field<DataSet>(form, dataSet).Tables[table];
-        }
-
         private static string[] Column(DataTable table, string column)
         {
             return table.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
@@ -92,13 +87,6 @@ namespace DrateZo.Tests
             return t.Rows.Count == 0 ? null : t.Rows[0];
         }
 
-        private static NPOI.SS.UserModel.ISheet ReadBack(string path)
-        {
-            using (FileStream fs = File.OpenRead(path))
-            {
-                return new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
-            }
-        }
         #endregion
 
         #region 应付操作费用对账单-2015
@@ -261,7 +249,7 @@ namespace DrateZo.Tests
                 Press(form, "btnExcel");
                 Assert.Equal(new[] { "导出成功!是否查看该文件?" }, messages.ToArray());
             });
-            var sheet = ReadBack(path);
+            var sheet = ReadSheet(path);
             Assert.Equal(Bill2015, sheet.SheetName);
             Assert.Equal("B7E1", sheet.GetRow(1).GetCell(0).ToString());
             Assert.Contains(sheet.GetRow(3).Cells, c => c.ToString() == "L7E1");
@@ -271,41 +259,33 @@ namespace DrateZo.Tests
         [Fact]
         public void Bill2015SupplierLookupAndTicks()
         {
-            web.excsql("INSERT INTO T_ServerSupplier (Code, Name, ShortName) VALUES ('SP7L', N'七号查找供应商有限公司', N'七号查找')");
+            web.excsql("INSERT INTO T_ServerSupplier (Code, Name, ShortName) VALUES ('000771', N'七号查找供应商有限公司', N'七号查找')");
             AddBill("T_OperateCostPayAbleBill", "B7T1");
             AddBill("T_OperateCostPayAbleBill", "B7T2");
-            try
+            Ui.Run(() =>
             {
-                Ui.Run(() =>
-                {
-                    Form form = Open(Bill2015);
-                    Field<RadioButton>(form, "rdoCust_Name").Checked = true;
-                    Field<TextEdit>(form, "txtCust").Text = "七号查找";
-                    Click(Field<Control>(form, "btnSearchSuppName"));
-                    Assert.Equal(new[] { "SP7L" }, Column(Table(form, "dsServerSupplier1", "T_ServerSupplier"), "Code"));
-                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(form, "gridControl2"), new object[] { EventArgs.Empty });
-                    Assert.Equal("七号查找", Field<PopupContainerEdit>(form, "cboSuppName").EditValue);
-                    Assert.Equal("SP7L", Field<TextEdit>(form, "txtSuppCode").EditValue);
+                Form form = Open(Bill2015);
+                Field<RadioButton>(form, "rdoCust_Name").Checked = true;
+                Field<TextEdit>(form, "txtCust").Text = "七号查找";
+                Click(Field<Control>(form, "btnSearchSuppName"));
+                Assert.Equal(new[] { "000771" }, Column(Table(form, "dsServerSupplier1", "T_ServerSupplier"), "Code"));
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(form, "gridControl2"), new object[] { EventArgs.Empty });
+                Assert.Equal("七号查找", Field<PopupContainerEdit>(form, "cboSuppName").EditValue);
+                Assert.Equal("000771", Field<TextEdit>(form, "txtSuppCode").EditValue);
 
-                    Search(form, "B7T");
-                    DataTable bills = Table(form, "dataSetOperateCostPayBill", "T_OperateCostPayAbleBill");
-                    Assert.Empty(bills.Rows);
-                    Click(Field<Control>(form, "btnCustClear"));
-                    Search(form, "B7T");
-                    Click(Field<Control>(form, "btnSelectAll"));
-                    Assert.Equal(new[] { "True", "True" }, Column(bills, "Selected"));
-                    bills.Rows[0]["Selected"] = false;
-                    Click(Field<Control>(form, "btnReSelect"));
-                    Assert.Equal(new[] { "True", "False" }, Column(bills, "Selected"));
-                    Click(Field<Control>(form, "btnUnSelect"));
-                    Assert.Equal(new[] { "False", "False" }, Column(bills, "Selected"));
-                });
-            }
-            finally
-            {
-                // the supplier screen numbers new suppliers from MAX(Code): take the test supplier out again
-                web.excsql("DELETE FROM T_ServerSupplier WHERE Code='SP7L'");
-            }
+                Search(form, "B7T");
+                DataTable bills = Table(form, "dataSetOperateCostPayBill", "T_OperateCostPayAbleBill");
+                Assert.Empty(bills.Rows);
+                Click(Field<Control>(form, "btnCustClear"));
+                Search(form, "B7T");
+                Click(Field<Control>(form, "btnSelectAll"));
+                Assert.Equal(new[] { "True", "True" }, Column(bills, "Selected"));
+                bills.Rows[0]["Selected"] = false;
+                Click(Field<Control>(form, "btnReSelect"));
+                Assert.Equal(new[] { "True", "False" }, Column(bills, "Selected"));
+                Click(Field<Control>(form, "btnUnSelect"));
+                Assert.Equal(new[] { "False", "False" }, Column(bills, "Selected"));
+            });
         }
         #endregion
 
@@ -362,7 +342,7 @@ namespace DrateZo.Tests
                 Press(form, "btnExcel");
                 Assert.Equal(new[] { "导出成功!是否查看该文件?" }, messages.ToArray());
             });
-            var sheet = ReadBack(path);
+            var sheet = ReadSheet(path);
             Assert.Equal("B7V1", sheet.GetRow(1).GetCell(0).ToString());
             Assert.Contains(sheet.GetRow(3).Cells, c => c.ToString() == "L7V1");
             File.Delete(path);
@@ -448,7 +428,7 @@ namespace DrateZo.Tests
                 Press(form, "btnExcel");
                 Assert.Equal(new[] { "导出成功!是否查看该文件?" }, messages.ToArray());
             });
-            var sheet = ReadBack(path);
+            var sheet = ReadSheet(path);
             Assert.Equal("B7W1", sheet.GetRow(1).GetCell(0).ToString());
             Assert.Contains(sheet.GetRow(3).Cells, c => c.ToString() == "L7W1");
             File.Delete(path);

@@ -129,6 +129,18 @@ namespace DrateZo.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>The table of the form's data set field.</summary>
+        public static System.Data.DataTable Table(object form, string dataSet, string table)
+        {
+            return Field<System.Data.DataSet>(form, dataSet).Tables[table];
+        }
+
+        /// <summary>The first sheet of an .xls file.</summary>
+        public static NPOI.SS.UserModel.ISheet ReadSheet(string path)
+        {
+            using (System.IO.FileStream fs = System.IO.File.OpenRead(path)) return new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
+        }
+
         /// <summary>Calls the form's event handler with the name as the screen's event would.</summary>
         public static void Call(object form, string handler)
         {

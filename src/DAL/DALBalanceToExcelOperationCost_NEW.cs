@@ -42,7 +42,7 @@ namespace DAL
         #region 短驳对账单
         public DataSet Select_ShortAttemBlanceBill(SelectPaginationParameter param)
         {
-            DataSet ds = DbHelper.GetDataSet("SELECT * FROM T_ShortAttemBlanceBill WHERE 1=1 " + param.StrSqlSelectCondition + " ORDER BY Bill_Code");
+            DataSet ds = DbHelper.GetDataSet("SELECT * FROM T_ShortAttemBlanceBill WHERE 1=1 " + param.StrSqlSelectCondition + " ORDER BY Bill_Code", DbHelper.Parameters(param.ExtendedProperties));
             ds.Tables[0].TableName = "T_ShortAttemBlanceBill";
             return ds;
         }

@@ -211,15 +211,16 @@ namespace DAL
             return ds;
         }
 
-        /// <summary>第 IntPageIndex 页（每页 IntPageSize 行，0 为全部），按 StrOrderField（空时 DispatchingCode）排序</summary>
+        /// <summary>第 IntPageIndex 页（每页 IntPageSize 行，0 为全部），按 StrOrderField（空时 DispatchingCode）排序；条件的参数取自 ExtendedProperties</summary>
         private static DataTable Page(string table, string where, SelectPaginationParameter p)
         {
             string order = string.IsNullOrEmpty(p.StrOrderField) ? "DispatchingCode" : p.StrOrderField;
             string sql = "SELECT * FROM (SELECT *, ROW_NUMBER() OVER (ORDER BY " + order + ") AS RowNumber_ FROM " + table + " WHERE " + where + ") T";
+            object[] parameters = DbHelper.Parameters(p.ExtendedProperties);
             DataTable dt = p.IntPageSize > 0
-                ? DbHelper.GetDataSet(sql + " WHERE RowNumber_ BETWEEN @first AND @last ORDER BY RowNumber_", "@first", (Math.Max(p.IntPageIndex, 1) - 1) * p.IntPageSize + 1,
-                    "@last", Math.Max(p.IntPageIndex, 1) * p.IntPageSize).Tables[0]
-                : DbHelper.GetDataSet(sql + " ORDER BY RowNumber_").Tables[0];
+                ? DbHelper.GetDataSet(sql + " WHERE RowNumber_ BETWEEN @first AND @last ORDER BY RowNumber_", parameters.Concat(new object[] { "@first", (Math.Max(p.IntPageIndex, 1) - 1) * p.IntPageSize + 1,
+                    "@last", Math.Max(p.IntPageIndex, 1) * p.IntPageSize }).ToArray()).Tables[0]
+                : DbHelper.GetDataSet(sql + " ORDER BY RowNumber_", parameters).Tables[0];
             dt.Columns.Remove("RowNumber_");
             return dt;
         }

@@ -40,7 +40,8 @@ namespace DAL
         public DataSet SelectPagination_By_Sql(SelectPaginationParameter parameter)
         {
             string fields = string.IsNullOrEmpty(parameter.StrSelectField) ? "*" : parameter.StrSelectField;
-            return Page(fields, parameter.StrTableName, parameter.StrSqlSelectCondition, parameter.StrOrderField, parameter.IntPageIndex, parameter.IntPageSize);
+            return Page(fields, parameter.StrTableName, parameter.StrSqlSelectCondition, parameter.StrOrderField, parameter.IntPageIndex, parameter.IntPageSize,
+                DbHelper.Parameters(parameter.ExtendedProperties));
         }
 
         /// <summary>
@@ -63,16 +64,21 @@ namespace DAL
 
         #region 分页
         /// <summary>
-        /// 取第 pageNo 页（ROW_NUMBER() OVER (ORDER BY ...)）；每行带 pagenum（总页数）和 totalnum（总记录数）
+        /// 取第 pageNo 页（ROW_NUMBER() OVER (ORDER BY ...)）；每行带 pagenum（总页数）和 totalnum（总记录数）。
+        /// pageSize 为 0 时取全部行（不带这两列）；parameters 为条件中的参数（名称、值成对）
         /// </summary>
-        private DataSet Page(string fields, string table, string where, string order, int pageNo, int pageSize)
+        private DataSet Page(string fields, string table, string where, string order, int pageNo, int pageSize, params object[] parameters)
         {
             string from = " FROM " + table + " WHERE 1=1 " + where;
-            int totalnum = Convert.ToInt32(DbHelper.Scalar("SELECT COUNT(1)" + from));
+            if (pageSize <= 0)
+            {
+                return DbHelper.GetDataSet("SELECT " + fields + from + " ORDER BY " + order, parameters);
+            }
+            int totalnum = Convert.ToInt32(DbHelper.Scalar("SELECT COUNT(1)" + from, parameters));
             int pagenum = (totalnum + pageSize - 1) / pageSize;
             DataSet ds = DbHelper.GetDataSet("SELECT * FROM (SELECT " + fields + ", ROW_NUMBER() OVER (ORDER BY " + order + ") AS RowNumber_" + from
                 + ") T WHERE RowNumber_ BETWEEN @first AND @last ORDER BY RowNumber_",
-                "@first", (pageNo - 1) * pageSize + 1, "@last", pageNo * pageSize);
+                parameters.Concat(new object[] { "@first", (pageNo - 1) * pageSize + 1, "@last", pageNo * pageSize }).ToArray());
             DataTable dt = ds.Tables[0];
             dt.Columns.Remove("RowNumber_");
             dt.Columns.Add("pagenum", typeof(int));

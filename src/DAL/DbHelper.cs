@@ -2,6 +2,8 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
+using MODEL.PublicControl;
 
 namespace DAL
 {
@@ -64,6 +66,14 @@ namespace DAL
                 cmd.Parameters.Add(p);
             }
             return cmd;
+        }
+
+        /// <summary>
+        /// 附加参数转为 CreateCommand 的参数：名称 Key 即参数 @Key
+        /// </summary>
+        public static object[] Parameters(ExtendedPropertyCollection properties)
+        {
+            return properties == null ? new object[0] : properties.SelectMany(p => new object[] { "@" + p.Key, p.Value }).ToArray();
         }
 
         /// <summary>

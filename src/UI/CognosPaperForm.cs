@@ -16,9 +16,9 @@ namespace UI
         {
             Text = reportModel.PageTitle;
             Controls.Add(gridReport);
-            DataTable table = null;
-            SQLExctueHelper.GetFillData(ref table, "SELECT * FROM " + reportModel.table_name + " WHERE EMP_SID='" + (reportModel.SID ?? "").Replace("'", "''") + "'");
-            gridReport.DataSource = table;
+            MODEL.PublicControl.SelectPaginationParameter parameter = new MODEL.PublicControl.SelectPaginationParameter { StrTableName = reportModel.table_name, StrSqlSelectCondition = " AND EMP_SID=@SID", StrOrderField = "EMP_SID" };
+            parameter.ExtendedProperties.Add("SID", reportModel.SID ?? "");
+            gridReport.DataSource = new UI.WebClient.WebClientPublic().SelectPagination_By_Sql(parameter).Tables[0];
         }
     }
 

@@ -368,6 +368,7 @@ namespace DevExpress.XtraEditors
                 };
                 inner.Controls.Add(r);
             }
+            Sync(ShowValue);
         }
     }
 
