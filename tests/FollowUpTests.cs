@@ -84,6 +84,26 @@ namespace DrateZo.Tests
             Field<DevExpress.XtraBars.BarButtonItem>(list, "btnSelect").PerformClick();
             Ui.Pump();
         }
+
+        /// <summary>Inserts an area (a district under the parent when given) and returns its RowID.</summary>
+        private int AddArea(string name, int? parent = null)
+        {
+            int rowId = Convert.ToInt32(web.GetDataSetbysql("SELECT ISNULL(MAX(RowID), 0) + 1 FROM T_baseAttem_Area").Tables[0].Rows[0][0]);
+            web.excsql(string.Format("INSERT INTO T_baseAttem_Area (RowID, Parent_ID, Area_Code, Area_Name, IsDistrict) VALUES ({0}, {1}, 'A{0}', N'{2}', '{3}')",
+                rowId, parent.HasValue ? parent.Value.ToString() : "NULL", name, parent.HasValue ? "Y" : "N"));
+            return rowId;
+        }
+
+        /// <summary>Searches the area lookup of the form by name and picks the area as a double click on the tree would.</summary>
+        private static void PickArea(Form form, string text, string radio, string search, string source, string id, int areaId, string pick)
+        {
+            Field<DevExpress.XtraEditors.TextEdit>(form, text).EditValue = search;
+            Field<DevExpress.XtraEditors.RadioGroup>(form, radio).SelectedIndex = 1;
+            Click(Field<Control>(form, id));
+            BindingSource areas = Field<BindingSource>(form, source);
+            areas.Position = areas.Find("RowID", areaId);
+            Call(form, pick);
+        }
         #endregion
 
         #region 应收信息跟进表
@@ -370,12 +390,90 @@ namespace DrateZo.Tests
             Assert.Contains("'C提成壬", customers);
             Assert.Contains("100.00", Column(sheet, 10));
         }
+
+        [Fact]
+        public void AreaLookupOfTheListFiltersTheSearch()
+        {
+            int area = AddArea("跟进区甲");
+            int inArea = AddReceivable("区域子", "RMB", 10m, "2024-02");
+            AddReceivable("区域子", "RMB", 20m, "2024-03");
+            web.excsql("UPDATE T_Balance_ReceivableInfoFollow SET OperationArea=N'跟进区甲' WHERE RowID=" + inArea);
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                PickArea(list, "txtSelect_StartPlace", "rdogrpSelect_StartPlace", "跟进区甲", "bdscDispatchingAttemArea", "btnSelect_StartPlace", area, "tlstSelect_StartPlace_DoubleClick");
+                Assert.Equal("跟进区甲", Field<Control>(list, "popupContainerEdit2").Text);
+                Search(list, "区域子");
+                Assert.Equal(inArea, ListRows(list).Rows.Cast<DataRow>().Single()["RowID"]);
+            });
+        }
+
+        [Fact]
+        public void HkdAndOverdueAgeingModesBucketTheirOwnRows()
+        {
+            string old = DateTime.Today.AddMonths(-3).ToString("yyyy-MM");
+            AddReceivable("逾期丑", "HKD", 200m, old);
+            AddReceivable("逾期丑", "HKD", 50m, DateTime.Today.AddMonths(1).ToString("yyyy-MM"));
+            AddReceivable("逾期丑", "RMB", 300m, old);
+            Dictionary<string, DataRow> rows = new Dictionary<string, DataRow>();
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                foreach (string button in new[] { "btnFollowInfoZLHKD", "barButtonItem2", "barButtonItem3" })
+                {
+                    OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollow_BalanceAge>(age =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(age, "txtCustName").EditValue = "逾期丑";
+                        Click(Field<Control>(age, "btnSelect"));
+                        rows[age.Text] = ((DataTable)Field<BindingSource>(age, "bdsAge").DataSource).Rows.Cast<DataRow>().Single();
+                    }, close: true);
+                    Field<DevExpress.XtraBars.BarButtonItem>(list, button).PerformClick();
+                }
+            });
+            // 账龄 counts every unreceived HKD record; 逾期 only those past their term of payment
+            Assert.Equal(250m, rows["帐龄分析表（HKD）"]["UnpaidMoney"]);
+            Assert.Equal(200m, rows["逾期账龄分析表(HKD)"]["UnpaidMoney"]);
+            Assert.Equal("HKD", rows["逾期账龄分析表(HKD)"]["CurrencyType"]);
+            Assert.Equal(300m, rows["逾期账龄分析表(RMB)"]["UnpaidMoney"]);
+            Assert.Equal("RMB", rows["逾期账龄分析表(RMB)"]["CurrencyType"]);
+        }
+
+        [Fact]
+        public void CommissionExportLookupsPickTheSalesmanAndArea()
+        {
+            int area = AddArea("提成区寅");
+            web.excsql("INSERT INTO T_sysUser (User_Name, Employee_Name, IsSalesMan, UserDelState) VALUES ('fu2sale', N'寅提成员', 'Y', 'Y')");
+            int rowId = AddReceivable("提成寅", "RMB", 500m, "2021-05", salesMan: "寅提成员");
+            web.excsql("UPDATE T_Balance_ReceivableInfoFollow SET SumMoney=500, IsAllback='Y', GatheringDate='2021-06-10', OperationArea=N'提成区寅' WHERE RowID=" + rowId);
+            string path = TempXls("commission-lookup");
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                AnswerMessages(DialogResult.Yes);
+                OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_SaleManOrder>(form =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "txtSaleEmployee").EditValue = "fu2sale";
+                    Click(Field<Control>(form, "btnSelectSaleEmployee"));
+                    Assert.Equal(1, Field<BindingSource>(form, "bdscCustBusinessInfo").Count);
+                    Call(form, "grdrSaleEmployee_DoubleClick");
+                    PickArea(form, "txtSelect_StartPlace", "rdogrpSelect_StartPlace", "提成区寅", "bdscDispatchingAttemArea", "btnSelect_StartPlace", area, "tlstSelect_StartPlace_DoubleClick");
+                    Assert.Equal("寅提成员", Field<DevExpress.XtraEditors.BaseEdit>(form, "txtSalesMan").EditValue);
+                    Assert.Equal("提成区寅", Field<DevExpress.XtraEditors.BaseEdit>(form, "txtOperationArea").EditValue);
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboYear").EditValue = "2021";
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboMonth").EditValue = "06";
+                    AnswerSaveDialog(path);
+                    Click(Field<Control>(form, "btnOutExcel"));
+                }, close: true);
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnFollowTc").PerformClick();
+            });
+            Assert.Contains("'C提成寅", Column(ReadSheet(path), 1));
+        }
         #endregion
 
         #region 应付信息跟进
         private int AddPayable(string supp, decimal amount, decimal hedge)
         {
-            web.excsql(string.Format("INSERT INTO T_ServerSupplier (Code, Name, ShortName, IsAuditing) VALUES ('{1}', N'{0}有限公司', N'{0}', 'Y')", supp, supp == "付款癸" ? "000981" : "000982"));
+            web.excsql(string.Format("INSERT INTO T_ServerSupplier (Code, Name, ShortName, IsAuditing) VALUES ('{1}', N'{0}有限公司', N'{0}', 'Y')", supp, supp == "付款癸" ? "000981" : supp == "账龄子" ? "000982" : "000972"));
             web.excsql(string.Format("INSERT INTO T_Balance_PayableInfoFollow (CustCode, CustName, TheirRange, MonthBalanceType, CurrencyType, AmountReceivable, HedgeMoney, BusinessArea) " +
                 "VALUES ('P{0}', N'{0}', '{1}', N'月结', 'RMB', {2}, {3}, N'深圳')", supp, DateTime.Today.AddMonths(-1).ToString("yyyy-MM"), amount, hedge));
             return Convert.ToInt32(web.GetDataSetbysql("SELECT MAX(RowID) FROM T_Balance_PayableInfoFollow").Tables[0].Rows[0][0]);
@@ -466,6 +564,76 @@ namespace DrateZo.Tests
             Assert.Contains("应付账龄分析表(RMB)导出成功!", messages);
             List<string> unpaid = Column(ReadSheet(path), 4);
             Assert.Contains("550", unpaid);
+        }
+
+        [Fact]
+        public void PayableAuditAndUnauditStampTheTickedRequests()
+        {
+            int rowId = AddPayable("审核卯", 1000m, 0m);
+            web.excsql("INSERT INTO T_Balance_PayableInfo (FatherRowID, RequestMoney, RequestMoneyDate, Requester, RequestMoneyIsAuditing) VALUES (" + rowId + ", 100, '2024-01-05', 'admin', 'N')");
+            web.excsql("INSERT INTO T_Balance_PayableInfo (FatherRowID, RequestMoney, RequestMoneyDate, Requester, RequestMoneyIsAuditing) VALUES (" + rowId + ", 200, '2024-01-06', 'admin', 'N')");
+            Func<DataRow[]> requests = () => web.GetDataSetbysql("SELECT * FROM T_Balance_PayableInfo WHERE FatherRowID=" + rowId + " ORDER BY RowID").Tables[0].Rows.Cast<DataRow>().ToArray();
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应付信息跟进表");
+                SearchPayable(list, "审核卯");
+                messages = AnswerMessages(DialogResult.Yes);
+                foreach (string mode in new[] { "审核", "反审" })
+                {
+                    OnDialog<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
+                    {
+                        Assert.Equal("请款" + mode, form.Text);
+                        Field<DevExpress.XtraBars.BarButtonItem>(form, "btnSave").PerformClick();
+                        DataTable table = Table(form, "dataSetBalancePayableFollow", "T_Balance_PayableInfo");
+                        table.Rows.Cast<DataRow>().OrderBy(r => (int)r["RowID"]).First()["Selected"] = true;
+                        Field<DevExpress.XtraBars.BarButtonItem>(form, "btnSave").PerformClick();
+                    }, close: true);
+                    Click(Field<Control>(list, mode == "审核" ? "btnAudit" : "btnUnAudit"));
+                    DataRow first = requests()[0];
+                    Assert.Equal(mode == "审核" ? "Y" : "N", first["RequestMoneyIsAuditing"]);
+                    Assert.Equal("admin", first["RequestMoneyAuditer"]);
+                    Assert.NotEqual(DBNull.Value, first["RequestMoneyAuditDate"]);
+                    Assert.Equal("N", requests()[1]["RequestMoneyIsAuditing"]);
+                }
+            });
+            Assert.Equal(2, messages.Count(m => m == "请勾选要审核的数据!"));
+            Assert.Equal(2, messages.Count(m => m == "保存成功!"));
+        }
+
+        [Fact]
+        public void PayableAddLookupsFillSupplierAndAreas()
+        {
+            int business = AddArea("应付区辰");
+            int district = AddArea("应付关区辰", business);
+            web.excsql("INSERT INTO T_ServerSupplier (Code, Name, ShortName, IsAuditing, BusinessArea) VALUES ('000971', N'查找辰有限公司', N'查找辰', 'Y', N'深圳')");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应付信息跟进表");
+                messages = AnswerMessages(DialogResult.Yes);
+                OnDialog<FrmBalanceInfoToExcel_PayableInfoFollowAdd>(add =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(add, "txtSelect_Cust").EditValue = "000971";
+                    Field<DevExpress.XtraEditors.RadioGroup>(add, "rdosSelect_CustingInfo").SelectedIndex = 0;
+                    Click(Field<Control>(add, "btnSelect_Cust"));
+                    Call(add, "gridCtrlCustingInfo_DoubleClick");
+                    Assert.Equal("查找辰", Field<DevExpress.XtraEditors.BaseEdit>(add, "popCustName").EditValue);
+                    PickArea(add, "textEdit2", "radioGroup1", "应付区辰", "bdscDispatchingAttemArea", "simpleButton2", business, "treeList1_DoubleClick");
+                    Assert.Equal("应付区辰", Field<DevExpress.XtraEditors.BaseEdit>(add, "txtArea").EditValue);
+                    PickArea(add, "txtSelect_StartPlace", "rdogrpSelect_StartPlace", "应付关区辰", "bdscDistrict", "btnSelect_StartPlace", district, "tlstSelect_StartPlace_DoubleClick");
+                    Type(add, "txtMonthBalanceType", "月结");
+                    Type(add, "speAmountReceivable", 70m);
+                    Field<DevExpress.XtraBars.BarButtonItem>(add, "btnSave").PerformClick();
+                }, close: true);
+                Click(Field<Control>(list, "btnAdd"));
+            });
+            Assert.Contains("添加成功!", messages);
+            DataRow saved = web.GetDataSetbysql("SELECT * FROM T_Balance_PayableInfoFollow WHERE CustCode='000971'").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("查找辰", saved["CustName"]);
+            Assert.Equal("应付区辰", saved["BusinessArea"]);
+            Assert.Equal("应付关区辰", saved["OperationArea"]);
+            Assert.Equal(70m, saved["AmountReceivable"]);
         }
         #endregion
     }
