@@ -214,7 +214,7 @@ namespace DrateZo
         private DevExpress.XtraEditors.SimpleButton btnOutExcel;
         private DevExpress.XtraEditors.SimpleButton btnBack;
         private DevExpress.XtraGrid.GridControl gridControl1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        protected DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraGrid.Columns.GridColumn colCust_Code;
         private DevExpress.XtraGrid.Columns.GridColumn colCustName;
         private DevExpress.XtraGrid.Columns.GridColumn colCurrencyType;

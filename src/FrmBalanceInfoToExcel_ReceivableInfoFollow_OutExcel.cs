@@ -14,6 +14,14 @@ namespace DrateZo
     public partial class FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel : DevExpress.XtraEditors.XtraForm
     {
         private readonly WebClientBalanceFollow webBalanceFollow = new WebClientBalanceFollow();
+        /// <summary>
+        /// 汇总方式：null 按客户、币别；"Month" 另按所属月份（_N）
+        /// </summary>
+        protected string groupBy;
+        /// <summary>
+        /// 导出文件的标题
+        /// </summary>
+        protected string title = "应收信息汇总表";
 
         public FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel()
         {
@@ -39,6 +47,7 @@ namespace DrateZo
                 if (cboTheirRangeStart.Text != "") param.ExtendedProperties.Add("TheirRangeStart", cboTheirRangeStart.Text);
                 if (cboTheirRangeEnd.Text != "") param.ExtendedProperties.Add("TheirRangeEnd", cboTheirRangeEnd.Text);
                 if (txtCustName.Text.Trim() != "") param.ExtendedProperties.Add("CustName", txtCustName.Text.Trim());
+                if (groupBy != null) param.ExtendedProperties.Add("GroupBy", groupBy);
                 bdsSummary.DataSource = webBalanceFollow.SelectBalanceReceivableFollowInfoToOutExcel(param).Tables[0];
             }
             catch (Exception ex)
@@ -58,7 +67,7 @@ namespace DrateZo
                     XtraMessageBox.Show("没有要导出的数据,请先查询!");
                     return;
                 }
-                if (ExcelManager.DialogToExcel(gridView1, "应收信息汇总表") != "")
+                if (ExcelManager.DialogToExcel(gridView1, title) != "")
                 {
                     XtraMessageBox.Show("应收信息汇总表导出成功!");
                 }

@@ -1,79 +1,29 @@
-using System;
-using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DrateZo.WebClient;
-using MODEL.PublicControl;
-using UI.ClientPublic;
+using DevExpress.XtraGrid.Columns;
 
 namespace DrateZo
 {
     /// <summary>
     /// 应收信息汇总表_N：按客户、所属月份、币别汇总应收、实收、未收；查询后导出 Excel
     /// </summary>
-    public partial class FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_N : DevExpress.XtraEditors.XtraForm
+    public class FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_N : FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel
     {
-        private readonly WebClientBalanceFollow webBalanceFollow = new WebClientBalanceFollow();
-
         public FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_N()
         {
-            InitializeComponent();
-            for (int y = DateTime.Now.Year + 1; y >= 2010; y--)
+            groupBy = "Month";
+            title = "应收信息汇总表_N（按月）";
+            this.Name = "FrmBalanceInfoToExcel_ReceivableInfoFollow_OutExcel_N";
+            this.Text = "应收信息汇总表_N";
+            // 所属期间列，排在客户之后
+            GridColumn colTheirRange = new GridColumn();
+            colTheirRange.Caption = "所属期间";
+            colTheirRange.FieldName = "TheirRange";
+            colTheirRange.Name = "colTheirRange";
+            gridView1.Columns.Add(colTheirRange);
+            foreach (GridColumn col in gridView1.Columns)
             {
-                for (int m = 12; m >= 1; m--)
-                {
-                    cboTheirRangeStart.Properties.Items.Add(y + "-" + m.ToString("00"));
-                    cboTheirRangeEnd.Properties.Items.Add(y + "-" + m.ToString("00"));
-                }
+                if (col.VisibleIndex >= 2) col.VisibleIndex++;
             }
-            cboTheirRangeStart.Text = DateTime.Now.ToString("yyyy-01");
-            cboTheirRangeEnd.Text = DateTime.Now.ToString("yyyy-MM");
-        }
-
-        #region 查询
-        private void btnSelect_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                SelectPaginationParameter param = new SelectPaginationParameter();
-                if (cboTheirRangeStart.Text != "") param.ExtendedProperties.Add("TheirRangeStart", cboTheirRangeStart.Text);
-                if (cboTheirRangeEnd.Text != "") param.ExtendedProperties.Add("TheirRangeEnd", cboTheirRangeEnd.Text);
-                if (txtCustName.Text.Trim() != "") param.ExtendedProperties.Add("CustName", txtCustName.Text.Trim());
-            param.ExtendedProperties.Add("GroupBy", "Month");
-                bdsSummary.DataSource = webBalanceFollow.SelectBalanceReceivableFollowInfoToOutExcel(param).Tables[0];
-            }
-            catch (Exception ex)
-            {
-                FrmErrHandle.ErrorLogShow(ex);
-            }
-        }
-        #endregion
-
-        #region 导出
-        private void btnOutExcel_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (bdsSummary.Count == 0)
-                {
-                    XtraMessageBox.Show("没有要导出的数据,请先查询!");
-                    return;
-                }
-                if (ExcelManager.DialogToExcel(gridView1, "应收信息汇总表_N（按月）") != "")
-                {
-                    XtraMessageBox.Show("应收信息汇总表导出成功!");
-                }
-            }
-            catch (Exception ex)
-            {
-                FrmErrHandle.ErrorLogShow(ex);
-            }
-        }
-        #endregion
-
-        private void btnBack_Click(object sender, EventArgs e)
-        {
-            this.Close();
+            colTheirRange.VisibleIndex = 2;
         }
     }
 }
