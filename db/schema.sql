@@ -1010,10 +1010,11 @@ SELECT IsAuditing, Operation_Company_Code, ComputeVehicleDate, OperationType, Ex
 FROM T_OperationCostInfo
 GO
 
--- 操作成本（按票）
+-- 操作成本（按票）：有运单（子单号）的记录
 CREATE VIEW V_Balance_ToExcel_OperationCost_Scatter AS
 SELECT c.Company_Name_CH, a.IsCheckCZ_P, a.ComputeVehicleDate, a.AttemperVehicleDate, a.OperationType, a.StartPlaceName, a.DispatchingCode, a.Trans_Model, a.FirstCarNumber, a.RegTrans_Model, a.Use_Company_Code, a.TransFirstBalanceCustomerName, a.BusinessCode, a.ChildCode, a.Piece, a.GrossWeight, a.Volume, a.ConsigneeName, a.ShipperName, a.InOrOutStock, a.StockName, a.TradeModel, a.SuppName, a.ApplyCode, a.ApplyNoteCount, a.LianDanCount, a.Remark, a.ShortTranshipCode, a.ShortTranCarType, a.ShortTranshipLine, a.ShortTranshipUnit, a.ApplyCheckCode, a.CompaniedWithWaybill, a.CancelAfterVerificationCode, a.CurrencyType, a.CancelDate, a.HappenTime, a.Recorder, a.RecordDate, a.Auditor, a.AuditingDate, a.CustomsBroker, a.CiqModel, a.CiqType, a.ID, a.Operation_Company_Code, a.HappenSite
 FROM T_OperationCostInfo a LEFT JOIN T_sysUseCompany_Child c ON c.Child_Company_Code = a.Operation_Company_Code
+WHERE a.ChildCode IS NOT NULL
 GO
 
 -- 短驳明细：有短驳费的记录；ID 为明细ID（RowGuid），CostID 为记录号
@@ -2540,7 +2541,7 @@ BEGIN
 END
 GO
 
--- 应收运费更新（整车）
+-- 应收运费更新（整车）；短驳费不在界面上，保存时不改
 CREATE PROCEDURE P_UpdateTraffiChargeInfo_All
     @FatherDispatchingCode NVARCHAR(30),
     @HK_RouterBorkCharge DECIMAL(18,2),
@@ -2597,14 +2598,13 @@ BEGIN
         F_OilAddCharge = @F_OilAddCharge,
         S_TransCharge = @S_TransCharge,
         S_OilAddCharge = @S_OilAddCharge,
-        CN_ShortTrans = @CN_ShortTrans,
         F_TransCharge = @F_TransCharge,
         CN_HighWayCharge = @CN_HighWayCharge
     WHERE FatherDispatchingCode = @FatherDispatchingCode AND BusinessCode = @BusinessCode AND ChildCode = @ChildCode
 END
 GO
 
--- 应收运费更新（单票）
+-- 应收运费更新（单票）；短驳费不在界面上，保存时不改
 CREATE PROCEDURE P_UpdateTraffiChargeInfo_Mess
     @FatherDispatchingCode NVARCHAR(30),
     @HK_RouterBorkCharge DECIMAL(18,2),
@@ -2661,7 +2661,6 @@ BEGIN
         F_OilAddCharge = @F_OilAddCharge,
         S_TransCharge = @S_TransCharge,
         S_OilAddCharge = @S_OilAddCharge,
-        CN_ShortTrans = @CN_ShortTrans,
         F_TransCharge = @F_TransCharge,
         CN_HighWayCharge = @CN_HighWayCharge
     WHERE BusinessCode = @BusinessCode AND ChildCode = @ChildCode

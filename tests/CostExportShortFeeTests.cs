@@ -652,6 +652,27 @@ namespace DrateZo.Tests
                 Assert.Equal(new[] { "导出成功！" }, messages.ToArray());
             });
         }
+
+        [Fact]
+        public void ScatterListsOnlyWaybillRowsSoTheMergedExportRuns()
+        {
+            AddCost(9531, "国内车", "票供应商", "991", 20);
+            AddCost(9532, "国内车", "整车供应商", "991", 40);
+            web.excsql("UPDATE T_OperationCostInfo SET BusinessCode=NULL, ChildCode=NULL, DispatchingCode='D9531' WHERE ID=9532");
+            Ui.Run(() =>
+            {
+                List<string> messages = AnswerMessages(DialogResult.No);
+                Form form = Open("操作成本（按票）");
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtDispatchingCode").EditValue = "D9531";
+                Click(Field<Control>(form, "btnSelect"));
+                Assert.Equal(new[] { 9531 }, ScatterGrid(form).Rows.Cast<DataRow>().Select(r => (int)r["ID"]).ToArray());
+                Tick(ScatterGrid(form), "ID", 9531);
+                AnswerSaveDialog(TempXls("scatter-waybill"));
+                Press(form, "barButtonItem6");
+                Ui.Pump();
+                Assert.Equal(new[] { "导出成功！" }, messages.ToArray());
+            });
+        }
         #endregion
         #region 公共调用与规则
         [Fact]

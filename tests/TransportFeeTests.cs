@@ -151,6 +151,31 @@ namespace DrateZo.Tests
         }
 
         [Fact]
+        public void FeeUpdateKeepsTheShortHaulFeeTheFormDoesNotShow()
+        {
+            AddDispatch("F11K1", 100);
+            AddFee("F11K1", "YD11K1");
+            web.excsql("UPDATE T_TrafficChargeInfo SET CN_ShortTrans = 25 WHERE BusinessCode = 'YD11K1'");
+            Ui.Run(() =>
+            {
+                AnswerMessages(DialogResult.Yes);
+                Form form = OpenList("F11K");
+                Press(form, "btnFeeUpdate");
+                Ui.Pump();
+                var fee = Application.OpenForms.OfType<FrmTransportFee_Update>().Single();
+                Field<DevExpress.XtraEditors.SpinEdit>(fee, "F_TransCharge").EditValue = 1400m;
+                Press(fee, "btnSave");
+                var mess = new FrmTransportFee_Update("F11K1", "YD11K1", 1, "MESS");
+                mess.Show();
+                Ui.Pump();
+                Press(mess, "btnSave");
+            });
+            DataRow row = web.GetDataSetbysql("SELECT * FROM T_TrafficChargeInfo WHERE BusinessCode = 'YD11K1'").Tables[0].Rows[0];
+            Assert.Equal(1400m, Convert.ToDecimal(row["F_TransCharge"]));
+            Assert.Equal(25m, Convert.ToDecimal(row["CN_ShortTrans"]));
+        }
+
+        [Fact]
         public void SaveWritesTheEditedFeesAndFieldsOfTheDispatches()
         {
             AddDispatch("F11S1", 100);
