@@ -16,12 +16,10 @@ namespace DrateZo.Tests
     [Collection(ServerCollection.Name)]
     public class PublicCallsTests
     {
-        private readonly ServerFixture server;
         private readonly WebClientPublic web = new WebClientPublic();
 
         public PublicCallsTests(ServerFixture server)
         {
-            this.server = server;
         }
 
         #region 帮助
@@ -54,39 +52,6 @@ namespace DrateZo.Tests
             return Convert.ToInt32(Row("SELECT RowID FROM T_Balance_PayableInfoOfTrans WHERE TransportCompanyCode='" + company + "'")["RowID"]);
         }
 
-        /// <summary>
-        /// WebClientSumOperateCostPayAbleBill.CheckSumOperateCostPayAbleBill goes straight to the DAL in the calling process:
-        /// run it in an application domain whose config names the fixture's database and the SQL Server stand-in.
-        /// </summary>
-        private DataSet LocalCall(DataSet ds)
-        {
-            string config = System.IO.Path.Combine(server.Folder, "local.config");
-            System.IO.File.WriteAllText(config, "<?xml version=\"1.0\"?><configuration><connectionStrings><add name=\"" + DAL.DbHelper.ConnectionName
-                + "\" connectionString=\"Data Source=" + server.DatabasePath + "\" providerName=\"SqlServerStandIn\" /></connectionStrings>"
-                + "<system.data><DbProviderFactories><add name=\"SqlServerStandIn\" invariant=\"SqlServerStandIn\" description=\"SQL Server stand-in\" type=\"SqlServerStandIn.SqlServerStandInFactory, SqlServerStandIn\" />"
-                + "</DbProviderFactories></system.data></configuration>");
-            AppDomain domain = AppDomain.CreateDomain("local", null, new AppDomainSetup
-            {
-                ApplicationBase = System.IO.Path.GetDirectoryName(new Uri(typeof(PublicCallsTests).Assembly.CodeBase).LocalPath),
-                ConfigurationFile = config
-            });
-            try
-            {
-                domain.SetData("ds", ds);
-                domain.DoCallBack(CheckLocally);
-                return (DataSet)domain.GetData("result");
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
-        }
-
-        private static void CheckLocally()
-        {
-            DataSet ds = (DataSet)AppDomain.CurrentDomain.GetData("ds");
-            AppDomain.CurrentDomain.SetData("result", new WebClientSumOperateCostPayAbleBill().CheckSumOperateCostPayAbleBill(ds));
-        }
         #endregion
 
         #region 对账单（WebClientAccountCheckingOrder）
@@ -228,6 +193,26 @@ namespace DrateZo.Tests
         }
 
         [Fact]
+        public void UpdatePayableInfoOfTransRecomputesTheUnpaidMoney()
+        {
+            int id = AddPayableOfTrans("P14A1", 1200);
+            WebClientT_Balance_PayableInfoOfTrans client = new WebClientT_Balance_PayableInfoOfTrans();
+            DataTable paid = new DataTable("T_Balance_PayableInfoOfTransDetail");
+            paid.Columns.Add("FatherRowID", typeof(int));
+            paid.Columns.Add("PayedMoney", typeof(decimal));
+            paid.Rows.Add(id, 500m);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(paid);
+            client.UpdatePayableInfoOfTransDetail(ds);
+            ds = web.GetDataSetbysql("SELECT * FROM T_Balance_PayableInfoOfTrans WHERE RowID=" + id);
+            ds.Tables[0].TableName = "T_Balance_PayableInfoOfTrans";
+            ds.Tables[0].Rows[0]["AmountPayable"] = 1500m;
+
+            Assert.True(client.UpdatePayableInfoOfTrans(ds));
+            Assert.Equal(1000m, Convert.ToDecimal(Row("SELECT UnpaidMoney FROM T_Balance_PayableInfoOfTrans WHERE RowID=" + id)["UnpaidMoney"]));
+        }
+
+        [Fact]
         public void UpdatePayableInfoOfTransRequestDetailTotalsTheRequests()
         {
             int id = AddPayableOfTrans("P14R1", 1000);
@@ -286,14 +271,18 @@ namespace DrateZo.Tests
         }
 
         [Fact]
-        public void CheckSumOperateCostPayAbleBillReturnsTheLinesThatCannotBeBilled()
+        public void SumOperateCostPayAbleBillSelectsBillsAndChecksLinesThroughTheServer()
         {
+            web.excsql("INSERT INTO T_SumOperateCostPayAbleBill (BillNO, SuppCode) VALUES ('P14Y1', 'S1')");
             web.excsql("INSERT INTO T_SumOperateCostPayAbleInfo (BillCode, SuppCode, IsAuditing) VALUES ('P14K1', 'S1', 'Y')");
             web.excsql("INSERT INTO T_SumOperateCostPayAbleInfo (BillCode, SuppCode, IsAuditing) VALUES ('P14K2', 'S1', 'N')");
             web.excsql("INSERT INTO T_SumOperateCostPayAbleInfo (BillCode, SuppCode, IsAuditing, BillNO) VALUES ('P14K3', 'S1', 'Y', 'YF1')");
             DataSet ds = web.GetDataSetbysql("SELECT BillCode, SuppCode FROM T_SumOperateCostPayAbleInfo WHERE BillCode LIKE 'P14K%' ORDER BY BillCode");
             ds.Tables[0].TableName = "T_SumOperateCostPayAbleInfo";
-            DataTable bad = LocalCall(ds).Tables["T_SumOperateCostPayAbleInfo"];
+            WebClientSumOperateCostPayAbleBill client = new WebClientSumOperateCostPayAbleBill();
+            DataTable bills = client.SelectSumOperateCostPayAbleBill(Page(" AND BillNO LIKE 'P14Y%'")).Tables["T_SumOperateCostPayAbleBill"];
+            Assert.Equal("P14Y1", Assert.Single(bills.Rows.Cast<DataRow>())["BillNO"]);
+            DataTable bad = client.CheckSumOperateCostPayAbleBill(ds).Tables["T_SumOperateCostPayAbleInfo"];
             Assert.Equal(new[] { "P14K2", "P14K3" }, bad.Rows.Cast<DataRow>().Select(r => (string)r["BillCode"]));
         }
 

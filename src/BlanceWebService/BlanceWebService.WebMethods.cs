@@ -836,5 +836,23 @@ namespace DrateZo.BlanceWebService {
                         ds});
             return ((bool)(results[0]));
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectSumOperateCostPayAbleBill", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet SelectSumOperateCostPayAbleBill(MODEL.PublicControl.SelectPaginationParameter parameter) {
+            object[] results = this.Invoke("SelectSumOperateCostPayAbleBill", new object[] {
+                        parameter});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckSumOperateCostPayAbleBill", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet CheckSumOperateCostPayAbleBill(System.Data.DataSet ds) {
+            object[] results = this.Invoke("CheckSumOperateCostPayAbleBill", new object[] {
+                        ds});
+            return ((System.Data.DataSet)(results[0]));
+        }
     }
 }

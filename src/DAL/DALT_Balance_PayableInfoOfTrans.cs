@@ -13,11 +13,16 @@ namespace DAL
 
         #region 保存
         /// <summary>
-        /// 新增、修改或删除表中有变化的单据
+        /// 新增、修改或删除表中有变化的单据，再重算未付金额（应付 − 已付）
         /// </summary>
         public bool UpdatePayableInfoOfTrans(DataTable dt)
         {
-            return DALFollowSave.InTransaction((conn, tran) => DALFollowSave.Save(conn, tran, dt, "T_Balance_PayableInfoOfTrans", Columns));
+            return DALFollowSave.InTransaction((conn, tran) =>
+            {
+                DALFollowSave.Save(conn, tran, dt, "T_Balance_PayableInfoOfTrans", Columns);
+                DbHelper.CreateCommand(conn, tran, "UPDATE T_Balance_PayableInfoOfTrans SET UnpaidMoney=COALESCE(AmountPayable,0)-COALESCE(PayedMoney,0)",
+                    CommandType.Text).ExecuteNonQuery();
+            });
         }
 
         /// <summary>

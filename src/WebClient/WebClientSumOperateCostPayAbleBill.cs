@@ -4,20 +4,24 @@ using DAL;
 
 namespace DrateZo.WebClient
 {
-    /// <summary>
-    /// Unlike the other wrappers, both calls here always go to the local data layer and never check
-    /// the deployment mode or the remote service.
-    /// </summary>
     public class WebClientSumOperateCostPayAbleBill
     {
         public DataSet SelectSumOperateCostPayAbleBill(SelectPaginationParameter parameter)
         {
-            return (new DALSumOperateCostPayAbleBill()).SelectSumOperateCostPayAbleBill(parameter);
+            if (UI.ClientPublic.CommonData.islocal)
+            {
+                return (new DALSumOperateCostPayAbleBill()).SelectSumOperateCostPayAbleBill(parameter);
+            }
+            return ServiceFactory.MainWebService.SelectSumOperateCostPayAbleBill(parameter);
         }
 
         public DataSet CheckSumOperateCostPayAbleBill(DataSet ds)
         {
-            return (new DALSumOperateCostPayAbleBill()).CheckSumOperateCostPayAbleBill(ds);
+            if (UI.ClientPublic.CommonData.islocal)
+            {
+                return (new DALSumOperateCostPayAbleBill()).CheckSumOperateCostPayAbleBill(ds);
+            }
+            return ServiceFactory.MainWebService.CheckSumOperateCostPayAbleBill(ds);
         }
 
         /// <summary>

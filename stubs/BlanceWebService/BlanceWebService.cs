@@ -55,6 +55,16 @@ namespace BlanceWebServiceHost
             return new DALSumOperateCostPayAbleBill().UpdateOperateCostPayBill(ds);
         }
 
+        public DataSet SelectSumOperateCostPayAbleBill(SelectPaginationParameter parameter)
+        {
+            return new DALSumOperateCostPayAbleBill().SelectSumOperateCostPayAbleBill(parameter);
+        }
+
+        public DataSet CheckSumOperateCostPayAbleBill(DataSet ds)
+        {
+            return new DALSumOperateCostPayAbleBill().CheckSumOperateCostPayAbleBill(ds);
+        }
+
         public DataSet SelectOrderPayMoney(SelectPaginationParameter parameter)
         {
             return new DALSelectOrderPayMoney().SelectOrderPayMoney(parameter);
