@@ -106,6 +106,27 @@ namespace DrateZo.Tests
         }
 
         [Fact]
+        public void EachReportSidBuilderFollowsTheLargestSidOfItsTypeAndDate()
+        {
+            var builders = new (Func<ClassReportEmployee, string> build, string type, bool dateFirst)[]
+            {
+                (UpdateChkMaxSID.ReportEmpSID_RegisterCode, DAL_Balance.GlobalCommon.mReportAs_SubType_Value1, false),
+                (UpdateChkMaxSID.ReportEmpSID_VIPRegisterCode, DAL_Balance.GlobalCommon.mReportAs_SubType_Value2, false),
+                (UpdateChkMaxSID.ReportEmpSID_HelpRegisterCode, DAL_Balance.GlobalCommon.mReportAs_SubType_Value3, true),
+                (UpdateChkMaxSID.ReportEmpSID_TrackDetail, DAL_Balance.GlobalCommon.mReportAs_SubType_Value4, true),
+            };
+            foreach (var b in builders)
+            {
+                string head = "RPTEMP" + (b.dateFirst ? "20210304" + b.type : b.type + "20210304");
+                foreach (string serial in new[] { "0099", "0100" })
+                {
+                    web.excsql(string.Format("INSERT INTO balance_employee_report (EMP_SID, EMP_RP_TYPE, EMP_DATE) VALUES ('{0}', '{1}', '2021-03-04')", head + serial, b.type));
+                }
+                Assert.Equal(head + "0101", b.build(new ClassReportEmployee { EMP_RP_TYPE = b.type, EMP_DATE = "2021-03-04" }));
+            }
+        }
+
+        [Fact]
         public void SaveRefusesAnEmptyName()
         {
             List<string> messages = null;

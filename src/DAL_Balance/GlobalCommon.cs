@@ -13,11 +13,12 @@ namespace DAL_Balance
         #region 报表类型与编号
         /// <summary>报表类型：管理人员登记表（A=员工基本信息表）</summary>
         public const string mReportAdminRegister = "A";
-        /// <summary>报表子类型：1=民警登记表；2=重点人员登记表；3=求助人员项目登记表；4=人员跟踪明细表</summary>
-        public const string mReportAs_SubType_Value1 = "1";
-        public const string mReportAs_SubType_Value2 = "2";
-        public const string mReportAs_SubType_Value3 = "3";
-        public const string mReportAs_SubType_Value4 = "4";
+        /// <summary>报表子类型：POLICE=民警登记表；VIP=重点人员登记表；HELPITEM=求助人员项目登记表；TRK=人员跟踪明细表。
+        /// 各代码的长度使主键（前缀 6 位 + 代码 + 8 位日期，或前缀 + 日期 + 代码）后的流水号落在 UpdateChkMaxSID 各查询所取的位置：第 21、18、23、18 位</summary>
+        public const string mReportAs_SubType_Value1 = "POLICE";
+        public const string mReportAs_SubType_Value2 = "VIP";
+        public const string mReportAs_SubType_Value3 = "HELPITEM";
+        public const string mReportAs_SubType_Value4 = "TRK";
         /// <summary>报表标题样式：1=月份报表样式；2=机构报表样式</summary>
         public const string mReportAs_TitleType_Value1 = "1";
         public const string mReportAs_TitleType_Value2 = "2";
