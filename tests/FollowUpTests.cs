@@ -636,5 +636,29 @@ namespace DrateZo.Tests
             Assert.Equal(70m, saved["AmountReceivable"]);
         }
         #endregion
+
+        [Fact]
+        public void AddShowsThePickedCustomerAndArea()
+        {
+            int area = AddArea("绑定区丁");
+            web.excsql("INSERT INTO T_custExisting (Cust_Code, Cust_Name, Cust_Name_Short, Main_Business_Man, MainBusinessUserName, Cust_Area, Business_Check, DeductScale, IsCommission, System_State, Cust_BalanceType) " +
+                "VALUES ('F001', N'绑定丁有限公司', N'绑定丁', N'张三', N'zs', N'深圳', N'月结', 0.05, 'Y', 'Y', N'结算客户')");
+            string[] shown = null;
+            Ui.Run(() =>
+            {
+                Form list = Open("应收信息跟进表");
+                OnDialog<FrmBalanceInfoToExcel_ReceivableInfoFollowAdd>(add =>
+                {
+                    Type(add, "txtSelect_Cust", "绑定丁");
+                    Field<DevExpress.XtraEditors.RadioGroup>(add, "rdosSelect_CustingInfo").SelectedIndex = 0;
+                    Click(Field<Control>(add, "btnSelect_Cust"));
+                    Call(add, "gridCtrlCustingInfo_DoubleClick");
+                    PickArea(add, "txtSelect_StartPlace", "rdogrpSelect_StartPlace", "绑定区丁", "bdscDispatchingAttemArea", "btnSelect_StartPlace", area, "tlstSelect_StartPlace_DoubleClick");
+                    shown = new[] { "popCustName", "txtSalesMan", "txtOperationArea" }.Select(n => Field<Control>(add, n).Text).ToArray();
+                }, close: true);
+                Field<DevExpress.XtraBars.BarButtonItem>(list, "btnAdd").PerformClick();
+            });
+            Assert.Equal(new[] { "绑定丁", "张三", "绑定区丁" }, shown);
+        }
     }
 }

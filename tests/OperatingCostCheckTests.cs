@@ -386,5 +386,18 @@ namespace DrateZo.Tests
                 Assert.Equal(new[] { "当前已经是最后一页！", "当前已经是第一页！" }, messages.ToArray());
             });
         }
+
+        [Fact]
+        public void OperationCostOpensWithItsGridsAndButtonsInView()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Open("操作费报批");
+                Assert.Equal(380, Field<DevExpress.XtraEditors.SplitContainerControl>(form, "splitContainerControl2").SplitterPosition);
+                Assert.Equal(300, Field<DevExpress.XtraEditors.SplitContainerControl>(form, "splitContainerControl3").SplitterPosition);
+                Control reCheck = Field<Control>(form, "btnReCheck");
+                Assert.True(form.RectangleToClient(reCheck.RectangleToScreen(reCheck.ClientRectangle)).Right <= form.ClientSize.Width);
+            });
+        }
     }
 }

@@ -244,5 +244,19 @@ namespace DrateZo.Tests
                 Assert.Empty(messages);
             });
         }
+
+        [Fact]
+        public void QueryBarEditorsShowAtTheirWidthAndOpenTheirPopup()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Open(Caption);
+                var host = (ToolStripControlHost)Field<BarEditItem>(form, "barSuppName").ToolStripItem;
+                var supplier = (DevExpress.XtraEditors.PopupContainerEdit)host.Control.Controls[0];
+                Assert.Equal(100, supplier.Width);
+                supplier.ShowPopup();
+                Assert.True(supplier.IsPopupOpen);
+            });
+        }
     }
 }

@@ -271,5 +271,16 @@ namespace DrateZo.Tests
                 Assert.Equal("B", web.GetDataSetbysql("SELECT BillType FROM T_SumOperateCostPayAbleBill WHERE BillNO='" + billNo + "'").Tables[0].Rows[0][0]);
             });
         }
+
+        [Fact]
+        public void CompanyPopupShowsTheCompaniesAtTheTop()
+        {
+            Ui.Run(() =>
+            {
+                Form form = Open("应付金额汇总");
+                TreeView tree = Field<Control>(form, "treeList1").Controls.OfType<TreeView>().Single();
+                Assert.Contains(tree.Nodes.Cast<TreeNode>(), n => n.Text.StartsWith("C8A"));
+            });
+        }
     }
 }

@@ -232,7 +232,14 @@ namespace DevExpress.XtraBars
         protected override ToolStripItem CreateToolStripItem()
         {
             if (editor == null) MakeEditor();
-            return new ToolStripControlHost(holder) { AutoSize = false, Width = 100 };
+            return new EditHost(holder) { AutoSize = false, Width = 100 };
+        }
+
+        /// <summary>Mono lays a control host out at its control's preferred size (a Panel's is 0×0): a host not AutoSize keeps the size it was given.</summary>
+        private sealed class EditHost : ToolStripControlHost
+        {
+            public EditHost(Control c) : base(c) { }
+            public override Size GetPreferredSize(Size constrainingSize) { return AutoSize ? base.GetPreferredSize(constrainingSize) : Size; }
         }
     }
 }

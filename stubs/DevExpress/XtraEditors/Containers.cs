@@ -41,7 +41,18 @@ namespace DevExpress.XtraEditors
     public partial class SplitContainerControl : SplitContainer, ISupportInitialize
     {
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
-        public int SplitterPosition { get { return SplitterDistance; } set { try { SplitterDistance = value; } catch (System.InvalidOperationException) { } catch (System.ArgumentException) { } } }
+        private int position = -1;
+        public SplitContainerControl() { FixedPanel = FixedPanel.Panel1; }
+        public int SplitterPosition { get { return SplitterDistance; } set { position = value; ApplyPosition(); } }
+        protected override void OnSizeChanged(System.EventArgs e) { base.OnSizeChanged(e); ApplyPosition(); }
+
+        /// <summary>A position set before the control has its size (the designer sets it first) is kept and applied once it fits.</summary>
+        private void ApplyPosition()
+        {
+            if (position < 0 || position + SplitterWidth + Panel2MinSize > (Horizontal ? Width : Height)) return;
+            try { SplitterDistance = position; } catch (System.InvalidOperationException) { } catch (System.ArgumentException) { }
+            position = -1;
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }

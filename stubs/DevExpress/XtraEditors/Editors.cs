@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors
         protected readonly Control inner;
         protected object editValue;
         protected bool syncing;
+        private bool writing;
         public event EventHandler EditValueChanged;
 
         protected BaseEdit(RepositoryItem props)
@@ -28,6 +29,7 @@ namespace DevExpress.XtraEditors
             Controls.Add(inner);
             Size = new Size(100, 21);
             OnPropertiesChanged();
+            DataBindings.CollectionChanged += Bindings_CollectionChanged;
         }
 
         public RepositoryItem Properties { get { return properties; } }
@@ -59,8 +61,23 @@ namespace DevExpress.XtraEditors
                 BindingManagerBase bm = b.BindingManagerBase;
                 if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never || bm == null || bm.Count == 0 || bm.Position < 0) continue;
                 PropertyDescriptor pd = bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
-                if (pd != null && !Equals(pd.GetValue(bm.Current) ?? DBNull.Value, editValue ?? DBNull.Value)) b.WriteValue();
+                if (pd != null && !Equals(pd.GetValue(bm.Current) ?? DBNull.Value, editValue ?? DBNull.Value)) { writing = true; try { b.WriteValue(); } finally { writing = false; } }
             }
+        }
+
+        /// <summary>
+        /// Nor does Mono's CurrencyManager push a field that code changes in the current row (DataRowView["X"] = ...)
+        /// to the bound controls, so the editor reads its field again when its list reports the current item changed.
+        /// </summary>
+        private void Bindings_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            Binding b = e.Element as Binding;
+            IBindingList list = b == null ? null : b.DataSource as IBindingList;
+            if (e.Action != CollectionChangeAction.Add || list == null) return;
+            list.ListChanged += delegate(object s, ListChangedEventArgs a)
+            {
+                if (!writing && a.ListChangedType == ListChangedType.ItemChanged && b.BindingManagerBase != null && a.NewIndex == b.BindingManagerBase.Position) b.ReadValue();
+            };
         }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); inner.Focus(); }
         public void BeginInit() { }

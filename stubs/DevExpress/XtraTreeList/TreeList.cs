@@ -71,7 +71,7 @@ namespace DevExpress.XtraTreeList
             if (node != null && cm != null && node.Tag is int && (int)node.Tag < cm.Count) cm.Position = (int)node.Tag;
         }
 
-        /// <summary>Makes a node per row; a row whose parent key matches another row's key goes under it.</summary>
+        /// <summary>Makes a node per row; a row whose parent key matches another row's key goes under it, one with no parent key is a root.</summary>
         internal void Rebuild()
         {
             if (initCount > 0) return;
@@ -97,12 +97,13 @@ namespace DevExpress.XtraTreeList
                     var node = new TreeNode(text) { Tag = i };
                     string key = Convert.ToString(GetValue(i, keyFieldName));
                     if (!byKey.ContainsKey(key)) byKey[key] = node;
-                    nodes.Add(new KeyValuePair<TreeNode, string>(node, Convert.ToString(GetValue(i, parentFieldName))));
+                    object parentKey = GetValue(i, parentFieldName);
+                    nodes.Add(new KeyValuePair<TreeNode, string>(node, parentKey == null || parentKey == DBNull.Value ? null : Convert.ToString(parentKey)));
                 }
                 foreach (var n in nodes)
                 {
                     TreeNode parent;
-                    if (byKey.TryGetValue(n.Value, out parent) && parent != n.Key) parent.Nodes.Add(n.Key);
+                    if (n.Value != null && byKey.TryGetValue(n.Value, out parent) && parent != n.Key) parent.Nodes.Add(n.Key);
                     else tree.Nodes.Add(n.Key);
                 }
             }
