@@ -383,6 +383,7 @@ namespace DrateZo
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cboYear.Size = new System.Drawing.Size(100, 21);
             this.cboYear.TabIndex = 150;
+            this.cboYear.EditValueChanged += new System.EventHandler(this.lupCurrencyType_EditValueChanged);
             // 
             // labelControl3
             // 

@@ -330,7 +330,7 @@ namespace DrateZo
 
             DataRow[] drsRemoveFee = new DataRow[6]; //需要在datatable中删除的节点
             
-            _insuranceTax = 0;  //保险费 
+            _insuranceTax = _ConcurFee = _QiTaXiangMu = _OilCardMony = _XinXiFee = _GuanLiFee = 0;  //保险费及其它费用，换月后不留上月的
             foreach (DataRow dr in dataSetAttemperVehicleMain.T_Balance_CancelAfterCerification_CreditFeeDetails.Rows)//存放费用明细的表
             {
                 decimal price = string.IsNullOrEmpty(dr["Price"].ToString().Trim()) ? 0 : Convert.ToDecimal(dr["Price"].ToString().Trim());
@@ -396,7 +396,7 @@ namespace DrateZo
                 if (dr != null)
                 {
                     dr.Delete();
-                    dataSetAttemperVehicleMain.T_Balance_CancelAfterCerification_CreditFeeDetails.AcceptChanges();
+                    dr.AcceptChanges();
                 }
             }
 

@@ -589,7 +589,6 @@ WHERE   Child_Company_Code IN ( 'SZG', 'HKG', 'SZS', 'SZC' )");
                 if (bdscFollow.Current != null)
                 {
                     MODEL.DataSetBalanceReceivableFollowInfo xls = new MODEL.DataSetBalanceReceivableFollowInfo();
-                    xls.Merge(dataSetBalanceReceivableFollowInfo1);
                     //导出的时候根据查询条件将条件同时查询
                     string sql = "SELECT * FROM V_BalanceReceivableFollowInfo_Export WHERE 1=1 " + BuildQueryConditionNew();
                     DataSet ds  = ServiceFactory.MainWebService.GetDataSetbysql(sql);

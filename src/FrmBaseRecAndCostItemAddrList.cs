@@ -54,7 +54,9 @@ namespace DrateZo
         /// <summary>打开编辑窗体；它关闭后重新查询</summary>
         private void OpenEdit(string operateType, string rowID)
         {
-            FrmBaseRecAndCostItemAddrEdit frm = new FrmBaseRecAndCostItemAddrEdit(operateType, rowID, items);
+            // 重复校验要看全部科目：不分页、不带查询条件
+            DataSetbaseRecAndCostItem all = new WebClientBaseRecAndCostItemAddr().SelectBaseRecAndCostItemAddr(new SelectPaginationParameter { StrOrderField = "ItemCode" });
+            FrmBaseRecAndCostItemAddrEdit frm = new FrmBaseRecAndCostItemAddrEdit(operateType, rowID, all);
             frm.FormClosed += delegate { SelectItems(); };
             frm.Show(this);
         }

@@ -35,7 +35,6 @@ namespace DrateZo
             AddScreen("导出每日操作表（转关）", () => new FrmBalanceInfoToExcel_OperationEveryday());
             AddScreen("短驳明细信息", () => new FrmBalanceInfoToExcel_ShortFeeInfo());
             AddScreen("短驳明细信息NEW", () => new FrmBalanceInfo_ShortFeeInfoNEW());
-            AddScreen("其他扣款信息NEW", () => new FrmBalance_SelectOut_Additional_NEW());
             AddScreen("短驳对账单NEW", () => new FrmBalance_ShortAttemBlanceBill_NEW());
             AddScreen("运输应付对账单（车次）", () => new FrmAttemperBalanceBillList());
             AddScreen("出车借款审批", () => new FrmTransVehicle_Loans_Main());

@@ -396,8 +396,16 @@ namespace DrateZo
 
         private void simpleButton8_Click(object sender, EventArgs e)
         {
+            SelectGoodsPlace(textEdit9.Text);
+        }
+
+        /// <summary>
+        /// 仓库查询（仓租计算、仓租明细、仓租账单的查询按钮各用本页的查询框）
+        /// </summary>
+        private void SelectGoodsPlace(string positionName)
+        {
             DataSet newds = new DataSet();
-            newds = webpublic.GetDataSetbysql("select * from T_baseWare_GoodsPlace where parent_code='0' and Position_Name like'%" + SqlEscape(textEdit9.Text.ToString().Trim()) + "%'");
+            newds = webpublic.GetDataSetbysql("select * from T_baseWare_GoodsPlace where parent_code='0' and Position_Name like'%" + SqlEscape(positionName.Trim()) + "%'");
             newds.Tables[0].TableName = "T_baseWare_GoodsPlace";
             dataSetStrockFollow2.Clear();
             dataSetStrockFollow2.Merge(newds);
@@ -587,7 +595,7 @@ namespace DrateZo
 
         private void simpleButton12_Click(object sender, EventArgs e)
         {
-           
+            SelectGoodsPlace(textEdit13.Text);
         }
 
         private void simpleButton11_Click(object sender, EventArgs e)

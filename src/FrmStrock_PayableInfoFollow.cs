@@ -57,7 +57,7 @@ namespace DrateZo
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-
+            SelectGoodsPlace(textEdit2.Text);
         }
         private void gridControl2_DoubleClick(object sender, EventArgs e)
         {

@@ -80,7 +80,7 @@ namespace DrateZo
 
         #region 费用更新
         /// <summary>
-        /// 整车（"ALL"）：按总单号、业务编号、子单号打开所选运单的运费；关闭后刷新运单运费
+        /// 车次只有一票运单为整车（"ALL"：按总单号、业务编号、子单号），多票时按单票（业务编号、子单号）打开所选运单的运费；关闭后刷新运单运费
         /// </summary>
         private void btnFeeUpdate_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -91,7 +91,7 @@ namespace DrateZo
                 MessageBox.Show("请选择车次及运单!");
                 return;
             }
-            FrmTransportFee_Update frm = new FrmTransportFee_Update(dispatch["DispatchingCode"].ToString(), waybill["BusinessCode"].ToString(), Convert.ToInt32(waybill["ChildCode"]), "ALL");
+            FrmTransportFee_Update frm = new FrmTransportFee_Update(dispatch["DispatchingCode"].ToString(), waybill["BusinessCode"].ToString(), Convert.ToInt32(waybill["ChildCode"]), gdvWaybill.RowCount > 1 ? "MESS" : "ALL");
             frm.FormClosed += delegate { SelectWaybills(); };
             frm.Show(this);
         }

@@ -367,7 +367,7 @@ namespace DrateZo
             ClassReportEmployee Reportmodel = new ClassReportEmployee();
             Reportmodel.table_name = "balance_employee_report";
             Reportmodel.SID = Convert.ToString(GetGridViewFocusRowCellValue(gridViewDetail, "EMP_SID"));   
-            Reportmodel.Exts = "admin_registor_delete";
+            Reportmodel.Exts = "RDL";
             Reportmodel.PageTitle = "管理人员登记表";
             Reportmodel.PageTitleType = GlobalCommon.mReportAs_TitleType_Value1;
             Form frm = ModuleFactory.FindForm_(Reportmodel);

@@ -163,7 +163,7 @@ namespace DrateZo.Tests
         }
 
         [Fact]
-        public void PrintOpensTheReportWindowAndTheFactoryPicksTheStyle()
+        public void PrintOpensTheFocusedRowsReportAndTheFactoryPicksTheStyle()
         {
             Insert("RPTEMPA202001010011", "1", "打印测试", "P1");
             Ui.Run(() =>
@@ -172,15 +172,13 @@ namespace DrateZo.Tests
                 QueryName(form, "打印测试");
                 List<Form> before = Application.OpenForms.Cast<Form>().ToList();
                 Click(Field<Control>(form, "simpleButton9"));
-                Form shown = Application.OpenForms.Cast<Form>().Except(before).Single();
-                Assert.Equal(typeof(Form), shown.GetType());
-
-                ClassReportEmployee report = new ClassReportEmployee { table_name = "balance_employee_report", SID = "RPTEMPA202001010011", Exts = "RDL", PageTitle = "管理人员登记表", PageTitleType = DAL_Balance.GlobalCommon.mReportAs_TitleType_Value1 };
-                Form paper = ModuleFactory.FindForm_(report);
+                Form paper = Application.OpenForms.Cast<Form>().Except(before).Single();
                 Assert.IsType<UI.CognosPaperForm>(paper);
                 Assert.Equal("管理人员登记表", paper.Text);
                 DataTable rows = (DataTable)paper.Controls.OfType<DataGridView>().Single().DataSource;
                 Assert.Equal("打印测试", rows.Rows.Cast<DataRow>().Single()["EMP_NAME"]);
+
+                ClassReportEmployee report = new ClassReportEmployee { table_name = "balance_employee_report", SID = "RPTEMPA202001010011", Exts = "RDL", PageTitle = "管理人员登记表" };
                 report.PageTitleType = DAL_Balance.GlobalCommon.mReportAs_TitleType_Value2;
                 Assert.IsType<UI.CognosPaperDepotForm>(ModuleFactory.FindForm_(report));
             });

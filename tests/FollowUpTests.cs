@@ -282,9 +282,10 @@ namespace DrateZo.Tests
         }
 
         [Fact]
-        public void DetailExportWritesTheQueriedRecords()
+        public void DetailExportWritesEachQueriedRecordOnce()
         {
             AddReceivable("导出己", "RMB", 70m, "2024-06");
+            AddReceivable("导出己", "RMB", 30.5m, "2024-07");
             string path = TempXls("detail");
             List<string> messages = null;
             Ui.Run(() =>
@@ -298,7 +299,7 @@ namespace DrateZo.Tests
             Assert.Contains("应收信息明细表导出成功！", messages);
             ISheet sheet = ReadSheet(path);
             Assert.Contains(Enumerable.Range(0, sheet.GetRow(0).LastCellNum).Select(i => sheet.GetRow(0).GetCell(i).ToString()), c => c == "客户名称" || c.Contains("客户"));
-            Assert.True(sheet.LastRowNum >= 1);
+            Assert.Equal(2, Enumerable.Range(1, sheet.LastRowNum).Count(r => sheet.GetRow(r) != null && sheet.GetRow(r).Cells.Any(c => c.ToString() == "导出己")));
         }
 
         [Fact]

@@ -407,7 +407,7 @@ namespace DrateZo.Tests
         }
 
         [Fact]
-        public void StockLookupsFillCustomerAndWarehouse()
+        public void StockLookupsFillCustomerAndTheWarehouseOnEachTab()
         {
             Ui.Run(() =>
             {
@@ -419,11 +419,16 @@ namespace DrateZo.Tests
                 typeof(FrmStrock_PayableInfoFollow).GetMethod("gridControl3_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
                 Assert.Equal("K13", Field<DevExpress.XtraEditors.TextEdit>(form, "textEdit5").Text);
 
-                SelectTab(form, 2);
-                Field<DevExpress.XtraEditors.TextEdit>(form, "textEdit9").Text = "十三号";
-                Click(form, "simpleButton8");
+                // 仓租计算, 仓租明细 and 仓租账单 each search with their own box
                 var places = Field<MODEL.DataSetStrockFollow>(form, "dataSetStrockFollow2").T_baseWare_GoodsPlace;
-                Assert.Contains(places.Rows.Cast<DataRow>(), r => r["Position_Code"].ToString() == "W13");
+                foreach (var tab in new[] { new { Index = 0, Box = "textEdit2", Button = "simpleButton1" }, new { Index = 1, Box = "textEdit13", Button = "simpleButton12" }, new { Index = 2, Box = "textEdit9", Button = "simpleButton8" } })
+                {
+                    SelectTab(form, tab.Index);
+                    places.Clear();
+                    Field<DevExpress.XtraEditors.TextEdit>(form, tab.Box).Text = "十三号";
+                    Click(form, tab.Button);
+                    Assert.Equal(new[] { "W13" }, places.Rows.Cast<DataRow>().Select(r => r["Position_Code"].ToString()).ToArray());
+                }
             });
         }
 

@@ -20,6 +20,18 @@ namespace DrateZo.Tests
         }
 
         [Fact]
+        public void MenuHasNoEntryForTheDeductionDialogThatNeedsItsBill()
+        {
+            Ui.Run(() =>
+            {
+                var main = new FrmMain();
+                var captions = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Select(i => i.Text).ToList();
+                Assert.Contains("短驳对账单NEW", captions);
+                Assert.DoesNotContain("其他扣款信息NEW", captions);
+            });
+        }
+
+        [Fact]
         public void MenuOpensWaybillScreen()
         {
             Ui.Run(() =>

@@ -131,7 +131,7 @@ namespace DrateZo.Tests
         }
 
         [Fact]
-        public void CostItemUpdateChangesTheRowAndRefusesADuplicate()
+        public void CostItemUpdateChangesTheRowAndADuplicateIsRefusedWithoutAQuery()
         {
             CostItemData();
             web.excsql("INSERT INTO T_baseRecAndCostItemAddr (Area_Code, ItemCode, ItmName, CostItemCode, Remrk) VALUES ('Q75', 'Q7590', N'改前', 'C7501', N'备注前')");
@@ -140,17 +140,10 @@ namespace DrateZo.Tests
             Ui.Run(() =>
             {
                 Form list = Open("应收成本科目");
-                Click(Field<Control>(list, "btnSelect"));
-                Focus(list, "gridItems", "RowID", rowID);
-                FrmBaseRecAndCostItemAddrEdit edit = ClickOpens<FrmBaseRecAndCostItemAddrEdit>(list, "btnEdit");
                 messages = AnswerMessages(DialogResult.Yes);
-                Assert.Equal("Q75", Field<DevExpress.XtraEditors.TextEdit>(edit, "txtArea_Code").EditValue);
-                Enter(edit, "memoRemk", "备注后");
-                Field<DevExpress.XtraBars.BarButtonItem>(edit, "btnSave").PerformClick();
-                Ui.Pump();
 
-                // a new item with the same area and subject is refused
-                edit = ClickOpens<FrmBaseRecAndCostItemAddrEdit>(list, "btnAdd");
+                // a new item with the same area and subject is refused, before any 查询
+                FrmBaseRecAndCostItemAddrEdit edit = ClickOpens<FrmBaseRecAndCostItemAddrEdit>(list, "btnAdd");
                 Field<DevExpress.XtraEditors.TextEdit>(edit, "txtName1").EditValue = "Q75";
                 Click(Field<Control>(edit, "btnSearch"));
                 Call(edit, "treeList2_DoubleClick");
@@ -160,6 +153,15 @@ namespace DrateZo.Tests
                 Field<DevExpress.XtraBars.BarButtonItem>(edit, "btnSave").PerformClick();
                 Ui.Pump();
                 Assert.True(edit.Visible);
+                edit.Close();
+
+                Click(Field<Control>(list, "btnSelect"));
+                Focus(list, "gridItems", "RowID", rowID);
+                edit = ClickOpens<FrmBaseRecAndCostItemAddrEdit>(list, "btnEdit");
+                Assert.Equal("Q75", Field<DevExpress.XtraEditors.TextEdit>(edit, "txtArea_Code").EditValue);
+                Enter(edit, "memoRemk", "备注后");
+                Field<DevExpress.XtraBars.BarButtonItem>(edit, "btnSave").PerformClick();
+                Ui.Pump();
             });
             Assert.Contains("数据更新成功！", messages);
             Assert.Contains("运费测试不可重复录入！", messages);

@@ -123,6 +123,28 @@ namespace DrateZo.Tests
         }
 
         [Fact]
+        public void HkBillYearChangeAppliesThatYearsRateAndSavesUnderIt()
+        {
+            AddTrip("S12Y1", "十二中港换年");
+            string lastYear = (DateTime.Now.Year - 1).ToString();
+            web.excsql("INSERT INTO T_baseBalanceExchange_Rate (Rate_Date, Contract_Currency, Balance_Currency, Exchange_Rate) VALUES ('" + lastYear + DateTime.Now.ToString("-MM") + "', N'港币', N'人民币', 0.5)");
+            Ui.Run(() =>
+            {
+                Form list = Open(TripList);
+                SelectTrips(list, "十二中港换年");
+                Form editor = Press(list, "btnOtherHK");
+                Field<ComboBoxEdit>(editor, "cboYear").EditValue = DateTime.Now.Year - 1;
+                // 1000 + 100 HKD × 0.5 + 50 + 20
+                Assert.Equal(1120m, Convert.ToDecimal(Field<TextEdit>(editor, "txtInBill_TotalMoney").EditValue));
+                Field<BarButtonItem>(editor, "barButtonItem1").PerformClick();
+                Ui.Pump();
+            });
+            DataRow bill = Row("SELECT * FROM T_AttemBlanceBill WHERE Bill_Code=(SELECT Bill_Code FROM T_attemperVehicleMain WHERE AttemperVehicleCode='S12Y1')");
+            Assert.Equal(lastYear, bill["Bill_Year"].ToString());
+            Assert.Equal(1120m, Convert.ToDecimal(bill["Bill_Money"]));
+        }
+
+        [Fact]
         public void MissingRateGivesTheCodesMessage()
         {
             AddTrip("S12R1", "十二无汇率");
@@ -166,6 +188,37 @@ namespace DrateZo.Tests
             Assert.Equal(-4090m, Convert.ToDecimal(Row("SELECT ActualReimbursement FROM T_MeetClearing_Sum WHERE Bill_Code='" + code + "'")[0]));
             Assert.Equal("DS12W1", Row("SELECT DispatchingCode FROM T_BalanceCarValueAffirm_Details WHERE Bill_Code='" + code + "'")[0]);
             Assert.NotNull(Row("SELECT * FROM T_Balance_DeductCalculation WHERE Bill_Code='" + code + "'"));
+        }
+
+        [Fact]
+        public void OwnBillMonthChangeDropsTheOtherMonthsFeesAndSaveStampsTheOwnerFee()
+        {
+            AddTrip("S12M1", "十二自有换月", "车主十二换月", "粤BS12M1");
+            string otherMonth = DateTime.Now.Month == 1 ? "02" : "01";
+            if (Row("SELECT * FROM T_baseBalanceExchange_Rate WHERE Rate_Date='" + DateTime.Now.Year + "-" + otherMonth + "'") == null)
+            {
+                web.excsql("INSERT INTO T_baseBalanceExchange_Rate (Rate_Date, Contract_Currency, Balance_Currency, Exchange_Rate) VALUES ('" + DateTime.Now.Year + "-" + otherMonth + "', N'港币', N'人民币', 0.9)");
+            }
+            foreach (string fee in new[] { "'232', 300", "'252', 100", "'240', 150" })
+            {
+                web.excsql("INSERT INTO T_Balance_CancelAfterCerification_CreditFeeDetails (CarNumber, TermDate, Subject_Code, Price, PriceCurrency) VALUES (N'粤BS12M1', '" + DateTime.Now.ToString("yyyy-MM-01") + "', " + fee + ", 'RMB')");
+            }
+            Ui.Run(() =>
+            {
+                Form list = Open(TripList);
+                SelectTrips(list, "车主十二换月");
+                Form editor = Press(list, "btnOwn");
+                Field<ComboBoxEdit>(editor, "cboMonth").EditValue = otherMonth;
+                // no fees that month: output 1160; reimbursed 1160−5000−100 loan = −3940; commission 5000−45 tax = 4955
+                Assert.Equal(1160m, Convert.ToDecimal(Field<TextEdit>(editor, "textEdit1").EditValue));
+                Assert.Equal(1015m, Convert.ToDecimal(Field<TextEdit>(editor, "txtInBill_TotalMoney").EditValue));
+                Field<ComboBoxEdit>(editor, "cboMonth").EditValue = DateTime.Now.ToString("MM");
+                Field<BarButtonItem>(editor, "barButtonItem1").PerformClick();
+                Ui.Pump();
+            });
+            string code = Row("SELECT Bill_Code FROM T_attemperVehicleMain WHERE AttemperVehicleCode='S12M1'")[0].ToString();
+            Assert.Equal(150m, Convert.ToDecimal(Row("SELECT Bill_ManagerCharge FROM T_AttemBlanceBill WHERE Bill_Code='" + code + "'")[0]));
+            Assert.Equal(code, Row("SELECT Bill_Code FROM T_Balance_CancelAfterCerification_CreditFeeDetails WHERE CarNumber=N'粤BS12M1' AND Subject_Code='240'")[0]);
         }
         #endregion
 

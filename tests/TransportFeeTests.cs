@@ -151,6 +151,32 @@ namespace DrateZo.Tests
         }
 
         [Fact]
+        public void FeeUpdateOfADispatchWithSeveralWaybillsSavesTheWaybillsFees()
+        {
+            AddDispatch("F11W1", 100);
+            AddFee("F11W1", "YD11W1");
+            AddFee("F11W1", "YD11W2");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                messages = AnswerMessages(DialogResult.Yes);
+                Form form = OpenList("F11W1");
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gdvWaybill").FocusedRowHandle = 1;
+                Press(form, "btnFeeUpdate");
+                Ui.Pump();
+                var fee = Application.OpenForms.OfType<FrmTransportFee_Update>().Single();
+                Assert.Equal("MESS", Field<string>(fee, "m_type"));
+                Assert.Equal("YD11W2", Field<DevExpress.XtraEditors.TextEdit>(fee, "BusinessCode").EditValue);
+                Field<DevExpress.XtraEditors.SpinEdit>(fee, "F_OilAddCharge").EditValue = 77m;
+                Press(fee, "btnSave");
+                Ui.Pump();
+            });
+            Assert.Equal(new[] { "成功更新." }, messages.ToArray());
+            DataTable saved = web.GetDataSetbysql("SELECT BusinessCode, F_OilAddCharge FROM T_TrafficChargeInfo WHERE FatherDispatchingCode = 'F11W1' ORDER BY BusinessCode").Tables[0];
+            Assert.Equal(new[] { 50m, 77m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["F_OilAddCharge"])).ToArray());
+        }
+
+        [Fact]
         public void SaveWritesTheEditedFeesAndFieldsOfTheDispatches()
         {
             AddDispatch("F11S1", 100);
