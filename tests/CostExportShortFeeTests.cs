@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using UI.WebClient;
 using Xunit;
@@ -361,10 +360,7 @@ namespace DrateZo.Tests
                 Assert.Equal(new[] { "S9401", "S9401", "S9402" }, grid.Rows.Cast<DataRow>().Select(r => r["BillCode"].ToString()).ToArray());
                 Assert.Equal("粤BD9401A", grid.Rows[0]["FirstCarNumber"]);
 
-                Field<BindingSource>(form, "bdscOperationCost_Scatter").Position = 0;
-                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvShortTransShipInfo");
-                form.GetType().GetMethod("gvShortTransShipInfo_CellValueChanging", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { view, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colSelected"), true) });
+                ClickCell(form, "gvShortTransShipInfo", 0, "Selected");
                 Assert.Equal(new[] { true, true, false }, grid.Rows.Cast<DataRow>().Select(r => (bool)r["Selected"]).ToArray());
             });
         }

@@ -310,6 +310,32 @@ namespace DrateZo.Tests
         }
 
         [Fact]
+        public void HKPayableAuditsExactlyTheRowsTickedInTheGrid()
+        {
+            AddDP("O6HT1", "YD6HT");
+            AddDP("O6HT2", "YD6HT");
+            AddDP("O6HT3", "YD6HT");
+            string[] ticked = null;
+            Ui.Run(() =>
+            {
+                List<string> messages = AnswerMessages(DialogResult.OK);
+                Form form = Open("应付操作费用信息-HK(DP表)");
+                SearchDP(form, "YD6HT");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvImportData");
+                ticked = new[] { view.GetDataRow(1)["OrderCode"].ToString(), view.GetDataRow(2)["OrderCode"].ToString() };
+                ClickCell(form, "gvImportData", 1, "Selected");
+                ClickCell(form, "gvImportData", 2, "Selected");
+                Press(form, "btnAudit");
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboYearZC").Text = "2024";
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboMonthZC").Text = "07";
+                Click(Field<Control>(form, "btnAuditConfirm"));
+                Ui.Pump();
+                Assert.Equal(new[] { "审核成功!" }, messages.ToArray());
+            });
+            Assert.Equal(ticked.OrderBy(c => c), new[] { "O6HT1", "O6HT2", "O6HT3" }.Where(c => DP(c)["IsAuditing"].ToString() == "Y"));
+        }
+
+        [Fact]
         public void HKPayableExportWritesTheGridToXls()
         {
             AddDP("O6HE1", "YD6HE1");

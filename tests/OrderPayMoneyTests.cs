@@ -227,6 +227,31 @@ namespace DrateZo.Tests
         }
 
         [Fact]
+        public void GroupedExportRunsAfterTickingALowerRowInTheGrid()
+        {
+            AddOrder("OPM8L1", "YDP8LA", "008807", 10m);
+            AddOrder("OPM8L2", "YDP8LA", "008807", 20m);
+            AddOrder("OPM8L3", "YDP8LB", "008807", 30m);
+            string path = Path.Combine(Path.GetTempPath(), "opm-" + Guid.NewGuid().ToString("N") + ".xls");
+            Ui.Run(() =>
+            {
+                List<string> messages = AnswerMessages(DialogResult.OK);
+                Form form = Open(Caption);
+                Search(form, "YDP8L");
+                // the third row (OPM8L3) is past the end of the two grouped rows
+                ClickCell(form, "bandOrderAndPayMoney", 2, "Check");
+                AnswerSaveDialog(path);
+                Press(form, "barButtonItem7");
+                Ui.Pump();
+                Assert.Equal(new[] { "导出成功！" }, messages.ToArray());
+            });
+            string[] cells = Cells(ReadSheet(path));
+            Assert.Contains("OPM8L3", cells);
+            Assert.DoesNotContain("OPM8L1", cells);
+            File.Delete(path);
+        }
+
+        [Fact]
         public void SupplierLookupFillsTheSupplierFilter()
         {
             web.excsql("INSERT INTO T_ServerSupplier (Code, Name, ShortName, IsAuditing) VALUES ('008806', N'欧付八号运输有限公司', N'欧付八号', 'Y')");

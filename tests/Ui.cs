@@ -147,6 +147,20 @@ namespace DrateZo.Tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
+        /// <summary>Clicks with the mouse the middle of the grid cell of the view's row and field (a tick in a check box column).</summary>
+        public static void ClickCell(object form, string view, int rowHandle, string fieldName)
+        {
+            DataGridView grid = Field<DevExpress.XtraGrid.Views.Base.BaseView>(form, view).GridControl.InnerGrid;
+            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == fieldName);
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column.Index, rowHandle, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string raise in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(DataGridView).GetMethod(raise, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e });
+            }
+            Pump();
+        }
+
         /// <summary>Clicks the form's bar item with the field name.</summary>
         public static void Press(object form, string item)
         {

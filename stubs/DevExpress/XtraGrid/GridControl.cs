@@ -36,6 +36,8 @@ namespace DevExpress.XtraGrid
             grid.Click += (s, e) => { if (mainView != null) mainView.RaiseClick(e); OnClick(e); };
             grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
             grid.CellValueChanged += (s, e) => { if (mainView is ColumnView && e.RowIndex >= 0) ((ColumnView)mainView).OnGridCellValueChanged(e.RowIndex, e.ColumnIndex); };
+            grid.CellContentClick += (s, e) => { if (mainView is ColumnView && e.RowIndex >= 0) ((ColumnView)mainView).OnGridCellContentClick(e.RowIndex, e.ColumnIndex); };
+            grid.Leave += (s, e) => { if (mainView is ColumnView) ((ColumnView)mainView).PostEditor(); };
             grid.CellFormatting += (s, e) => { if (mainView is ColumnView && e.RowIndex >= 0) ((ColumnView)mainView).OnGridCellFormatting(e); };
             grid.SelectionChanged += (s, e) => { if (mainView is ColumnView) ((ColumnView)mainView).OnGridSelectionChanged(); };
             grid.DataError += (s, e) => { e.ThrowException = false; };
@@ -93,6 +95,7 @@ namespace DevExpress.XtraGrid
         {
             if (initCount > 0) return;
             var cv = mainView as ColumnView;
+            grid.EndEdit();
             grid.DataSource = null;
             grid.Columns.Clear();
             if (cv != null) cv.BuildGridColumns(grid);

@@ -84,6 +84,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private readonly GridColumnSortInfoCollection sortInfo = new GridColumnSortInfoCollection();
         private readonly List<int> selected = new List<int>();
         private CurrencyManager hooked;
+        private System.Data.DataTable hookedTable;
+        private bool rebindOnReset;
         private int lastFocused = GridControl.InvalidRowHandle;
 
         public ColumnView() { columns = new GridColumnCollection(this); }
@@ -112,9 +114,11 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 CurrencyManager cm = Manager;
-                if (cm == null || value < 0 || value >= cm.Count) return;
+                if (cm == null || value >= cm.Count) return;
                 HookManager();
-                cm.Position = value;
+                // a handle below 0 leaves no row focused
+                if (value < 0) GridControl.InnerGrid.CurrentCell = null;
+                else cm.Position = value;
             }
         }
 
@@ -246,16 +250,15 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ReadOnly = !Editable;
             foreach (GridColumn c in VisibleColumnsInOrder())
             {
-                var dc = new DataGridViewTextBoxColumn
-                {
-                    Name = c.Name ?? c.FieldName,
-                    DataPropertyName = c.FieldName,
-                    HeaderText = c.Caption,
-                    Width = c.Width > 0 ? c.Width : 75,
-                    ReadOnly = c.OptionsColumn.ReadOnly || !c.OptionsColumn.AllowEdit,
-                    Frozen = false,
-                    Tag = c
-                };
+                // a boolean field shows as a check box
+                DataGridViewColumn dc = FieldType(c.FieldName) == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                dc.Name = c.Name ?? c.FieldName;
+                dc.DataPropertyName = c.FieldName;
+                dc.HeaderText = c.Caption;
+                dc.Width = c.Width > 0 ? c.Width : 75;
+                dc.ReadOnly = c.OptionsColumn.ReadOnly || !c.OptionsColumn.AllowEdit;
+                dc.Frozen = false;
+                dc.Tag = c;
                 g.Columns.Add(dc);
             }
         }
@@ -279,11 +282,57 @@ namespace DevExpress.XtraGrid.Views.Base
         private void HookManager()
         {
             CurrencyManager cm = Manager;
-            if (cm == hooked) return;
-            if (hooked != null) hooked.PositionChanged -= Manager_PositionChanged;
-            hooked = cm;
-            lastFocused = FocusedRowHandle;
-            if (cm != null) cm.PositionChanged += Manager_PositionChanged;
+            if (cm != hooked)
+            {
+                if (hooked != null)
+                {
+                    hooked.PositionChanged -= Manager_PositionChanged;
+                    hooked.MetaDataChanged -= Manager_MetaDataChanged;
+                    hooked.ListChanged -= Manager_ListChanged;
+                }
+                hooked = cm;
+                lastFocused = FocusedRowHandle;
+                if (cm != null)
+                {
+                    cm.PositionChanged += Manager_PositionChanged;
+                    cm.MetaDataChanged += Manager_MetaDataChanged;
+                    cm.ListChanged += Manager_ListChanged;
+                }
+            }
+            HookTable();
+        }
+
+        /// <summary>Watches the table under the list: an open cell edit is ended before the table is cleared for a reload.</summary>
+        private void HookTable()
+        {
+            object list = hooked == null ? null : hooked.List;
+            if (list is BindingSource) list = ((BindingSource)list).List;
+            System.Data.DataTable table = list is System.Data.DataView ? ((System.Data.DataView)list).Table : null;
+            if (table == hookedTable) return;
+            if (hookedTable != null) hookedTable.TableClearing -= Table_Clearing;
+            hookedTable = table;
+            if (table != null) table.TableClearing += Table_Clearing;
+        }
+
+        private void Table_Clearing(object sender, System.Data.DataTableClearEventArgs e) { PostEditor(); }
+
+        private void Manager_MetaDataChanged(object sender, EventArgs e)
+        {
+            // The list was replaced. Mono's DataGridView moves to the manager's old position before the
+            // manager fits it to the new list, which throws past the new list's end: the DataGridView is
+            // unbound until the list's reset, and bound again at the fitted position.
+            HookTable();
+            CurrencyManager cm = Manager;
+            if (cm == null || cm.Position < cm.Count) return;
+            GridControl.InnerGrid.DataSource = null;
+            rebindOnReset = true;
+        }
+
+        private void Manager_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (!rebindOnReset || e.ListChangedType != ListChangedType.Reset) return;
+            rebindOnReset = false;
+            GridControl.InnerGrid.DataSource = GridControl.DataSource;
         }
 
         private void Manager_PositionChanged(object sender, EventArgs e)
@@ -302,6 +351,16 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = GridControl.InnerGrid.Columns[columnIndex].Tag as GridColumn;
             if (c != null && CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowIndex, c, GetRowCellValue(rowIndex, c)));
+        }
+
+        /// <summary>A click on a check box: CellValueChanging with the new value, then the value is posted at once.</summary>
+        internal void OnGridCellContentClick(int rowIndex, int columnIndex)
+        {
+            DataGridView g = GridControl.InnerGrid;
+            if (!(g.Columns[columnIndex] is DataGridViewCheckBoxColumn) || !g.IsCurrentCellInEditMode) return;
+            var c = g.Columns[columnIndex].Tag as GridColumn;
+            if (c != null && CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(rowIndex, c, g.CurrentCell.EditedFormattedValue));
+            PostEditor();
         }
 
         internal void OnGridCellFormatting(DataGridViewCellFormattingEventArgs e)
