@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
 using static DrateZo.Tests.Ui;
@@ -13,7 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DrateZo.Tests
 {
-    /// <summary>Output paths: template exports, grid exports and report previews.</summary>
+    /// <summary>Output paths: grid exports and report previews.</summary>
     public class OutputTests
     {
         #region Helpers
@@ -33,52 +32,6 @@ namespace DrateZo.Tests
         }
 
         #endregion
-
-        [Fact]
-        public void TemplateExportWritesOneRowPerDataRow()
-        {
-            // A template as the screens use: captions, a row of markers, a closing row below them.
-            string template = TempXls("template");
-            HSSFWorkbook book = new HSSFWorkbook();
-            ISheet sheet = book.CreateSheet("Sheet1");
-            sheet.CreateRow(0).CreateCell(0).SetCellValue("对账单号");
-            sheet.GetRow(0).CreateCell(1).SetCellValue("金额");
-            sheet.CreateRow(1).CreateCell(0).SetCellValue("&=T_Bill.BillNo");
-            sheet.GetRow(1).CreateCell(1).SetCellValue("&=T_Bill.Money");
-            sheet.GetRow(1).CreateCell(2).SetCellValue("&=T_Head.Title");
-            sheet.CreateRow(2).CreateCell(0).SetCellValue("合计");
-            using (FileStream fs = File.Create(template)) book.Write(fs);
-
-            DataSet ds = new DataSet();
-            DataTable bills = ds.Tables.Add("T_Bill");
-            bills.Columns.Add("BillNo", typeof(string));
-            bills.Columns.Add("Money", typeof(decimal));
-            bills.Rows.Add("B001", 12.5m);
-            bills.Rows.Add("B002", 30m);
-            bills.Rows.Add("B003", 7.25m);
-            DataTable head = new DataTable("T_Head");
-            head.Columns.Add("Title", typeof(string));
-            head.Rows.Add("三月");
-
-            Aspose.Cells.WorkbookDesigner designer = new Aspose.Cells.WorkbookDesigner();
-            designer.Open(template);
-            designer.SetDataSource(ds);
-            designer.SetDataSource(head);
-            designer.Process();
-            designer.Workbook.Worksheets[0].Name = "应付对账单";
-            designer.Workbook.Worksheets[0].ActiveCell = "A1";
-            string output = TempXls("filled");
-            designer.Save(output, Aspose.Cells.FileFormatType.Excel97To2003);
-
-            ISheet result = ReadSheet(output);
-            Assert.Equal("应付对账单", result.SheetName);
-            Assert.Equal("对账单号", Text(result, 0, 0));
-            Assert.Equal(new[] { "B001", "B002", "B003" }, new[] { 1, 2, 3 }.Select(r => Text(result, r, 0)));
-            Assert.Equal(new[] { 12.5, 30, 7.25 }, new[] { 1, 2, 3 }.Select(r => result.GetRow(r).GetCell(1).NumericCellValue));
-            Assert.Equal("三月", Text(result, 1, 2));
-            Assert.Equal("", Text(result, 2, 2));
-            Assert.Equal("合计", Text(result, 4, 0));
-        }
 
         #region Grid exports
         /// <summary>A form with a grid of two bills; the third column is hidden.</summary>

@@ -238,6 +238,7 @@ namespace DrateZo.Tests
         {
             AddBill("T_OperateCostPayAbleBill", "B7E1");
             AddLine("T_OperateCostPayAbleInfo", "T_OperateCostOrder_2015", "T_OperateCostMain_2015", "A1_1", "E8", "B7E1", "L7E1");
+            AddLine("T_OperateCostPayAbleInfo", "T_OperateCostOrder_2015", "T_OperateCostMain_2015", "A1_1", "E8", "B7E1", "L7E2");
             string path = Path.Combine(Path.GetTempPath(), "dz-bill7-" + Guid.NewGuid().ToString("N") + ".xls");
             Ui.Run(() =>
             {
@@ -252,7 +253,8 @@ namespace DrateZo.Tests
             var sheet = ReadSheet(path);
             Assert.Equal(Bill2015, sheet.SheetName);
             Assert.Equal("B7E1", sheet.GetRow(1).GetCell(0).ToString());
-            Assert.Contains(sheet.GetRow(3).Cells, c => c.ToString() == "L7E1");
+            Assert.Equal(120.5, sheet.GetRow(1).GetCell(4).NumericCellValue);
+            Assert.Equal(new[] { "L7E1", "L7E2" }, new[] { 3, 4 }.Select(r => sheet.GetRow(r).GetCell(0).ToString()).OrderBy(c => c));
             File.Delete(path);
         }
 
