@@ -288,6 +288,8 @@ namespace DrateZo.Tests
             AddCost(9321, "国内车", "短驳丙", "104", 80);
             AddCost(9322, "国内车", "短驳丙", "104", 45);
             AddCost(9323, "国内车", "短驳丁", "104", 10);
+            // SQL Server hands uniqueidentifier values out in upper case
+            web.excsql("UPDATE T_OperationCostInfo SET RowGuid=UPPER(RowGuid) WHERE ID=9321");
             Ui.Run(() =>
             {
                 List<string> messages = AnswerMessages(DialogResult.No);
@@ -467,7 +469,7 @@ namespace DrateZo.Tests
                 Assert.Equal(new[] { "DV9441" }, trunks.Rows.Cast<DataRow>().Select(r => r["DispatchingCode"].ToString()).ToArray());
                 Assert.Equal("自有车队", trunks.Rows[0]["TransportCompanyName"]);
                 Click(Field<Control>(form, "simpleButton4"));
-                DataRow charge = web.GetDataSetbysql("SELECT * FROM T_attemperVehicleAdditiveCharge WHERE DispatchingCode='DV9441'").Tables[0].Rows[0];
+                DataRow charge = web.GetDataSetbysql("SELECT * FROM T_attemperVehicleAdditiveCharge WHERE DispatchingCode='DV9441' AND ComputeVehicleDate BETWEEN '" + Today + "' AND '" + Today + " 23:59:59'").Tables[0].Rows[0];
                 Assert.Equal(88m, Convert.ToDecimal(charge["Charge"]));
                 Assert.Equal(79.2m, Convert.ToDecimal(charge["ChargeRMB"]));
                 Assert.Equal("HKD", charge["Currency"]);

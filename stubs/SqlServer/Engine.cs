@@ -241,7 +241,8 @@ namespace SqlServerStandIn
         {
             if (v == null) return null;
             Type t = TypeMap.FromDecl(type);
-            if (t == null || t == typeof(DateTime)) return v;
+            if (t == typeof(DateTime)) return Functions.DateTimeValue(v);
+            if (t == null) return v;
             object c = TypeMap.Convert(v, t == typeof(decimal) || t == typeof(float) ? typeof(double) : t == typeof(bool) || t == typeof(int) || t == typeof(short) || t == typeof(byte) ? typeof(long) : t);
             return c is DBNull ? null : c;
         }
@@ -369,7 +370,7 @@ namespace SqlServerStandIn
         #endregion
 
         #region 架构
-        /// <summary>Declared type of every column name across the database's tables (first table wins)</summary>
+        /// <summary>Declared type of every column name across the database's tables (first table wins), and of every table.column</summary>
         private Dictionary<string, string> LoadColumnTypes()
         {
             string key;
@@ -391,7 +392,10 @@ namespace SqlServerStandIn
                 using (var cmd = new SqliteCommand("PRAGMA table_info([" + tb + "])", cn, tx))
                 using (var r = cmd.ExecuteReader())
                     while (r.Read())
+                    {
                         if (!res.ContainsKey(r.GetString(1))) res[r.GetString(1)] = r.GetString(2);
+                        res[tb + "." + r.GetString(1)] = r.GetString(2);
+                    }
             }
             lock (schemaCache) schemaCache[key] = res;
             return res;

@@ -1,6 +1,7 @@
-// Stand-in for SQL Server's built-in functions that SQLite lacks (LEN, LEFT, RIGHT, CHARINDEX, DATEDIFF, DATEADD, CONVERT) and for user scalar functions.
+// Stand-in for SQL Server's built-in functions that SQLite lacks (LEN, LEFT, RIGHT, CHARINDEX, DATEDIFF, DATEADD, CONVERT), its text to datetime conversion and user scalar functions.
 using System;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace SqlServerStandIn
@@ -14,7 +15,7 @@ namespace SqlServerStandIn
             lock (typeof(Functions))
             {
                 if (registered) return;
-                foreach (Type t in new[] { typeof(Len), typeof(Left), typeof(Right), typeof(CharIndex), typeof(DateDiff), typeof(DateAdd), typeof(ConvertTo), typeof(UserFunction) })
+                foreach (Type t in new[] { typeof(Len), typeof(Left), typeof(Right), typeof(CharIndex), typeof(DateDiff), typeof(DateAdd), typeof(ConvertTo), typeof(ToDateTime), typeof(UserFunction) })
                     SqliteFunction.RegisterFunction(t);
                 registered = true;
             }
@@ -30,6 +31,17 @@ namespace SqlServerStandIn
         }
 
         internal static string Format(DateTime d) { return d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture); }
+
+        /// <summary>
+        /// Text that reads as a date in another order than the yyyy-MM-dd the comparisons read (e.g. "12/13/2026 07:30:00"):
+        /// in the form DateTime parameters are stored in; other values as they are
+        /// </summary>
+        internal static object DateTimeValue(object v)
+        {
+            string s = v as string;
+            DateTime? d = s == null || Regex.IsMatch(s, @"^\s*\d{4}-\d\d-\d\d") ? null : D(s);
+            return d == null ? v : d.Value.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
+        }
     }
 
     [SqliteFunction(Name = "len", Arguments = 1, FuncType = FunctionType.Scalar)]
@@ -146,6 +158,13 @@ namespace SqlServerStandIn
                 return double.Parse(Functions.S(v), NumberStyles.Float, CultureInfo.InvariantCulture);
             return v;
         }
+    }
+
+    /// <summary>t_datetime(value): a value assigned to a DATETIME column, converted as SQL Server converts text on assignment</summary>
+    [SqliteFunction(Name = "t_datetime", Arguments = 1, FuncType = FunctionType.Scalar)]
+    internal sealed class ToDateTime : SqliteFunction
+    {
+        public override object Invoke(object[] a) { return Functions.DateTimeValue(a[0]); }
     }
 
     /// <summary>t_fn('name', args...): a kept scalar function</summary>

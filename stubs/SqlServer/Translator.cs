@@ -33,6 +33,7 @@ namespace SqlServerStandIn
             if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, Tok.W("FROM"));
             if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, Tok.W("INTO"));
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) CreateTable(t, extra);
+            DateAssignments(t);
             Concat(t);
             var res = new List<string> { TSql.Join(t) };
             res.AddRange(extra);
@@ -156,15 +157,7 @@ namespace SqlServerStandIn
                 }
                 TSql.SelectEnds(t, s, out listEnd, out scopeEnd);
                 // alias = expr  ->  expr AS alias
-                var items = new List<int[]>();
-                int start = p, d = 0;
-                for (int i = p; i < listEnd; i++)
-                {
-                    if (t[i].Is("(")) d++;
-                    else if (t[i].Is(")")) d--;
-                    else if (d == 0 && t[i].Is(",")) { items.Add(new[] { start, i }); start = i + 1; }
-                }
-                items.Add(new[] { start, listEnd });
+                List<int[]> items = Items(t, p, listEnd);
                 for (int k = items.Count - 1; k >= 0; k--)
                 {
                     int a = items[k][0], e = items[k][1];
@@ -191,7 +184,7 @@ namespace SqlServerStandIn
         #endregion
 
         #region CREATE TABLE
-        private static readonly HashSet<string> CharTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "char", "varchar", "nchar", "nvarchar", "text", "ntext" };
+        private static readonly HashSet<string> CharTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "char", "varchar", "nchar", "nvarchar", "text", "ntext", "uniqueidentifier" };
 
         private void CreateTable(List<Tok> t, List<string> extra)
         {
@@ -225,6 +218,75 @@ namespace SqlServerStandIn
             t.RemoveRange(open + 1, close - open - 1);
             t.InsertRange(open + 1, body);
             if (temp) t.Insert(1, Tok.W("TEMP"));
+        }
+        #endregion
+
+        #region DATETIME 列赋值
+        /// <summary>
+        /// Values given to DATETIME columns (INSERT INTO t (columns) VALUES (...), UPDATE t SET column = ...)
+        /// go through t_datetime, as SQL Server converts text on assignment
+        /// </summary>
+        private void DateAssignments(List<Tok> t)
+        {
+            if (t.Count > 4 && t[0].Is("UPDATE") && t[2].Is("SET"))
+            {
+                int end = 3, d = 0;
+                for (; end < t.Count; end++)
+                {
+                    if (t[end].Is("(")) d++;
+                    else if (t[end].Is(")")) d--;
+                    else if (d == 0 && t[end].IsAny("FROM", "WHERE")) break;
+                }
+                List<int[]> items = Items(t, 3, end);
+                for (int i = items.Count - 1; i >= 0; i--)
+                    if (items[i][1] - items[i][0] > 2 && t[items[i][0] + 1].Is("=") && IsDate(t[1], t[items[i][0]])) WrapDate(t, items[i][0] + 2, items[i][1]);
+            }
+            if (t.Count > 4 && t[0].Is("INSERT") && t[3].Is("("))
+            {
+                int close = TSql.Match(t, 3), open = close + 2;
+                if (open >= t.Count || !t[open - 1].Is("VALUES")) return;
+                var columns = TSql.Split(t, 4, close);
+                var rows = new List<int>();
+                while (open < t.Count && t[open].Is("("))
+                {
+                    rows.Add(open);
+                    open = TSql.Match(t, open) + 1;
+                    if (open < t.Count && t[open].Is(",")) open++;
+                }
+                for (int r = rows.Count - 1; r >= 0; r--)
+                {
+                    List<int[]> values = Items(t, rows[r] + 1, TSql.Match(t, rows[r]));
+                    for (int i = Math.Min(values.Count, columns.Count) - 1; i >= 0; i--)
+                        if (IsDate(t[2], columns[i][0])) WrapDate(t, values[i][0], values[i][1]);
+                }
+            }
+        }
+
+        /// <summary>Start and end of each item of t[from..to) between the commas outside parentheses</summary>
+        private static List<int[]> Items(List<Tok> t, int from, int to)
+        {
+            var res = new List<int[]>();
+            int start = from, d = 0;
+            for (int i = from; i < to; i++)
+            {
+                if (t[i].Is("(")) d++;
+                else if (t[i].Is(")")) d--;
+                else if (d == 0 && t[i].Is(",")) { res.Add(new[] { start, i }); start = i + 1; }
+            }
+            res.Add(new[] { start, to });
+            return res;
+        }
+
+        private bool IsDate(Tok table, Tok column)
+        {
+            string type;
+            return columnTypes.TryGetValue(table.Name + "." + column.Name, out type) && DateTypes.Contains(TypeMap.BaseName(type));
+        }
+
+        private static void WrapDate(List<Tok> t, int from, int to)
+        {
+            t.Insert(to, Tok.Op(")"));
+            t.InsertRange(from, new[] { Tok.W("t_datetime"), Tok.Op("(") });
         }
         #endregion
 
