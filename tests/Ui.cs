@@ -46,6 +46,9 @@ namespace DrateZo.Tests
             {
                 throw new TimeoutException("UI thread did not finish in " + RunTimeout + (leftOpen.Count > 0 ? "; dialogs left open: " + string.Join(" | ", leftOpen) : ""));
             }
+            // The test's fonts and graphics are finalized now, while no UI thread uses libgdiplus, not during the next test.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (leftOpen.Count > 0)
             {
                 throw new Exception("Unexpected modal dialog(s), closed after " + DialogTimeoutMs + " ms: " + string.Join(" | ", leftOpen)
