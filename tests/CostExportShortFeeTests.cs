@@ -464,7 +464,11 @@ namespace DrateZo.Tests
                 DataTable trunks = Table(form, "dataSetShortTransShip1", "T_ShortTransShipDetails");
                 Assert.Equal(new[] { "DV9441" }, trunks.Rows.Cast<DataRow>().Select(r => r["DispatchingCode"].ToString()).ToArray());
                 Assert.Equal("自有车队", trunks.Rows[0]["TransportCompanyName"]);
-                Click(Field<Control>(form, "simpleButton4"));
+                // 添加 sits in the panel's caption strip, above its grid: the control under the middle of its place is the button.
+                Control panel = Field<Control>(form, "grpItem");
+                Control add = panel.GetChildAtPoint(new System.Drawing.Point(144 + 54, 11));
+                Assert.Equal("添加", add.Text);
+                Click(add);
                 DataRow charge = web.GetDataSetbysql("SELECT * FROM T_attemperVehicleAdditiveCharge WHERE DispatchingCode='DV9441' AND ComputeVehicleDate BETWEEN '" + Today + "' AND '" + Today + " 23:59:59'").Tables[0].Rows[0];
                 Assert.Equal(88m, Convert.ToDecimal(charge["Charge"]));
                 Assert.Equal(79.2m, Convert.ToDecimal(charge["ChargeRMB"]));

@@ -30,7 +30,18 @@ namespace DevExpress.XtraEditors
     {
         private bool showCaption = true;
         public GroupControl() { BorderStyle = BorderStyle.FixedSingle; }
-        public bool ShowCaption { get { return showCaption; } set { showCaption = value; Invalidate(); } }
+        public bool ShowCaption { get { return showCaption; } set { showCaption = value; PerformLayout(); Invalidate(); } }
+
+        /// <summary>Docked children fill the area below the caption strip, at (2, 21) of the control as the designers place them; the strip holds what the designers put there.</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle client = ClientRectangle;
+                if (!showCaption) return client;
+                return new Rectangle(1, 20, System.Math.Max(0, client.Width - 2), System.Math.Max(0, client.Height - 21));
+            }
+        }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
