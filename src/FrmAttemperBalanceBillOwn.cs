@@ -325,6 +325,7 @@ namespace DrateZo
             InputSelectParameter inputPara = new InputSelectParameter();
             DateTime dataTime = Convert.ToDateTime(cboYear.Text + "-" + cboMonth.Text + "-01");//账单费用是这个月的
             inputPara.StrSqlSelectCondition = string.Format("AND TermDate ='{0}'  AND CarNumber IN({1}) ", dataTime.ToString("yyyy-MM-01"), _markCH.Replace("'',", ""));
+            if (_OpType == OperationType.Edit) inputPara.BillCode = _billRow["Bill_Code"].ToString();
             dataSetAttemperVehicleMain.T_Balance_CancelAfterCerification_CreditFeeDetails.Clear();
             dataSetAttemperVehicleMain.Merge(balanbill.SelectVehicleMgrFeeSummary(inputPara));
 

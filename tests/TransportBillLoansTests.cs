@@ -220,6 +220,45 @@ namespace DrateZo.Tests
             Assert.Equal(150m, Convert.ToDecimal(Row("SELECT Bill_ManagerCharge FROM T_AttemBlanceBill WHERE Bill_Code='" + code + "'")[0]));
             Assert.Equal(code, Row("SELECT Bill_Code FROM T_Balance_CancelAfterCerification_CreditFeeDetails WHERE CarNumber=N'粤BS12M1' AND Subject_Code='240'")[0]);
         }
+
+        [Fact]
+        public void OwnBillReopensWithTheOwnerFeeBilledOnIt()
+        {
+            AddTrip("S12B1", "十二自有重开", "车主十二重开", "粤BS12B1");
+            web.excsql("INSERT INTO T_Balance_CancelAfterCerification_CreditFeeDetails (CarNumber, TermDate, Subject_Code, Price, PriceCurrency) VALUES (N'粤BS12B1', '" + DateTime.Now.ToString("yyyy-MM-01") + "', '240', 150, 'RMB')");
+            Ui.Run(() =>
+            {
+                Form list = Open(TripList);
+                SelectTrips(list, "车主十二重开");
+                Field<BarButtonItem>(Press(list, "btnOwn"), "barButtonItem1").PerformClick();
+                Ui.Pump();
+            });
+            string code = Row("SELECT Bill_Code FROM T_attemperVehicleMain WHERE AttemperVehicleCode='S12B1'")[0].ToString();
+            decimal money = Convert.ToDecimal(Row("SELECT Bill_Money FROM T_AttemBlanceBill WHERE Bill_Code='" + code + "'")[0]);
+            Ui.Run(() =>
+            {
+                Form list = Open(TripList);
+                Field<TextBox>(list, "txtBillCode").Text = code;
+                Form editor = Press(list, "btnOpenBill");
+                Assert.IsType<FrmAttemperBalanceBillOwn>(editor);
+                Field<MemoEdit>(editor, "txtInBill_Remark").Text = "改过";
+                Field<BarButtonItem>(editor, "barButtonItem1").PerformClick();
+                Ui.Pump();
+            });
+            Assert.Equal(money, Convert.ToDecimal(Row("SELECT Bill_Money FROM T_AttemBlanceBill WHERE Bill_Code='" + code + "'")[0]));
+            Assert.Equal(code, Row("SELECT Bill_Code FROM T_Balance_CancelAfterCerification_CreditFeeDetails WHERE CarNumber=N'粤BS12B1' AND Subject_Code='240'")[0]);
+
+            // A new bill of the same car and month leaves out the fee billed already.
+            AddTrip("S12B2", "十二自有重开", "车主十二重开", "粤BS12B1");
+            Ui.Run(() =>
+            {
+                Form list = Open(TripList);
+                SelectTrips(list, "车主十二重开");
+                Field<BarButtonItem>(Press(list, "btnOwn"), "barButtonItem1").PerformClick();
+                Ui.Pump();
+            });
+            Assert.Equal(0m, Convert.ToDecimal(Row("SELECT Bill_ManagerCharge FROM T_AttemBlanceBill WHERE Bill_Code=(SELECT Bill_Code FROM T_attemperVehicleMain WHERE AttemperVehicleCode='S12B2')")[0]));
+        }
         #endregion
 
         #region 账单：修改、审核、打印、导出

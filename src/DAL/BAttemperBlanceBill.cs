@@ -29,12 +29,13 @@ namespace DAL
         }
 
         /// <summary>
-        /// 车主管理费明细（未入账单的），条件以 AND 开头（TermDate、CarNumber）
+        /// 车主管理费明细（未入账单的，及重开的账单 BillCode 上的），条件以 AND 开头（TermDate、CarNumber）
         /// </summary>
         public DataSet SelectVehicleMgrFeeSummary(InputSelectParameter parameter)
         {
             DataSet ds = DbHelper.GetDataSet("SELECT ID, AttemperVehicleCode, CarNumber, TermDate, Subject_Code, Remark, Price, PriceCurrency, BillRate, BillCurrecy, BillCharge, Bill_Code"
-                + " FROM T_Balance_CancelAfterCerification_CreditFeeDetails WHERE (Bill_Code IS NULL OR Bill_Code = '') " + parameter.StrSqlSelectCondition + " ORDER BY ID");
+                + " FROM T_Balance_CancelAfterCerification_CreditFeeDetails WHERE (Bill_Code IS NULL OR Bill_Code = '' OR Bill_Code = @Bill_Code) " + parameter.StrSqlSelectCondition + " ORDER BY ID",
+                "@Bill_Code", parameter.BillCode ?? "");
             ds.Tables[0].TableName = "T_Balance_CancelAfterCerification_CreditFeeDetails";
             return ds;
         }
