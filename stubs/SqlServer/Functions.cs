@@ -40,7 +40,7 @@ namespace SqlServerStandIn
         {
             string s = v as string;
             DateTime? d = s == null || Regex.IsMatch(s, @"^\s*\d{4}-\d\d-\d\d") ? null : D(s);
-            return d == null ? v : d.Value.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
+            return d == null ? v : TypeMap.Convert(d.Value, typeof(string));
         }
     }
 
