@@ -13,6 +13,7 @@ namespace DrateZo
         private System.Data.DataRow[] mdrInsert = null;
         private string mType = "";
         private DataSetAccountCheckingOrder dsACO = new DataSetAccountCheckingOrder();
+        private bool mSaveFailed = false;
         
         public FrmBalanceAccountCheckingOrder_Create()
         {
@@ -96,6 +97,7 @@ namespace DrateZo
         private void CreateSaveDateSet(DataRow[] mdrInsert)
         {
             string strRecorderDate = "";
+            Dictionary<DataRow, DateTime> dicRecorderDate = new Dictionary<DataRow, DateTime>();
             // The dataset is emptied first, so pressing the button again rebuilds the rows instead
             // of adding to the previous totals.
             this.dsACO.Clear();
@@ -147,12 +149,10 @@ namespace DrateZo
                     if (this.mType == "Self" || this.mType == "ZGSelf")
                     {
                         drMain["AccountCarNumber"] = drBalance["CarNumber"];
-                        // The driver is taken from this record only when no date has been kept yet
-                        // or this record is newer than the kept one.
-                        if (strRecorderDate == "" || Convert.ToDateTime(strRecorderDate) < Convert.ToDateTime(drBalance["RecordDate"]))
-                        {
-                            drMain["AccountCarMaster"] = drBalance["DriverMaster"];
-                        }
+                        // The driver is taken from the record that creates the main row, and its
+                        // date is kept so newer records of the same group can replace the driver.
+                        drMain["AccountCarMaster"] = drBalance["DriverMaster"];
+                        dicRecorderDate[drMain] = Convert.ToDateTime(drBalance["RecordDate"]);
                         // The total is seeded with this record's own fees, and later records with
                         // the same car number are added in the merge branch below.
                         drMain["AccountTotalFee"] = Convert.ToDecimal(drBalance["RealFee"]) + Convert.ToDecimal(drBalance["TotalFee"]);
@@ -161,10 +161,8 @@ namespace DrateZo
                     {
                         drMain["TransportCompanyCode"] = drBalance["TransportCompanyCode"];
                         drMain["TransportCompanyName"] = drBalance["TransportCompanyName"];
-                        if (strRecorderDate == "" || Convert.ToDateTime(strRecorderDate) < Convert.ToDateTime(drBalance["RecordDate"]))
-                        {
-                            drMain["AccountCarMaster"] = drBalance["DriverMaster"];
-                        }
+                        drMain["AccountCarMaster"] = drBalance["DriverMaster"];
+                        dicRecorderDate[drMain] = Convert.ToDateTime(drBalance["RecordDate"]);
                         drMain["AccountTotalFee"] = Convert.ToDecimal(drBalance["RealFee"]) + Convert.ToDecimal(drBalance["TotalFee"]);
                     }
                     else if (this.mType == "ShortTran")
@@ -173,8 +171,8 @@ namespace DrateZo
                         // A short-haul main row starts its total from Charge104 alone.
                         drMain["AccountTotalFee"] = Convert.ToDecimal(drBalance["Charge104"]);
                     }
-                    // The record date of the row that created the main entry is kept. Later new
-                    // main rows compare against it before taking the driver from their record.
+                    // The record date of the row that created the main entry is kept. Each main
+                    // row's own date for the driver comparison is kept separately.
                     strRecorderDate = drBalance["RecordDate"].ToString();
                     this.dsACO.T_Balance_AccountCheckingOrder_Main.Rows.Add(drMain);
                 }
@@ -191,6 +189,12 @@ namespace DrateZo
                         // Self and Out types add RealFee plus TotalFee for each record. For
                         // example, 100+20 followed by 50+5 leaves AccountTotalFee at 175.
                         drSelect[0]["AccountTotalFee"] = Convert.ToDecimal(drSelect[0]["AccountTotalFee"]) + Convert.ToDecimal(drBalance["RealFee"]) + Convert.ToDecimal(drBalance["TotalFee"]);
+                        DateTime dtRecord = Convert.ToDateTime(drBalance["RecordDate"]);
+                        if (dtRecord > dicRecorderDate[drSelect[0]])
+                        {
+                            drSelect[0]["AccountCarMaster"] = drBalance["DriverMaster"];
+                            dicRecorderDate[drSelect[0]] = dtRecord;
+                        }
                     }
                 }
                 //添加到对账从表
@@ -347,11 +351,11 @@ namespace DrateZo
                     {
                         if (Save())
                         {
+                            MessageBox.Show("成功生成对账单！");
                             this.Close();
                         }
                     }
                 }
-                MessageBox.Show("成功生成对账单！");
             }
             catch (Exception ex)
             {
@@ -387,6 +391,7 @@ namespace DrateZo
         {
             try
             {
+                mSaveFailed = false;
                 RpcParameter rpcP = new RpcParameter();
                 rpcP.dsData = dsChanged;
                 return new WebClientBalanceAccountCheckingOrder().UpdateAccountCheckingOrder(rpcP);
@@ -394,6 +399,7 @@ namespace DrateZo
             catch (Exception ex)
             {
                 UI.ClientPublic.FrmErrHandle.ErrorLogShow(ex);
+                mSaveFailed = true;
                 return null;
             }
         }
@@ -404,6 +410,10 @@ namespace DrateZo
         /// <returns>返回保存是否成功</returns>
         protected override bool OnSaved(DataSet dstResultData)
         {
+            if (mSaveFailed)
+            {
+                return false;
+            }
             if (dstResultData != null)
             {
                 if (dstResultData.ExtendedProperties["Error"] != null)
