@@ -361,10 +361,10 @@ namespace DrateZo
                 {
                     HedgeMoney += string.IsNullOrEmpty(txtHedgeMoney.EditValue.ToString().Trim()) ? 0 : Convert.ToDecimal(txtHedgeMoney.EditValue.ToString().Trim());
                 }
-                // The ceiling is ShouldPay - HedgeMoney - RequestMoney whenever the request table
-                // holds any row. When the table is empty, the stored request amount is not
+                // The ceiling is ShouldPay - HedgeMoney - the sum of all requests in the table,
+                // including those added this session. When the table is empty, nothing is
                 // subtracted. For example, 1000 - 200 - 300 = 500, so a request of 501 is refused.
-                if (dRequestMoney > ShouldPay - HedgeMoney - (obj == DBNull.Value ? 0 : Convert.ToDecimal(RequestMoney)))
+                if (dRequestMoney > ShouldPay - HedgeMoney - (obj == DBNull.Value ? 0 : Convert.ToDecimal(obj)))
                 {
                     ShowMessage("请款金额不能大于应付金额!");
                     return;
@@ -607,9 +607,9 @@ namespace DrateZo
                 {
                     //验证
                     object obj = dataSetBalancePayableFollow.T_Balance_PayableInfoDetail.Compute("SUM(PayedMoney)", "true");
-                    // Ceiling = SumMoney - total paid + this row's old amount. For example, 500 -
-                    // 450 + 100 = 150, so raising a 100 payment to 150 passes.
-                    if (Convert.ToDecimal(txtPay.EditValue) > SumMoney - Convert.ToDecimal(obj) + currentModifyPay)
+                    // Ceiling = focused request's amount - total paid + this row's old amount. For
+                    // example, 500 - 450 + 100 = 150, so raising a 100 payment to 150 passes.
+                    if (Convert.ToDecimal(txtPay.EditValue) > Convert.ToDecimal((bdsFollowMoney.Current as DataRowView)["RequestMoney"]) - Convert.ToDecimal(obj) + currentModifyPay)
                     {
                         ShowMessage("付款金额不能大于未付款金额!");
                         return;
@@ -718,7 +718,7 @@ namespace DrateZo
                 if (m_operateType != "请款" && objDataSet.Tables[0].Rows.Count > 0)
                 {
                     // Outside request mode, SumMoney holds the first returned request's amount
-                    // only. btnModifyPay_Click uses it as the ceiling for an edited payment.
+                    // only. The payment checks read the focused request's amount instead.
                     SumMoney = Convert.ToDecimal(objDataSet.Tables[0].Rows[0]["RequestMoney"]);
                 }
                 //合并
