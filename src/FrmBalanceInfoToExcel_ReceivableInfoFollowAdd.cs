@@ -102,9 +102,8 @@ namespace DrateZo
                     string SQLText1 = @"SELECT TOP 1 Main_Business_Man,Cust_Area FROM dbo.T_custExisting  where 1=1 and Cust_Code='" + (this.bdscFollowMain.Current as DataRowView).Row["CustCode"].ToString().Replace("'", "''") + "'";
                     
                     DataSet DSret1 = webpublic.GetDataSetbysql(SQLText1);
-                    // Only a null result is checked here. An empty first table would throw on
-                    // Rows[0], and the catch of the caller would not cover the constructor.
-                    if (DSret1 != null)
+                    // The salesman and area are taken only when the customer is still in the master.
+                    if (DSret1 != null && DSret1.Tables.Count > 0 && DSret1.Tables[0].Rows.Count > 0)
                     {
                         (this.bdscFollowMain.Current as DataRowView)["SalesMan"] = DSret1.Tables[0].Rows[0][0].ToString();
                         (this.bdscFollowMain.Current as DataRowView)["OperationArea"] = DSret1.Tables[0].Rows[0][1].ToString();
@@ -440,9 +439,9 @@ WHERE   Child_Company_Code IN ( 'SZG', 'HKG', 'SZS', 'SZC' )";
         {
              DataSet DSret = new DataSet();
                                        
-             // The code is matched with LIKE, so the first of several partial matches is taken. A
+             // The code must match exactly. A
              // null name is treated as empty.
-             DSret = webpublic.GetDataSetbysql(string.Format( "select * from T_custExisting where Cust_Code LIKE '%{0}%'",(custName ?? "").Replace("'", "''")));
+             DSret = webpublic.GetDataSetbysql(string.Format( "select * from T_custExisting where Cust_Code = '{0}'",(custName ?? "").Replace("'", "''")));
 
              // When nothing is found the user is told, and the record is left as it was.
              if ( DSret == null || DSret.Tables.Count < 1 || DSret.Tables[0].Rows.Count < 1)
