@@ -52,9 +52,10 @@ namespace DrateZo
                 }
                 if (ds1.V_BalanceSaleManDeductInfo.Rows.Count > 0)
                 {
-                    XtraReportBalanceSaleManDeductOrder rpt = new XtraReportBalanceSaleManDeductOrder(Convert.ToDateTime(cboYear.EditValue.ToString()+"-"+cboMonth.EditValue.ToString()).ToString("yyyy年MM月销售人员提成表"));
+                    string reportTitle = (cboYear.EditValue != null && cboMonth.EditValue != null && cboYear.EditValue.ToString() != "" && cboMonth.EditValue.ToString() != "") ? Convert.ToDateTime(cboYear.EditValue.ToString() + "-" + cboMonth.EditValue.ToString()).ToString("yyyy年MM月销售人员提成表") : "销售人员提成表";
+                    XtraReportBalanceSaleManDeductOrder rpt = new XtraReportBalanceSaleManDeductOrder(reportTitle);
                     SaveFileDialog sfd = new SaveFileDialog();
-                    sfd.FileName = Convert.ToDateTime(cboYear.EditValue.ToString() + "-" + cboMonth.EditValue.ToString()).ToString("yyyy年MM月销售人员提成表");
+                    sfd.FileName = reportTitle;
                     sfd.InitialDirectory = Application.StartupPath + "\\";
                     sfd.Filter = "Excel文件 (*.xls)|*.xls";
                     DialogResult dr = sfd.ShowDialog();
