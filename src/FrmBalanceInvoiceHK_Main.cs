@@ -663,7 +663,7 @@ namespace DrateZo
             bool _checked;
             foreach (DataRow dr in dataSetBalanceInvoiceHK1.T_Balance_InvoiceHK.Rows)
             {
-                _checked = Convert.ToBoolean(dr["Selected"]);
+                _checked = dr["Selected"] != DBNull.Value && Convert.ToBoolean(dr["Selected"]);
                 dr["Selected"] = _checked ? false : true;
             }
         }
@@ -852,8 +852,8 @@ namespace DrateZo
                 {
                     string _InvoiceCode = d["InvoiceCode"].ToString();
 
-                    int x = webpublic.excsql(string.Format("UPDATE T_Balance_InvoiceHK SET IsCheck='Y',[Checker]='{0}',[CheckDate]=GETDATE() WHERE InvoiceCode='{1}'",
-                        SqlSafe(UI.ClientPublic.CommonData.UserName), SqlSafe(_InvoiceCode)));
+                    int x = webpublic.excsql(string.Format("UPDATE T_Balance_InvoiceHK SET IsCheck='Y',[Checker]='{0}',[CheckDate]=GETDATE() WHERE SystemID='{1}'",
+                        SqlSafe(UI.ClientPublic.CommonData.UserName), SqlSafe(d["SystemID"].ToString())));
                     sValue += 1;
                 }
 
@@ -879,8 +879,8 @@ namespace DrateZo
                 {
                     string _InvoiceCode = d["InvoiceCode"].ToString();
 
-                    int x = webpublic.excsql(string.Format("UPDATE T_Balance_InvoiceHK SET IsCheck='N',[Checker]='{0}',[CheckDate]=GETDATE() WHERE InvoiceCode='{1}'",
-                        SqlSafe(UI.ClientPublic.CommonData.UserName), SqlSafe(_InvoiceCode)));
+                    int x = webpublic.excsql(string.Format("UPDATE T_Balance_InvoiceHK SET IsCheck='N',[Checker]='{0}',[CheckDate]=GETDATE() WHERE SystemID='{1}'",
+                        SqlSafe(UI.ClientPublic.CommonData.UserName), SqlSafe(d["SystemID"].ToString())));
                     sValue += 1;
                 }
 
