@@ -584,6 +584,7 @@ namespace DrateZo
                 this.txtInvoiceCode.Enabled = false;
                 mIsSave = save;
                 _invocode = invoiceCode;
+                _systemId = systemId;
 
                 #region 加载主信息
                 string sql = string.Format("SELECT * FROM T_Balance_InvoiceHK WHERE SystemID = '{0}'", SqlText(systemId));
@@ -798,7 +799,7 @@ namespace DrateZo
                 if (mIsSave && !isPreview)
                 {
                     //如果该类型还没有选择，默认是N
-                    if (string.IsNullOrEmpty(voiceTyoe)) voiceTyoe = "N";
+                    if (string.IsNullOrEmpty(voiceTyoe)) voiceTyoe = this.comboBoxEdit1.Text == "示例全球物流有限公司" ? "O" : "N";
                     webpublic.excsql("UPDATE T_Balance_InvoiceHK SET InvoiceMode='"+SqlText(voiceTyoe)+"' WHERE SystemID='"+SqlText(_systemId)+"'");
                     WebClientBalanceInvoiceHK_Print webClientBalanceInvoiceHK_Print = new WebClientBalanceInvoiceHK_Print();
                     // The report is printed only if the save returns true; otherwise nothing is
