@@ -61,6 +61,7 @@ namespace DrateZo
         {
             try
             {
+                this.txtAccountCode.Focus();
                 decimal totalDeductFee = Convert.ToDecimal(txtOtherDeductFee.EditValue) + Convert.ToDecimal(txtFineFee.EditValue) + Convert.ToDecimal(txtDCReceivable.EditValue);
                 // A deduction equal to the freight charge passes. For example, 100 + 50 + 30 = 180
                 // against a freight charge of 150 is rejected.
