@@ -152,10 +152,10 @@ namespace DrateZo
                 popupEditFirstBeginPlace.ClosePopup();
 
                 //--------------------------产生新行的编码-----------------------------------------------.
-                string strItmCode = @"SELECT ISNULL(MAX(SUBSTRING(ItemCode,4,4)),000) AS ItemCode FROM T_baseRecAndCostItemAddr WHERE 1=1  AND ItemCode LIKE '%" + Convert.ToString(this.txtArea_Code.EditValue).Replace("'", "''") + "%' ";
+                string strItmCode = @"SELECT ISNULL(MAX(CAST(SUBSTRING(ItemCode,4,4) AS INT)),000) AS ItemCode FROM T_baseRecAndCostItemAddr WHERE 1=1  AND ItemCode LIKE '%" + Convert.ToString(this.txtArea_Code.EditValue).Replace("'", "''") + "%' ";
                 DataSet DsItmCode = new DataSet();
                 DsItmCode = webpublic.GetDataSetbysql(strItmCode);
-                // The code is the area code plus the next number after the highest four characters
+                // The code is the area code plus the next number after the highest numeric value of the four characters
                 // found from position 4 of matching codes, padded to two digits below 10. No match
                 // gives 0, so the first code is area code + "01". A max of 7 gives "08", and a max
                 // of 12 gives "13".
