@@ -661,9 +661,9 @@ and T_CsPortGoodsAddValueCharge.WayBMainCode*=v_T_CsGoodsAddValueSubOrder.WayB_C
             }
             else
             {
-                for (int i = 0; i < dataRows.Length - 1; i++)
+                for (int i = 0; i < dataRows.Length; i++)
                 {
-                    if (dataRows[i]["WayB_Account"].ToString().Trim().Equals("S") || dataRows[i + 1]["WayB_Account"].ToString().Trim().Equals("S"))
+                    if (dataRows[i]["WayB_Account"].ToString().Trim().Equals("S"))
                     {
                         ShowMessage("您选中的数据中有已经生成对账单的了!");
                         dataRows[i]["Check"] = false;
