@@ -57,6 +57,10 @@ namespace DrateZo
                         // below are overwritten on the loaded row, so opening the form in modify
                         // mode always marks the row as changed by the current user.
                         SelectCustAptitudesFilesInfo(strSelectCondition);
+                        if (this.bdscCustAptitudesFiles.Current == null)
+                        {
+                            break;
+                        }
                         (this.bdscCustAptitudesFiles.Current as DataRowView)["Operation_Company_Code"] = CommonData.OptCompanyCode;
                         (this.bdscCustAptitudesFiles.Current as DataRowView)["Sys_Company_Code"] = CommonData.SysCompanyCode;       
                         (this.bdscCustAptitudesFiles.Current as DataRowView)["Modifier"] = CommonData.UserName;
