@@ -1600,6 +1600,11 @@ namespace DrateZo
 		private void btnAuditConfirm_Click(object sender, EventArgs e)
 		{
 			string theirRange = "";
+			if (cboYearZC.Text.Trim().Length == 0 || this.cboMonthZC.Text.Trim().Length == 0)
+			{
+				this.ShowMessage("请选择年份和月份！");
+				return;
+			}
 			theirRange = cboYearZC.Text.Trim() + "-" + this.cboMonthZC.Text.Trim();
 			int iOpt = 0;
 			DataRow[] drs = this.dataSetOperateCostDP.T_OperateCost_DP.Select("Selected=true");
