@@ -356,6 +356,11 @@ WHERE [DispatchingCode]='{1}' AND [OrderCode]='{2}'";
         private void btnAuditConfirm_Click(object sender, EventArgs e)
         {
             string strBelongTheirRange = "";
+            if (cboYearZC.Text.Trim().Length == 0 || cboMonthZC.Text.Trim().Length == 0)
+            {
+                ShowMessage("请选择年份和月份！");
+                return;
+            }
             strBelongTheirRange = cboYearZC.Text.Trim() + "-" + cboMonthZC.Text.Trim();
             int intCount = 0;
 
