@@ -556,6 +556,8 @@ namespace DrateZo
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            try
+            {
             string all = "";
             groupControl7.Visible = false;
             string ssbillcode = "";
@@ -619,6 +621,11 @@ UPDATE [T_OperateCostMain] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [BillCode]
                         }
                     }
                 }
+            }
+            catch (Exception ex)
+            {
+                FrmErrHandle.ErrorLogShow(ex);
+            }
             
         }
 
