@@ -236,6 +236,8 @@ namespace DrateZo
                         strCancelAfterVerificationCode = strCancelAfterVerificationCode.TrimStart('/');
                         strRemark = strRemark.TrimStart('/');
 
+                        object[] oldValues = dr.ItemArray;
+                        DataRowState oldState = dr.RowState;
                         dr["SuppName"] = strSuppName;
                         dr["ApplyCode"] = strApplyCode;
                         dr["ApplyCheckCode"] = strApplyCheckCode;
@@ -267,7 +269,20 @@ namespace DrateZo
                             dt1.ImportRow(dr);
                         }
                         dt1.AcceptChanges();
-                        dr.RejectChanges();
+                        if (oldState == DataRowState.Unchanged)
+                        {
+                            dr.RejectChanges();
+                        }
+                        else
+                        {
+                            foreach (DataColumn dcRestore in dr.Table.Columns)
+                            {
+                                if (!Equals(dr[dcRestore], oldValues[dcRestore.Ordinal]))
+                                {
+                                    dr[dcRestore] = oldValues[dcRestore.Ordinal];
+                                }
+                            }
+                        }
                         #endregion
                     }
 
