@@ -129,12 +129,14 @@ namespace DrateZo
                     {
 
                         i = 0;
-                        return;
                     }
-                    string sWR_id = ds1.Tables[0].Rows[0][0].ToString();
+                    else
+                    {
+                        string sWR_id = ds1.Tables[0].Rows[0][0].ToString();
 
-                    string sWY_id = sWR_id.Substring(2, 4);
-                    i = int.Parse(sWY_id);
+                        string sWY_id = sWR_id.Substring(2, 4);
+                        i = int.Parse(sWY_id);
+                    }
                     i++;
 
                     if (i == 10000)
