@@ -298,6 +298,7 @@ namespace DrateZo
                 }
 
                 workbookDesigner1.Open(FilePath);
+                if (bdscStrockBillMain.Current == null) return;
                 string principleCompany = (bdscStrockBillMain.Current as DataRowView)["BillCode"].ToString();
                 DataRow[] drs = dataSetStockBill1.T_StockBillMain.Select("BillCode='" + principleCompany + "'");
                 DataSetStockBill tempSetStockBill = new DataSetStockBill();
@@ -468,6 +469,7 @@ namespace DrateZo
 
         private void dateEdit2_EditValueChanged(object sender, EventArgs e)
         {
+            if (dateEdit2.Text.Trim() == "") return;
             DateTime d2 = Convert.ToDateTime(dateEdit2.Text);
             DateTime d1 = d2.Date;
             if (d1 >= DateTime.Now.Date)
@@ -521,6 +523,11 @@ namespace DrateZo
             if (xtraTabControl1.SelectedTabPageIndex == 1)
             {
                 int i = 0;
+                if (dataSetStockBill2.T_StockBillDetails.Select("Selected=true and WayB_Audit='N'").Length > 0)
+                {
+                    MessageBox.Show("所选数据已存在反审数据，不能重复反审！");
+                    return;
+                }
                 foreach (DataRow row in dataSetStockBill2.T_StockBillDetails.Select("Selected=true"))
                 {
                     if (row["WayB_Audit"].ToString() == "N")
