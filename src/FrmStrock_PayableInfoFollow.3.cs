@@ -28,6 +28,12 @@ namespace DrateZo
                 MessageBox.Show("该结算日期内已存在数据，请重新选择！");
                 return;
             }
+            int freeDays;
+            if (!int.TryParse(textEdit4.Text.ToString(), out freeDays))
+            {
+                MessageBox.Show("请输入免费天数！");
+                return;
+            }
             int i = 0;
             DateTime dt = System.DateTime.Now;
             foreach (DataRow dr in dataSetStrockFollow1.T_WarhouseStockFollow.Select("StockDay>=0"))
@@ -72,7 +78,7 @@ namespace DrateZo
                 drF["BalanceCustomerCode"] = dr["BalanceCustomerCode"].ToString();
                 drF["BalanceCustomerName"] = dr["BalanceCustomerName"].ToString();
                 drF["WayB_Audit"] = "N";
-                drF["FreeDays"] = Convert.ToInt32(textEdit4.Text.ToString());
+                drF["FreeDays"] = freeDays;
                 drF["BlanceRang"] = billrang;
                 drF["Recorder"] = UI.ClientPublic.CommonData.EmployeeName; 
                 drF["RecordDate"] = dt;
@@ -172,7 +178,7 @@ namespace DrateZo
                         MessageBox.Show("已审核过的数据不能删除");
                         return;
                     }
-                    i = webpublic.excsql("delete T_StockBillDetails where OrderCode='" + SqlValue(dr["OrderCode"].ToString()) + "'");
+                    i = webpublic.excsql("delete T_StockBillDetails where OrderCode='" + SqlValue(dr["OrderCode"].ToString()) + "' and BlanceRang='" + SqlValue(dr["BlanceRang"].ToString()) + "'");
                     i = i + 1;
                 }
                 if (i > 0)
