@@ -478,6 +478,7 @@ namespace DrateZo
                         if (dr["BillNO"].ToString() != "")
                         {
                             MessageBox.Show("已生成账单，操作无效！");
+                            if (j != 0) btnSearch1_ItemClick(null, null);
                             return;
                         }
                     
@@ -495,6 +496,7 @@ namespace DrateZo
                             else
                             {
                                 MessageBox.Show("无法反审，选中的数据已经复核或已生成账单！");
+                                if (j != 0) btnSearch1_ItemClick(null, null);
                                 return;
                             }
                         }
