@@ -2678,7 +2678,7 @@ namespace DrateZo
             this.WayB_Rate.Properties.Appearance.BackColor = System.Drawing.Color.WhiteSmoke;
             this.WayB_Rate.Properties.Appearance.Options.UseBackColor = true;
             this.WayB_Rate.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.WayB_Rate.Properties.Mask.EditMask = "d";
+            this.WayB_Rate.Properties.Mask.EditMask = "n";
             this.WayB_Rate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.WayB_Rate.Properties.NullText = "1";
             this.WayB_Rate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
