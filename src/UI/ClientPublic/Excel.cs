@@ -115,11 +115,11 @@ namespace UI.ClientPublic
             if (blIsMoreThan)
             {
                 strSQL = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST Where Not  CMPID In (Select Top " +
-                          dbSheetSize * (intSheetNumber - 1) + "  CMPID From PD_WORKBIL_MST)";
+                          dbSheetSize * (intSheetNumber - 1) + "  CMPID From PD_WORKBIL_MST Order By CMPID) Order By CMPID";
             }
             else
             {
-                strSQL = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST ";
+                strSQL = "Select Top " + dbSheetSize + " * From PD_WORKBIL_MST Order By CMPID";
             }
 
             m_objSheet = (_Worksheet)m_objSheets.get_Item(intSheetNumber);
