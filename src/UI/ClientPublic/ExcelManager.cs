@@ -464,8 +464,16 @@ namespace UI.ClientPublic
                     }
                     else
                     {
-                        // Columns of any other type get only the font size. No value is written
-                        // for them in this overload.
+                        // Columns of any other type are written with ToString and get the font
+                        // size.
+                        if (row[col.FieldName] == System.DBNull.Value)
+                        {
+                            xlApp.Cells[i, j] = "";
+                        }
+                        else
+                        {
+                            xlApp.Cells[i, j] = row[col.FieldName].ToString();
+                        }
                         xlSheet.get_Range(xlApp.Cells[i, j], xlApp.Cells[i, j]).Font.Size = 9;
                     }
                 }
@@ -698,7 +706,7 @@ namespace UI.ClientPublic
                     foreach (DataRow row3 in dr2)
                     {
                         i = i + 1;
-                        j = 2;
+                        j = 3;
                         foreach (DevExpress.XtraGrid.Columns.GridColumn col in dataGridViewSublist2.Columns)
                         {
                             if (!col.Visible)
