@@ -538,7 +538,7 @@ namespace DrateZo
 
                     row["Selected"] = false;
                     
-                    i = webpublic.excsql("update T_StockBillDetails set TheirRange=NULL,WayB_Audit='N',WayB_AuditingMan='" + SqlEscape(CommonData.UserName) + "',WayB_AuditingDate='" + DateTime.Now.ToString("yyyy-MM-dd") + "'  where OrderCode='" + SqlEscape(row["OrderCode"].ToString()) + "'");
+                    i = webpublic.excsql("update T_StockBillDetails set TheirRange=NULL,WayB_Audit='N',WayB_AuditingMan='" + SqlEscape(CommonData.UserName) + "',WayB_AuditingDate='" + DateTime.Now.ToString("yyyy-MM-dd") + "'  where OrderCode='" + SqlEscape(row["OrderCode"].ToString()) + "' and BlanceRang='" + SqlEscape(row["BlanceRang"].ToString()) + "'");
                     i++;
                 }
                 if (i > 0)
