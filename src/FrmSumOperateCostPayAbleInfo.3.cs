@@ -34,6 +34,7 @@ namespace DrateZo
                     if (rKS["BillNO"].ToString() != "")
                     {
                         System.Windows.Forms.MessageBox.Show("已生成账单，操作无效！");
+                        if (_runCount != 0) btnSearch1_ItemClick(null, null);
                         return;
                     }
                     if (!rKS["IsCheck"].ToString().Equals("Y")&&rKS["IsCheck"]!=null)
@@ -47,6 +48,7 @@ namespace DrateZo
                     else
                     {
                         System.Windows.Forms.MessageBox.Show("无法反审，选中的数据已经复核或已生成账单！");
+                        if (_runCount != 0) btnSearch1_ItemClick(null, null);
                         return;
                     }
                 }
