@@ -501,12 +501,14 @@ namespace DrateZo.Tests
                 Form list = Open("应付信息跟进表");
                 SearchPayable(list, "付款癸");
                 messages = AnswerMessages(DialogResult.Yes);
-                // 请款: 900 is refused (only 800 payable after the hedge), 500 is saved
+                // 请款: 900 is refused (only 800 payable after the hedge), 500 is saved, then 400 is refused (300 left)
                 OnDialog<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
                 {
                     Field<DevExpress.XtraEditors.TextEdit>(form, "txtRequestMoney").EditValue = 900m;
                     Click(Field<Control>(form, "btnAdd"));
                     Field<DevExpress.XtraEditors.TextEdit>(form, "txtRequestMoney").EditValue = 500m;
+                    Click(Field<Control>(form, "btnAdd"));
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "txtRequestMoney").EditValue = 400m;
                     Click(Field<Control>(form, "btnAdd"));
                     Field<DevExpress.XtraBars.BarButtonItem>(form, "btnSave").PerformClick();
                 });

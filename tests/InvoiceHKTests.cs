@@ -139,6 +139,8 @@ namespace DrateZo.Tests
         {
             AddInvoice("A11A", "客户11审核", code: "AUD1101");
             AddInvoice("A11B", "客户11审核", code: "AUD1102");
+            AddInvoice("A11C", "客户11审核");
+            AddInvoice("A11D", "客户11审核");
             Ui.Run(() =>
             {
                 Form form = Open();
@@ -155,6 +157,11 @@ namespace DrateZo.Tests
                 Tick(grid, "A11A");
                 Press(form, "btnOutAudit");
                 Assert.Equal("N", Query("SELECT IsCheck FROM T_Balance_InvoiceHK WHERE SystemID='A11A'").Rows[0][0]);
+                // an invoice without a code yet is audited alone, not with every other invoice that has none
+                Tick(grid, "A11C");
+                Press(form, "btnAudit");
+                Assert.Equal("Y", Query("SELECT IsCheck FROM T_Balance_InvoiceHK WHERE SystemID='A11C'").Rows[0][0]);
+                Assert.Equal("N", Query("SELECT IsCheck FROM T_Balance_InvoiceHK WHERE SystemID='A11D'").Rows[0][0]);
             });
         }
 

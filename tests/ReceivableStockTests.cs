@@ -119,11 +119,17 @@ namespace DrateZo.Tests
         public void ComGoodsAuditThenUnauditWithReason()
         {
             AddWayBill("2826-A13001", "A13001-1", "审核客户十三");
+            AddWayBill("2826-A13002", "A13002-1", "审核客户十三", audit: "Y");
+            web.excsql("UPDATE T_ComGoodsReceivableInfo SET WayB_Account='S' WHERE WayB_Code='2826-A13002'");
             Ui.Run(() =>
             {
                 List<string> messages = AnswerMessages();
                 Form form = Open("应收账单处理");
                 SearchCustomer(form, "审核客户十三");
+                // a way bill on a statement is not reverse-audited, also when it is the only one ticked
+                Tick(form, "2826-A13002");
+                Click(form, "btnUnAudit");
+                Assert.False(Field<DevExpress.XtraEditors.GroupControl>(form, "grpReason").Visible);
                 Tick(form, "2826-A13001");
                 Click(form, "btnAudit");
                 Ui.Pump();
@@ -141,7 +147,7 @@ namespace DrateZo.Tests
                 Ui.Pump();
                 Assert.Equal("N", WayBill("2826-A13001")["WayB_Audit"]);
                 Assert.Equal("金额有误", WayBill("2826-A13001")["WayB_Audit_Mark"]);
-                Assert.Equal(new[] { "审核成功!", "请输入反审原因!", "反审成功!" }, messages.ToArray());
+                Assert.Equal(new[] { "您选中的数据中有已经生成对账单的了!", "审核成功!", "请输入反审原因!", "反审成功!" }, messages.ToArray());
             });
         }
 
@@ -321,6 +327,9 @@ namespace DrateZo.Tests
             AddDetail("D13A", "N");
             AddDetail("D13B", "N");
             AddDetail("D13C", "N");
+            // rows of D13B and D13C in an earlier billing period, kept by the period's reverse audit and delete
+            web.excsql("INSERT INTO T_StockBillDetails (OrderCode, Position_Name, WayB_Audit, BlanceRang) VALUES ('D13B', N'旧账期仓十三', 'Y', N'2024-01-01至2024-01-31')");
+            web.excsql("INSERT INTO T_StockBillDetails (OrderCode, Position_Name, WayB_Audit, BlanceRang) VALUES ('D13C', N'旧账期仓十三', 'N', N'2024-01-01至2024-01-31')");
             Ui.Run(() =>
             {
                 List<string> messages = AnswerMessages();
@@ -344,11 +353,12 @@ namespace DrateZo.Tests
                 Click(form, "btnUncheck");
                 Ui.Pump();
                 Assert.Equal("N", Detail("D13B")["WayB_Audit"]);
+                Assert.Equal("Y", web.GetDataSetbysql("SELECT WayB_Audit FROM T_StockBillDetails WHERE OrderCode='D13B' AND BlanceRang='2024-01-01至2024-01-31'").Tables[0].Rows[0][0]);
 
                 foreach (DataRow row in Details(form).Rows) row["Selected"] = row["OrderCode"].ToString() == "D13C";
                 Click(form, "btnDelete");
                 Ui.Pump();
-                Assert.Null(Detail("D13C"));
+                Assert.Equal("2024-01-01至2024-01-31", Detail("D13C")["BlanceRang"]);
 
                 foreach (DataRow row in Details(form).Rows) row["Selected"] = row["OrderCode"].ToString() == "D13A";
                 OnDialog<FrmStockBillMain>(dialog => Click(dialog, "btnSave"));

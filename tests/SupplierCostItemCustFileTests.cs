@@ -101,6 +101,9 @@ namespace DrateZo.Tests
         {
             CostItemData();
             web.excsql("INSERT INTO T_baseRecAndCostItemAddr (Area_Code, ItemCode, ItmName, CostItemCode) VALUES ('Q77', 'Q7704', N'旧项目', 'C7502')");
+            web.excsql("INSERT INTO T_baseAttem_Area (RowID, Parent_ID, Area_Code, Area_Name) VALUES (7801, 0, 'Q78', N'成本区域丙')");
+            web.excsql("INSERT INTO T_baseRecAndCostItemAddr (Area_Code, ItemCode, ItmName, CostItemCode) VALUES ('Q78', 'Q7899', N'旧项目', 'C7502')");
+            web.excsql("INSERT INTO T_baseRecAndCostItemAddr (Area_Code, ItemCode, ItmName, CostItemCode) VALUES ('Q78', 'Q78100', N'旧项目', 'C7502')");
             List<string> messages = null;
             Ui.Run(() =>
             {
@@ -108,6 +111,11 @@ namespace DrateZo.Tests
                 Field<TextBox>(list, "txtCondition").Text = "成本区域乙";
                 FrmBaseRecAndCostItemAddrEdit edit = ClickOpens<FrmBaseRecAndCostItemAddrEdit>(list, "btnAdd");
                 messages = AnswerMessages(DialogResult.Yes);
+                // past 99 the next number follows the highest number, not the highest text
+                Field<DevExpress.XtraEditors.TextEdit>(edit, "txtName1").EditValue = "Q78";
+                Click(Field<Control>(edit, "btnSearch"));
+                Call(edit, "treeList2_DoubleClick");
+                Assert.Equal("Q78101", Field<DevExpress.XtraEditors.TextEdit>(edit, "txtItemCode").EditValue);
                 Field<DevExpress.XtraEditors.TextEdit>(edit, "txtName1").EditValue = "Q77";
                 Click(Field<Control>(edit, "btnSearch"));
                 Call(edit, "treeList2_DoubleClick");
