@@ -48,7 +48,7 @@ SELECT RowID, Parent_ID, Area_Code, Area_Name, administrationArea, IsDistrict,
 FROM T_baseAttem_Area
 GO
 
--- ===== 应付金额汇总、订单付款（issue 8） =====
+-- ===== 应付金额汇总、订单付款 =====
 -- 应付金额汇总：每个录入流水号(BillCode)+服务供应商一行，各项费用、审核/复核、所属区间、账单号
 CREATE TABLE T_SumOperateCostPayAbleInfo (
     BillCode NVARCHAR(30) NOT NULL,
@@ -680,7 +680,7 @@ CREATE TABLE T_StockBillMain (
 )
 GO
 
--- ===== 操作费报批、经营成本单审核、香港操作费用（issue 6） =====
+-- ===== 操作费报批、经营成本单审核、香港操作费用 =====
 -- 操作费用录入单的计费项（按服务供应商；审核/复核、所属期间、账单号）
 CREATE TABLE T_OperateCostCharge (
     ID INT NOT NULL PRIMARY KEY,
@@ -911,7 +911,7 @@ CREATE TABLE T_OperateCost_DP (
 )
 GO
 
--- ===== 操作成本导出、短驳费（issue 9） =====
+-- ===== 操作成本导出、短驳费 =====
 -- 港车操作成本的账务科目（Charge<SubjectCode> 列）
 CREATE TABLE T_baseReceivableAndCostBalanceItemVehicle (
     SubjectCode NVARCHAR(20) NOT NULL PRIMARY KEY,
@@ -1313,7 +1313,7 @@ CREATE TABLE T_Balance_AccountCheckingOrder_DBDetails (
 )
 GO
 
--- ===== 应付操作费用对账单（issue 7） =====
+-- ===== 应付操作费用对账单 =====
 -- 用户及其下级（GetUserRelation：本人加 T_sysUserRelation_New 中的下级）
 CREATE FUNCTION GetUserRelation (@User_Name NVARCHAR(50))
 RETURNS TABLE
@@ -1587,7 +1587,7 @@ BEGIN
 END
 GO
 
--- ===== 短驳明细NEW、短驳对账单（issue 9） =====
+-- ===== 短驳明细NEW、短驳对账单 =====
 -- 短驳登记主表：每个短驳流水号(BillCode)一行；Bill_Code 为短驳对账单号，未生成时为 N
 CREATE TABLE T_ShortTransShipMain (
     BillCode NVARCHAR(30) NOT NULL PRIMARY KEY,
@@ -1711,7 +1711,7 @@ BEGIN
 END
 GO
 
--- ===== 香港发票、运费更新（issue 11） =====
+-- ===== 香港发票、运费更新 =====
 -- 香港发票主表（InvoiceMode：N 普通、O 旧版、C 现金；IsCheck：Y 已审核）
 CREATE TABLE T_Balance_InvoiceHK (
     SystemID NVARCHAR(50) NOT NULL PRIMARY KEY,
@@ -2152,7 +2152,7 @@ SELECT DispatchingCode, RegisterDate, Disp_TransModel, ComputeVehicleDate, Start
 FROM T_transVehicle_Out_Money
 GO
 
--- ===== 应收/应付信息跟进（issue 10） =====
+-- ===== 应收/应付信息跟进 =====
 -- 应收信息跟进：每个客户每个所属期间一笔应收；SumMoney/GatheringDate/IsAllback 由收款明细汇总
 CREATE TABLE T_Balance_ReceivableInfoFollow (
     RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -2347,7 +2347,7 @@ SELECT f.*, s.Name AS Cust_LongName
 FROM T_Balance_PayableInfoFollow f LEFT JOIN T_ServerSupplier s ON s.Code = f.CustCode
 GO
 
--- ===== 应收成本科目、客户资质文件、管理人员登记表（issue 5） =====
+-- ===== 应收成本科目、客户资质文件、管理人员登记表 =====
 -- 应收/应付费用科目；ItmClass 为科目类别（场站类、异常类的项目名称可改）
 CREATE TABLE T_baseRecAndCostItem (
     CostItemCode NVARCHAR(20) NOT NULL PRIMARY KEY,
@@ -2431,7 +2431,7 @@ CREATE TABLE balance_employee_report (
 )
 GO
 
--- ===== 没有界面的公共调用（issue 14） =====
+-- ===== 没有界面的公共调用 =====
 -- 运输应付单据：RequestMoney、PayedMoney 为明细合计，UnpaidMoney = AmountPayable − PayedMoney（保存明细时重算）
 CREATE TABLE T_Balance_PayableInfoOfTrans (
     RowID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,

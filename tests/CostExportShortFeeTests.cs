@@ -11,7 +11,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 9: operating cost exports (按港车, 按票, 每日操作表) and short-haul fees (短驳明细, 短驳明细NEW,
+    /// Operating cost exports (按港车, 按票, 每日操作表) and short-haul fees (短驳明细, 短驳明细NEW,
     /// 对账单生成, 短驳对账单 and 其他扣款), driven through the screens the main window opens, on the stand-in server.
     /// </summary>
     [Collection(ServerCollection.Name)]

@@ -14,7 +14,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 10: 应收信息跟进表 and its dialogs (跟进信息新增, 收款更新/核销, exports, ageing, 销售人员提成表),
+    /// 应收信息跟进表 and its dialogs (跟进信息新增, 收款更新/核销, exports, ageing, 销售人员提成表),
     /// and the payable follow-up list with 跟进信息新增 and 请款/付款更新信息, on the stand-in server.
     /// </summary>
     [Collection(ServerCollection.Name)]

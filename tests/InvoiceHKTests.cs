@@ -12,7 +12,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 11: 发票资料信息 (HK invoices) and its print / edit forms, driven from the main window on
+    /// 发票资料信息 (HK invoices) and its print / edit forms, driven from the main window on
     /// the stand-in server, with invoices inserted here (customers named 客户11...).
     /// </summary>
     [Collection(ServerCollection.Name)]

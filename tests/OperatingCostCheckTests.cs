@@ -11,7 +11,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 6: 操作费报批 (T_OperateCost* → T_SumOperateCostPayAbleInfo), 经营成本单审核 (the _2015 tables →
+    /// 操作费报批 (T_OperateCost* → T_SumOperateCostPayAbleInfo), 经营成本单审核 (the _2015 tables →
     /// T_OperateCostPayAbleInfo) and the HK DP screens, driven through the main window on the stand-in server.
     /// </summary>
     [Collection(ServerCollection.Name)]

@@ -12,7 +12,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 8: 订单付款信息 (V_OrderAndPayMoney, T_OrderPayMoneyMain), through the screen the main window
+    /// 订单付款信息 (V_OrderAndPayMoney, T_OrderPayMoneyMain), through the screen the main window
     /// opens, on the stand-in server.
     /// </summary>
     [Collection(ServerCollection.Name)]

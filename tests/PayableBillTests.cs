@@ -15,7 +15,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 7: the payable statements 应付操作费用对账单-2015 / -其它 / 应付操作费用对账单, driven through
+    /// The payable statements 应付操作费用对账单-2015 / -其它 / 应付操作费用对账单, driven through
     /// the screens the main window opens, on the stand-in server, with bills and lines inserted here.
     /// </summary>
     [Collection(ServerCollection.Name)]

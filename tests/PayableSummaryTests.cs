@@ -11,7 +11,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 8: 应付金额汇总 (T_SumOperateCostPayAbleInfo and its Collect twin), the bill it creates,
+    /// 应付金额汇总 (T_SumOperateCostPayAbleInfo and its Collect twin), the bill it creates,
     /// and 订单付款信息, driven through the screens the main window opens, on the stand-in server.
     /// </summary>
     [Collection(ServerCollection.Name)]

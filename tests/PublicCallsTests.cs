@@ -10,7 +10,7 @@ using Xunit;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 14: the public WebClient calls that no screen makes (JOBS.md section 11), each through its
+    /// The public WebClient calls that no screen makes, each through its
     /// WebClient class and the stand-in server, on rows inserted here.
     /// </summary>
     [Collection(ServerCollection.Name)]

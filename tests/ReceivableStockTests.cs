@@ -14,7 +14,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 13: 应收账单处理, 快递应收账单查询 and 应收仓租 (with 生成仓租账单), driven through the
+    /// 应收账单处理, 快递应收账单查询 and 应收仓租 (with 生成仓租账单), driven through the
     /// screens the main window opens, on the stand-in server.
     /// </summary>
     [Collection(ServerCollection.Name)]

@@ -11,7 +11,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// issue 5 openers and editors on the stand-in server: 服务供应商档案 list, 应收成本科目 list and editor,
+    /// Openers and editors on the stand-in server: 服务供应商档案 list, 应收成本科目 list and editor,
     /// 客户资质文件 list and editor, and 运单信息.
     /// </summary>
     [Collection(ServerCollection.Name)]

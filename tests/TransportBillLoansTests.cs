@@ -14,7 +14,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 12: the transport payable statements (外请车, 中港外请, 自有车) opened from the trip list
+    /// The transport payable statements (外请车, 中港外请, 自有车) opened from the trip list
     /// 运输应付对账单（车次）, their print and export, and 出车借款审批, on the stand-in server with rows inserted here.
     /// </summary>
     [Collection(ServerCollection.Name)]

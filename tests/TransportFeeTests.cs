@@ -10,7 +10,7 @@ using static DrateZo.Tests.Ui;
 namespace DrateZo.Tests
 {
     /// <summary>
-    /// Issue 11: 应收运费信息-费用更新, opened as its opener does (dispatch, waybill, child, "ALL" or other),
+    /// 应收运费信息-费用更新, opened as its opener does (dispatch, waybill, child, "ALL" or other),
     /// on the stand-in server with the freight rows inserted here.
     /// </summary>
     [Collection(ServerCollection.Name)]
