@@ -96,7 +96,6 @@ namespace DrateZo
         /// </summary>
         private void CreateSaveDateSet(DataRow[] mdrInsert)
         {
-            string strRecorderDate = "";
             Dictionary<DataRow, DateTime> dicRecorderDate = new Dictionary<DataRow, DateTime>();
             // The dataset is emptied first, so pressing the button again rebuilds the rows instead
             // of adding to the previous totals.
@@ -171,9 +170,6 @@ namespace DrateZo
                         // A short-haul main row starts its total from Charge104 alone.
                         drMain["AccountTotalFee"] = Convert.ToDecimal(drBalance["Charge104"]);
                     }
-                    // The record date of the row that created the main entry is kept. Each main
-                    // row's own date for the driver comparison is kept separately.
-                    strRecorderDate = drBalance["RecordDate"].ToString();
                     this.dsACO.T_Balance_AccountCheckingOrder_Main.Rows.Add(drMain);
                 }
                 else//合并相同的费用

@@ -850,8 +850,6 @@ namespace DrateZo
             {
                 foreach (DataRow d in dr)
                 {
-                    string _InvoiceCode = d["InvoiceCode"].ToString();
-
                     int x = webpublic.excsql(string.Format("UPDATE T_Balance_InvoiceHK SET IsCheck='Y',[Checker]='{0}',[CheckDate]=GETDATE() WHERE SystemID='{1}'",
                         SqlSafe(UI.ClientPublic.CommonData.UserName), SqlSafe(d["SystemID"].ToString())));
                     sValue += 1;
@@ -877,8 +875,6 @@ namespace DrateZo
             {
                 foreach (DataRow d in dr)
                 {
-                    string _InvoiceCode = d["InvoiceCode"].ToString();
-
                     int x = webpublic.excsql(string.Format("UPDATE T_Balance_InvoiceHK SET IsCheck='N',[Checker]='{0}',[CheckDate]=GETDATE() WHERE SystemID='{1}'",
                         SqlSafe(UI.ClientPublic.CommonData.UserName), SqlSafe(d["SystemID"].ToString())));
                     sValue += 1;
