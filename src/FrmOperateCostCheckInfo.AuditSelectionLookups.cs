@@ -145,7 +145,7 @@ UPDATE [T_OperateCostMain_2015] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [Bill
                 MessageBox.Show("审核成功！");
                 dataSetT_OperateCost3.Clear();
                 txtBalanceRemark.Text = "";
-                NewMethod();
+                SelectOperateCostCharges();
             }
             DataRow[] drIsAuditing = dataSetT_OperateCost3.T_OperateCostCharge.Select("IsAuditing = 'Y' ");
             if (drIsAuditing.Length == dataSetT_OperateCost3.T_OperateCostCharge.Rows.Count)//如果全部都已审核，更新应付表里的审核状态
@@ -213,7 +213,7 @@ UPDATE [T_OperateCostMain_2015] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [Bill
                 {
                     MessageBox.Show("反审核成功！");
                     dataSetT_OperateCost3.Clear();
-                    NewMethod();
+                    SelectOperateCostCharges();
                 }
                 DataRow[] drIsAuditing = dataSetT_OperateCost3.T_OperateCostCharge.Select("IsAuditing = 'Y' ");
                 if (drIsAuditing.Length < dataSetT_OperateCost3.T_OperateCostCharge.Rows.Count)//如果并非全部已审核，反更新应付表里的审核状态
@@ -260,7 +260,7 @@ UPDATE [T_OperateCostMain_2015] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [Bill
                 {
                     MessageBox.Show("复核成功！");
                     dataSetT_OperateCost3.Clear();
-                    NewMethod();
+                    SelectOperateCostCharges();
                 }
                 DataRow[] drIsAuditing = dataSetT_OperateCost3.T_OperateCostCharge.Select("IsCheck = 'Y' ");
                 if (drIsAuditing.Length == dataSetT_OperateCost3.T_OperateCostCharge.Rows.Count)//如果全部都已复核，更新应付表里的复核状态
@@ -321,7 +321,7 @@ UPDATE [T_OperateCostMain_2015] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [Bill
                 {
                     MessageBox.Show("反复核成功！");
                     dataSetT_OperateCost3.Clear();
-                    NewMethod();
+                    SelectOperateCostCharges();
                 }
                 DataRow[] drIsAuditing = dataSetT_OperateCost3.T_OperateCostCharge.Select("IsCheck = 'Y' ");
                 if (drIsAuditing.Length <= dataSetT_OperateCost3.T_OperateCostCharge.Rows.Count)//反更新应付表里的复核状态

@@ -708,12 +708,12 @@ namespace DrateZo
         }
         private void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            NewMethod();
+            SelectOperateCostCharges();
         }
         #endregion
 
         #region 查询系统计费项
-        private void NewMethod()
+        private void SelectOperateCostCharges()
         {
             try
             {

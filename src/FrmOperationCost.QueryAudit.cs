@@ -397,10 +397,10 @@ namespace DrateZo
 
         private void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            NewMethod();
+            SelectOperateCostCharges();
         }
 
-        private void NewMethod()
+        private void SelectOperateCostCharges()
         {
             try
             {
@@ -595,7 +595,7 @@ UPDATE [T_OperateCostMain] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [BillCode]
                     MessageBox.Show("审核成功！");
                     this.dataSetT_OperateCost3.Clear();
                     txtBalanceRemark.Text = "";
-                    NewMethod();
+                    SelectOperateCostCharges();
                 }
 
                 DataRow[] iResult1 = dataSetT_OperateCost3.T_OperateCostCharge.Select("IsAuditing = 'Y' ");
@@ -666,7 +666,7 @@ UPDATE [T_OperateCostMain] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [BillCode]
                 {
                     MessageBox.Show("反审核成功！");
                     this.dataSetT_OperateCost3.Clear();
-                    NewMethod();
+                    SelectOperateCostCharges();
                 }
 
                 DataRow[] drs1 = dataSetT_OperateCost3.T_OperateCostCharge.Select("IsAuditing = 'Y' ");
@@ -718,7 +718,7 @@ UPDATE [T_OperateCostMain] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [BillCode]
                 {
                     MessageBox.Show("复核成功！");
                     this.dataSetT_OperateCost3.Clear();
-                    NewMethod();
+                    SelectOperateCostCharges();
                 }
 
                 DataRow[] drs1 = dataSetT_OperateCost3.T_OperateCostCharge.Select("IsCheck = 'Y' ");
@@ -778,7 +778,7 @@ UPDATE [T_OperateCostMain] SET [IsAuditing]='Y',[Auditor]='{0}' WHERE [BillCode]
                 {
                     MessageBox.Show("反复核成功！");
                     this.dataSetT_OperateCost3.Clear();
-                    NewMethod();
+                    SelectOperateCostCharges();
                 }
 
                 DataRow[] drs1 = dataSetT_OperateCost3.T_OperateCostCharge.Select("IsCheck = 'Y' ");

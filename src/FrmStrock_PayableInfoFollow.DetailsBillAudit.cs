@@ -398,7 +398,7 @@ namespace DrateZo
             }
         }
 
-        private DateTime ooo(DateTime dt)
+        private DateTime TrimTime(DateTime dt)
         {
             return Convert.ToDateTime(dt.ToString("yyyy-MM-dd"));
         }

@@ -281,9 +281,9 @@ ConsigneeName,BalanceCustomerName,InWarehouseDate,CompaniedWithWaybill,BillDate,
                             QZValue = Convert.ToDateTime(QZDate);
                             if (QZValue <= Convert.ToDateTime(this.dateEdit1.Text.ToString()))
                             {
-                                if (DateDiff(ooo(Convert.ToDateTime(row["InWarehouseDate"].ToString())), ooo(Convert.ToDateTime(row["OutStockTime"].ToString()))) + 1 > Convert.ToInt32(this.textEdit4.Text.ToString()))
+                                if (DateDiff(TrimTime(Convert.ToDateTime(row["InWarehouseDate"].ToString())), TrimTime(Convert.ToDateTime(row["OutStockTime"].ToString()))) + 1 > Convert.ToInt32(this.textEdit4.Text.ToString()))
                                 {
-                                    row["StockDay"] = DateDiff(ooo(Convert.ToDateTime(this.dateEdit1.Text.ToString())), ooo(Convert.ToDateTime(row["OutStockTime"].ToString()))) + 1;
+                                    row["StockDay"] = DateDiff(TrimTime(Convert.ToDateTime(this.dateEdit1.Text.ToString())), TrimTime(Convert.ToDateTime(row["OutStockTime"].ToString()))) + 1;
                                 }
                                 else
                                     row["StockDay"] = 0;
@@ -300,9 +300,9 @@ ConsigneeName,BalanceCustomerName,InWarehouseDate,CompaniedWithWaybill,BillDate,
                             }
                             if (QZValue > Convert.ToDateTime(this.dateEdit1.Text.ToString()))
                             {
-                                if (DateDiff(ooo(Convert.ToDateTime(row["InWarehouseDate"].ToString())), ooo(Convert.ToDateTime(row["OutStockTime"].ToString()))) + 1 > Convert.ToInt32(this.textEdit4.Text.ToString()))
+                                if (DateDiff(TrimTime(Convert.ToDateTime(row["InWarehouseDate"].ToString())), TrimTime(Convert.ToDateTime(row["OutStockTime"].ToString()))) + 1 > Convert.ToInt32(this.textEdit4.Text.ToString()))
                                 {
-                                    row["StockDay"] = DateDiff(QZValue, ooo(Convert.ToDateTime(row["OutStockTime"].ToString()))) + 1;
+                                    row["StockDay"] = DateDiff(QZValue, TrimTime(Convert.ToDateTime(row["OutStockTime"].ToString()))) + 1;
                                 }
                                 else
                                     row["StockDay"] = 0;
