@@ -13,7 +13,6 @@ namespace DrateZo
         private System.Data.DataRow[] mdrInsert = null;
         private string mType = "";
         private DataSetAccountCheckingOrder dsACO = new DataSetAccountCheckingOrder();
-        private bool mSaveFailed = false;
         
         public FrmBalanceAccountCheckingOrder_Create()
         {
@@ -387,7 +386,6 @@ namespace DrateZo
         {
             try
             {
-                mSaveFailed = false;
                 RpcParameter rpcP = new RpcParameter();
                 rpcP.dsData = dsChanged;
                 return new WebClientBalanceAccountCheckingOrder().UpdateAccountCheckingOrder(rpcP);
@@ -395,7 +393,6 @@ namespace DrateZo
             catch (Exception ex)
             {
                 UI.ClientPublic.FrmErrHandle.ErrorLogShow(ex);
-                mSaveFailed = true;
                 return null;
             }
         }
@@ -406,10 +403,6 @@ namespace DrateZo
         /// <returns>返回保存是否成功</returns>
         protected override bool OnSaved(DataSet dstResultData)
         {
-            if (mSaveFailed)
-            {
-                return false;
-            }
             if (dstResultData != null)
             {
                 if (dstResultData.ExtendedProperties["Error"] != null)
@@ -437,7 +430,8 @@ namespace DrateZo
                     }
                 }
             }
-            return true;
+            // The service always returns the saved set, so null means the call failed in OnSave.
+            return dstResultData != null;
         }
     }
 }

@@ -61,6 +61,8 @@ namespace DrateZo
         {
             try
             {
+                // Moving focus off the fee editors makes the value still being typed get validated
+                // and written into the bound row before it is checked and sent.
                 this.txtAccountCode.Focus();
                 decimal totalDeductFee = Convert.ToDecimal(txtOtherDeductFee.EditValue) + Convert.ToDecimal(txtFineFee.EditValue) + Convert.ToDecimal(txtDCReceivable.EditValue);
                 // A deduction equal to the freight charge passes. For example, 100 + 50 + 30 = 180
@@ -71,9 +73,6 @@ namespace DrateZo
                     return;
                 }
                 MODEL.PublicControl.RpcParameter rpcPara = new MODEL.PublicControl.RpcParameter();
-                // Moving focus off the fee editors makes the value still being typed get validated
-                // and written into the bound row before that row is sent.
-                this.txtAccountCode.Focus();
                 // AcceptChanges turns the copied row from Added into Unchanged, which SetModified
                 // requires, so the service gets the row as an update rather than an insert.
                 dataSetBalanceToExcel_NEW1.AcceptChanges();

@@ -530,12 +530,6 @@ namespace DrateZo
                 }
                 foreach (DataRow row in dataSetStockBill2.T_StockBillDetails.Select("Selected=true"))
                 {
-                    if (row["WayB_Audit"].ToString() == "N")
-                    {
-                        MessageBox.Show("所选数据已存在反审数据，不能重复反审！");
-                        return;
-                    }
-
                     row["Selected"] = false;
                     
                     i = webpublic.excsql("update T_StockBillDetails set TheirRange=NULL,WayB_Audit='N',WayB_AuditingMan='" + SqlEscape(CommonData.UserName) + "',WayB_AuditingDate='" + DateTime.Now.ToString("yyyy-MM-dd") + "'  where OrderCode='" + SqlEscape(row["OrderCode"].ToString()) + "' and BlanceRang='" + SqlEscape(row["BlanceRang"].ToString()) + "'");
