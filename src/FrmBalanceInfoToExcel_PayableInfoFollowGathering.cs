@@ -685,6 +685,17 @@ namespace DrateZo
         {
             try
             {
+                // Unsaved payments of the request shown are not cleared: the focus goes back to it
+                // until they are saved.
+                if (dataSetBalancePayableFollow.T_Balance_PayableInfoDetail.GetChanges() != null)
+                {
+                    if (bdsFollowMoneyDetails.Filter != "FatherRowID=" + (bdsFollowMoney.Current as DataRowView)["RowID"].ToString())
+                    {
+                        ShowMessage("请先保存付款信息!");
+                        gvT_Balance_PayableInfo.FocusedRowHandle = e.PrevFocusedRowHandle;
+                    }
+                    return;
+                }
                 //清空
                 dataSetBalancePayableFollow.T_Balance_PayableInfoDetail.Clear();
                 if (bdsFollowMoney.Current == null || m_operateType == "请款") return;
