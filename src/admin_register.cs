@@ -287,6 +287,13 @@ namespace DrateZo
                 int i_rowhandle;
                 //校验
                 GridView view = (GridView)gridControl1.MainView;
+                // Save commits every row of MemTable, so a new or changed row left unfilled is
+                // focused first and refused by the checks below, as the focused row is.
+                DataRow[] unfilled = MemTable.Select("TRIM(EMP_NO)='' OR TRIM(EMP_NAME)='' OR TRIM(EMP_ID)='' OR TRIM(EMP_ADDR)='' OR TRIM(EMP_TEL)=''", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent);
+                for (int h = 0; unfilled.Length > 0 && h < this.gridHTVRouting.RowCount; h++)
+                {
+                    if (this.gridHTVRouting.GetDataRow(h) == unfilled[0]) this.gridHTVRouting.FocusedRowHandle = h;
+                }
                 if (this.gridHTVRouting.FocusedRowHandle < 0)
                 {
                     XtraMessageBox.Show("请选择要保存的行！");
@@ -473,6 +480,8 @@ namespace DrateZo
                 //1.指定excel文件地址
                 string ResourcesfileName = Application.StartupPath + @"\Resources\ReportFile\北京市公安局治安重点人员基本情况月报表.xls";
                 string DestdirectoryName = Application.StartupPath + "\\DataGridImportXml";
+                // The folder is made here too, as 映射下载 may come before the open button ever made it.
+                Directory.CreateDirectory(DestdirectoryName);
                 System.IO.FileInfo fl = new System.IO.FileInfo(ResourcesfileName);
                 string sr = Convert.ToString(Path.Combine(DestdirectoryName, fl.Name));
                 FileInfo fromfileInfo = new FileInfo(ResourcesfileName);

@@ -139,9 +139,14 @@ namespace DrateZo.Tests
                 sid = Mem(form).Rows[0]["EMP_SID"].ToString();
                 Fill(form, "1", "", "110101199001011234");
                 Click(Field<Control>(form, "simpleButton7"));
+                // a second new row is filled and focused, the first still has no name
+                Click(Field<Control>(form, "simpleButton1"));
+                Fill(form, "2", "空行测试", "110101199001011235");
+                Click(Field<Control>(form, "simpleButton7"));
             });
-            Assert.Contains("请填写[人员姓名]！", messages);
+            Assert.Equal(2, messages.Count(m => m == "请填写[人员姓名]！"));
             Assert.Empty(web.GetDataSetbysql("SELECT * FROM balance_employee_report WHERE EMP_SID='" + sid + "'").Tables[0].Rows);
+            Assert.Empty(Rows("空行测试").Rows);
         }
 
         [Fact]
@@ -247,8 +252,11 @@ namespace DrateZo.Tests
                 messages = AnswerMessages(DialogResult.Yes);
                 Click(Field<Control>(form, "simpleButton11"));
                 Click(Field<Control>(form, "simpleButton12"));
+                // 映射下载 before the open button ever made the folder
+                Directory.Delete(import, true);
+                Click(Field<Control>(form, "simpleButton12"));
             });
-            Assert.Equal(new[] { "文件不存在，点击\"映射下载\"进行保存", "映射下载成功" }, messages.ToArray());
+            Assert.Equal(new[] { "文件不存在，点击\"映射下载\"进行保存", "映射下载成功", "映射下载成功" }, messages.ToArray());
             using (FileStream fs = File.OpenRead(Path.Combine(import, "北京市公安局治安重点人员基本情况月报表.xls")))
             {
                 Assert.Equal("北京市公安局治安重点人员基本情况月报表", new HSSFWorkbook(fs).GetSheetAt(0).GetRow(0).GetCell(0).StringCellValue);
