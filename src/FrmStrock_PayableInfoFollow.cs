@@ -134,8 +134,6 @@ namespace DrateZo
             if (xtraTabControl1.SelectedTabPageIndex == 0)
             {
                 #region 仓位计算
-                //不要用计费日期来算、应该用开始日期和结束日期
-                this.billrang = Convert.ToDateTime(this.dateEdit1.Text).ToString("yyy-MM-dd") + "至" + Convert.ToDateTime(this.dateEdit2.Text).ToString("yyy-MM-dd") + this.popupContainerEdit2.Text;
                 try
                 {
                     DateTime QZValue = new DateTime();
@@ -171,6 +169,8 @@ namespace DrateZo
                         return;
                     }
                     #endregion
+                    //不要用计费日期来算、应该用开始日期和结束日期
+                    this.billrang = Convert.ToDateTime(this.dateEdit1.Text).ToString("yyy-MM-dd") + "至" + Convert.ToDateTime(this.dateEdit2.Text).ToString("yyy-MM-dd") + this.popupContainerEdit2.Text;
                     if (this.txtBusinssCodeOut.Text.Trim().Length < 1)
                     {
                         if (!string.IsNullOrEmpty(this.txtBusinssCodeIn.Text.Trim()))

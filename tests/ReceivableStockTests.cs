@@ -294,8 +294,11 @@ namespace DrateZo.Tests
                 Field<DevExpress.XtraEditors.TextEdit>(form, "textEdit3").Text = "W13";
                 Field<DevExpress.XtraEditors.PopupContainerEdit>(form, "popupContainerEdit2").Text = "计算客户十三";
                 Field<DevExpress.XtraEditors.TextEdit>(form, "textEdit5").Text = "K13";
-                Field<DevExpress.XtraEditors.DateEdit>(form, "dateEdit1").EditValue = MonthAgo;
                 Field<DevExpress.XtraEditors.TextEdit>(form, "textEdit4").Text = "3";
+                // a cleared settlement date is asked for
+                Field<DevExpress.XtraEditors.DateEdit>(form, "dateEdit1").EditValue = null;
+                Click(form, "btnSelect");
+                Field<DevExpress.XtraEditors.DateEdit>(form, "dateEdit1").EditValue = MonthAgo;
                 Click(form, "btnSelect");
                 var follow = Field<MODEL.DataSetStrockFollow>(form, "dataSetStrockFollow1").T_WarhouseStockFollow;
                 int days = (int)(DateTime.Today.AddDays(-1) - DateTime.Parse(MonthAgo)).TotalDays + 1;
@@ -311,7 +314,7 @@ namespace DrateZo.Tests
                 Assert.Equal("W13", Detail("R13IN")["Position_Code"]);
                 Click(form, "btnAdd");
                 Ui.Pump();
-                Assert.Equal(new[] { "应收仓租信息导出成功！", "成功保存2条记录！", "该结算日期内已存在数据，请重新选择！" }, messages.ToArray());
+                Assert.Equal(new[] { "请选择结算日期！", "应收仓租信息导出成功！", "成功保存2条记录！", "该结算日期内已存在数据，请重新选择！" }, messages.ToArray());
             });
             using (FileStream fs = File.OpenRead(rentFile))
             {
