@@ -292,7 +292,8 @@ namespace DrateZo
                     transportReduce = ExchangeResult(currency, this._billCurrency, Convert.ToDecimal(row["TransCharge"]));
                 }
                 _bill_TransCharge += transportReduce;
-                row["BillRate"] = _rate;
+                // The settled freight is already in the bill's currency, so no rate applies to it.
+                row["BillRate"] = Convert.ToDecimal(row["BalaceTransCharge"]) >= 0 ? 1.000M : _rate;
 
                 //应付运费-司机借款
                 decimal driverLoanCharge = Convert.ToDecimal(row["DriverLoanCharge"]);

@@ -339,7 +339,8 @@ namespace DrateZo
                 }
 
                 this._bill_TransCharge += tempTransCharge;
-                dr["BillRate"] = this._rate; 
+                // The settled freight is already in the bill's currency, so no rate applies to it.
+                dr["BillRate"] = Convert.ToDecimal(dr["BalaceTransCharge"]) >= 0 ? 1.000M : this._rate; 
                 //提交到行状态行
                 dr.AcceptChanges();
             }

@@ -244,7 +244,8 @@ namespace DrateZo
                 freeMoney = Convert.ToDecimal(drVehicleDetail["BalaceTransCharge"]);
                 _bill_TransCharge = _bill_TransCharge + freeMoney;
 
-                drVehicleDetail["BillRate"] = _rate;
+                // The settled freight is taken as it stands, in the bill's currency, so no rate applies to it.
+                drVehicleDetail["BillRate"] = 1.000M;
 
                 dataSetAttemperVehicleMain.T_attemperVehicleUnusual.Clear();
                 dataSetAttemperVehicleMain.T_attemperVehicleAdditiveCharge.Clear();

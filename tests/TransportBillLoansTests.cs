@@ -77,14 +77,16 @@ namespace DrateZo.Tests
         public void OtherBillConvertsFeesAndSavesTheBill()
         {
             AddTrip("S12O1", "十二外请一");
+            // a 10 HKD driver fee is converted last, before the settled freight that takes no rate
+            web.excsql("INSERT INTO T_attemperDriverAnotherCharge (AttemperVehicleCode, Currency, FreeMoney) VALUES ('S12O1', N'港币', 10)");
             Ui.Run(() =>
             {
                 Form list = Open(TripList);
                 SelectTrips(list, "十二外请一");
                 Form editor = Press(list, "btnOther");
                 Assert.IsType<FrmAttemperBalanceBillOther>(editor);
-                // 1000 + 100 HKD × 0.9 + 50 + 20 − 100 loan
-                Assert.Equal(1060m, Convert.ToDecimal(Field<TextEdit>(editor, "txtInBill_TotalMoney").EditValue));
+                // 1000 + 100 HKD × 0.9 + 50 + 20 + 10 HKD × 0.9 − 100 loan
+                Assert.Equal(1069m, Convert.ToDecimal(Field<TextEdit>(editor, "txtInBill_TotalMoney").EditValue));
                 Field<BarButtonItem>(editor, "barButtonItem2").PerformClick();
                 Ui.Pump();
                 Assert.True(editor.IsDisposed);
@@ -93,9 +95,10 @@ namespace DrateZo.Tests
             DataRow bill = Row("SELECT * FROM T_AttemBlanceBill WHERE Bill_Code='" + trip["Bill_Code"] + "'");
             Assert.Equal("国内外请车", bill["Bill_Type"]);
             Assert.Equal("十二外请一", bill["Bill_BalanceCust"]);
-            Assert.Equal(1060m, Convert.ToDecimal(bill["Bill_Money"]));
+            Assert.Equal(1069m, Convert.ToDecimal(bill["Bill_Money"]));
             Assert.Equal(100m, Convert.ToDecimal(bill["Bill_DriverLoanCharge"]));
             Assert.Equal("admin", trip["WayB_AccountMan"]);
+            Assert.Equal(1m, Convert.ToDecimal(trip["BillRate"]));
             DataRow unusual = Row("SELECT * FROM T_attemperVehicleUnusual WHERE AttemperVehicleCode='S12O1'");
             Assert.Equal(0.9m, Convert.ToDecimal(unusual["BillRate"]));
             Assert.Equal(trip["Bill_Code"], unusual["Bill_Code"]);
