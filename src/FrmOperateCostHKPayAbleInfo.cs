@@ -202,6 +202,10 @@ namespace DrateZo
 				{
 					strSqlWhere += string.Format(" AND CarNo  LIKE '%{0}%'", SqlText(this.txtSecondCarNumber.Text.Trim()));
 				}
+				if (txtRecoder.Text.Trim().Length > 0)
+				{
+					strSqlWhere += string.Format(" AND Recorder LIKE '%{0}%'", SqlText(this.txtRecoder.Text.Trim()));
+				}
 				DAL.PageClass page = new DAL.PageClass();
 				page.PageNo = i;
 				page.pageSize = int.Parse(spinPerNumber1.EditValue.ToString());

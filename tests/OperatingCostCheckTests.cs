@@ -277,6 +277,13 @@ namespace DrateZo.Tests
                 Press(form, "btnNextPage");
                 Assert.Equal(1, DPGrid(form).Rows.Count);
                 Assert.Equal(12.5m, DPGrid(form).Rows[0]["H1"]);
+
+                // back on the first page, the recorder narrows the search
+                Press(form, "btnBackPage");
+                web.excsql("UPDATE T_OperateCost_DP SET Recorder=N'录入六' WHERE OrderCode='O6HP2'");
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtRecoder").EditValue = "录入六";
+                SearchDP(form, "YD6HP");
+                Assert.Equal(new[] { "O6HP2" }, DPGrid(form).Rows.Cast<DataRow>().Select(r => r["OrderCode"].ToString()).ToArray());
             });
         }
 
