@@ -309,12 +309,12 @@ WHERE   Child_Company_Code IN ( 'SZG', 'HKG', 'SZS', 'SZC' )");
                 dataSetBalanceReceivableFollowInfo1.Clear();
                 dataSetBalanceReceivableFollowInfo1.Merge(ds);
                 DataTable dt = ds.Tables[0];
-                float rmbAmount = 0;
-                float hkdAmount = 0;
-                float usdAmount = 0;
-                float.TryParse(dt.Compute("SUM(AmountReceivable)", @"CurrencyType='RMB'").ToString(), out rmbAmount);
-                float.TryParse(dt.Compute("SUM(AmountReceivable)", @"CurrencyType='HKD'").ToString(), out hkdAmount);
-                float.TryParse(dt.Compute("SUM(AmountReceivable)", @"CurrencyType='USD'").ToString(), out usdAmount);
+                decimal rmbAmount = 0;
+                decimal hkdAmount = 0;
+                decimal usdAmount = 0;
+                decimal.TryParse(dt.Compute("SUM(AmountReceivable)", @"CurrencyType='RMB'").ToString(), out rmbAmount);
+                decimal.TryParse(dt.Compute("SUM(AmountReceivable)", @"CurrencyType='HKD'").ToString(), out hkdAmount);
+                decimal.TryParse(dt.Compute("SUM(AmountReceivable)", @"CurrencyType='USD'").ToString(), out usdAmount);
                 textBox_sums.Text = string.Format("查询结果中，应收金额合计RMB:{0};\r\n HKD:{1}\r\n USD:{2}\r\n", rmbAmount.ToString("000,0.00"), hkdAmount.ToString("000,0.00"),usdAmount.ToString("000,0.00"));
                 if (j <= 0)
                 {

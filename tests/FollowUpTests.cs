@@ -112,6 +112,7 @@ namespace DrateZo.Tests
         {
             int rmb = AddReceivable("查询甲", "RMB", 100m, "2024-03");
             AddReceivable("查询甲", "HKD", 50.5m, "2024-04");
+            AddReceivable("查询甲", "USD", 1234567.89m, "2024-04");
             AddReceivable("查询甲", "RMB", 999m, "2024-04", isCancel: "Y");
             web.excsql("INSERT INTO T_Balance_ReceivableInfo (FatherRowID, ReceivedMoney, CurrencyType, GatheringDate, IsAllback, Recver) VALUES (" + rmb + ", 40, 'RMB', '2024-05-02', 'N', 'admin')");
             Ui.Run(() =>
@@ -120,10 +121,11 @@ namespace DrateZo.Tests
                 Search(list, "查询甲");
 
                 DataTable rows = ListRows(list);
-                Assert.Equal(new[] { "HKD", "RMB" }, rows.Rows.Cast<DataRow>().Select(r => r["CurrencyType"].ToString()).OrderBy(c => c));
+                Assert.Equal(new[] { "HKD", "RMB", "USD" }, rows.Rows.Cast<DataRow>().Select(r => r["CurrencyType"].ToString()).OrderBy(c => c));
                 string sums = Field<Control>(list, "textBox_sums").Text;
                 Assert.Contains("RMB:0,100.00", sums);
                 Assert.Contains("HKD:0,050.50", sums);
+                Assert.Contains("USD:1,234,567.89", sums);
 
                 // the receipts of the focused record show below the list
                 BindingSource follow = Field<BindingSource>(list, "bdscFollow");
@@ -519,18 +521,24 @@ namespace DrateZo.Tests
                 Click(Field<Control>(list, "btnAuditAll"));
                 Assert.Equal("Y", Payable(rowId)["RequestMoneyIsAuditing"]);
 
-                // 付款: 300 paid against the approved request
+                // 付款: 300 paid against the approved request; another request is not focused before the payment is saved
+                web.excsql("INSERT INTO T_Balance_PayableInfo (FatherRowID, RequestMoney, RequestMoneyDate, Requester, RequestMoneyIsAuditing) VALUES (" + rowId + ", 100, '2024-01-05', 'admin', 'Y')");
                 OnDialog<FrmBalanceInfoToExcel_PayableInfoFollowGathering>(form =>
                 {
                     Click(Field<Control>(form, "btnAddPay"));
                     Field<DevExpress.XtraEditors.TextEdit>(form, "txtPay").EditValue = 300m;
                     Click(Field<Control>(form, "btnAddPay"));
+                    DevExpress.XtraGrid.Views.Grid.GridView requests = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvT_Balance_PayableInfo");
+                    requests.FocusedRowHandle = 1;
+                    Ui.Pump();
+                    Assert.Equal(0, requests.FocusedRowHandle);
                     Field<DevExpress.XtraBars.BarButtonItem>(form, "btnSave").PerformClick();
                 });
                 Click(Field<Control>(list, "btnPay"));
             });
             Assert.Contains("请款金额不能大于应付金额!", messages);
             Assert.Contains("审核成功!", messages);
+            Assert.Contains("请先保存付款信息!", messages);
             DataRow follow = Payable(rowId);
             Assert.Equal(300m, follow["SumMoney"]);
             Assert.Equal(500m, follow["UnpaidMoney"]);
