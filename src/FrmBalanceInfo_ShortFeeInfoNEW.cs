@@ -771,30 +771,37 @@ FROM    T_attemperVehicleMain AS c
 
         private void simpleButton4_Click(object sender, EventArgs e)
         {
-            if (bdscaSetShortTransShipDetails.Current == null)
+            try
             {
-                MessageBox.Show("请选择一条数据!");
-                return;
-            }
-            // The fee, rate, currency and departure date come from the current row of the main
-            // grid. The dispatching code comes from the trunk row chosen in the details grid.
-            DataRow dr = (bdscOperationCost_Scatter.Current as DataRowView).Row;
-            DataRow dt = (bdscaSetShortTransShipDetails.Current as DataRowView).Row;
-            string DispatchingCode = dt["DispatchingCode"].ToString();
-            DateTime ComputeVehicleDate = Convert.ToDateTime(dr["ComputeVehicleDate"]);
-            decimal Rate = Convert.ToDecimal(dr["Rate"]);
-            decimal Charge = Convert.ToDecimal(dr["Charge"]);
-            string Currency = dr["Currency"].ToString();
-            string updsql = @"EXECUTE [P_DuanBoAdditiveCharge] @DispatchingCode = '{0}', @OptCompany_Code = '{1}',@Recorder = '{2}',@Currency = '{3}',@BillRate = {4}, @Charge = {5},@ComputeVehicleDate='{6}'";
+                if (bdscaSetShortTransShipDetails.Current == null)
+                {
+                    MessageBox.Show("请选择一条数据!");
+                    return;
+                }
+                // The fee, rate, currency and departure date come from the current row of the main
+                // grid. The dispatching code comes from the trunk row chosen in the details grid.
+                DataRow dr = (bdscOperationCost_Scatter.Current as DataRowView).Row;
+                DataRow dt = (bdscaSetShortTransShipDetails.Current as DataRowView).Row;
+                string DispatchingCode = dt["DispatchingCode"].ToString();
+                DateTime ComputeVehicleDate = Convert.ToDateTime(dr["ComputeVehicleDate"]);
+                decimal Rate = Convert.ToDecimal(dr["Rate"]);
+                decimal Charge = Convert.ToDecimal(dr["Charge"]);
+                string Currency = dr["Currency"].ToString();
+                string updsql = @"EXECUTE [P_DuanBoAdditiveCharge] @DispatchingCode = '{0}', @OptCompany_Code = '{1}',@Recorder = '{2}',@Currency = '{3}',@BillRate = {4}, @Charge = {5},@ComputeVehicleDate='{6}'";
 
-            // Rate, Charge and ComputeVehicleDate are formatted by string.Format under the current
-            // culture, not quoted through SqlSafe.
-            string sql = string.Format(updsql, SqlSafe(DispatchingCode), SqlSafe(Convert.ToString(CommonData.OptCompanyCode)), SqlSafe(CommonData.UserName), SqlSafe(Currency), Rate, Charge, ComputeVehicleDate);
-            int value = webpublic.excsql(sql);
-            // A zero result gets no message.
-            if (value != 0)
+                // Rate, Charge and ComputeVehicleDate are formatted by string.Format under the current
+                // culture, not quoted through SqlSafe.
+                string sql = string.Format(updsql, SqlSafe(DispatchingCode), SqlSafe(Convert.ToString(CommonData.OptCompanyCode)), SqlSafe(CommonData.UserName), SqlSafe(Currency), Rate, Charge, ComputeVehicleDate);
+                int value = webpublic.excsql(sql);
+                // A zero result gets no message.
+                if (value != 0)
+                {
+                    MessageBox.Show("短驳费用转入成功！");
+                }
+            }
+            catch (Exception ex)
             {
-                MessageBox.Show("短驳费用转入成功！");
+                UI.ClientPublic.FrmErrHandle.ErrorLogShow(ex);
             }
         }
 

@@ -468,13 +468,19 @@ namespace DrateZo.Tests
                 Control panel = Field<Control>(form, "grpItem");
                 Control add = panel.GetChildAtPoint(new System.Drawing.Point(144 + 54, 11));
                 Assert.Equal("添加", add.Text);
+                // a registration with no rate stored is reported, not thrown
+                Field<BindingSource>(form, "bdscOperationCost_Scatter").Position = 0;
+                ((DataRowView)Field<BindingSource>(form, "bdscOperationCost_Scatter").Current)["Rate"] = DBNull.Value;
+                Click(add);
+                ((DataRowView)Field<BindingSource>(form, "bdscOperationCost_Scatter").Current)["Rate"] = 0.9m;
                 Click(add);
                 DataRow charge = web.GetDataSetbysql("SELECT * FROM T_attemperVehicleAdditiveCharge WHERE DispatchingCode='DV9441' AND ComputeVehicleDate BETWEEN '" + Today + "' AND '" + Today + " 23:59:59'").Tables[0].Rows[0];
                 Assert.Equal(88m, Convert.ToDecimal(charge["Charge"]));
                 Assert.Equal(79.2m, Convert.ToDecimal(charge["ChargeRMB"]));
                 Assert.Equal("HKD", charge["Currency"]);
                 Ui.Pump();
-                Assert.Equal(new[] { "短驳费用转入成功！" }, messages.ToArray());
+                Assert.Equal(2, messages.Count);
+                Assert.Equal("短驳费用转入成功！", messages[1]);
             });
         }
 
