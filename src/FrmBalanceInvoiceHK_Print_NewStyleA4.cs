@@ -607,6 +607,8 @@ namespace DrateZo
                 //发票类型
                 voiceTyoe = dataSetBalanceInvoiceHK1.Tables["T_Balance_InvoiceHK"].Rows[0]["InvoiceMode"].ToString();
                 _PrintType = voiceTyoe;
+                // The invoice's own row stands for the caller's row, as the follow-up record of a type C print reads it.
+                _drv = dataSetBalanceInvoiceHK1.Tables["T_Balance_InvoiceHK"].Rows[0];
 
                 //加载日期
                  CodeDate = Convert.ToDateTime( dataSetBalanceInvoiceHK1.Tables["T_Balance_InvoiceHK"].Rows[0]["InvoiceDate"].ToString()).ToString("yyyyMM");
