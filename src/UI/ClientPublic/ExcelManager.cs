@@ -124,7 +124,7 @@ namespace UI.ClientPublic
         /// <summary>
         /// Writes each master row followed by its matching detail rows, with their own header row,
         /// from a second table. Detail rows are matched by comparing fileDilte in the detail table
-        /// with fileMain in the master row.
+        /// with fileMain in the master row. A master row with no detail rows is written alone.
         /// </summary>
         public static string DialogToExcelZN(DevExpress.XtraGrid.Views.Grid.GridView dataGridView, System.Data.DataTable datable, string strSheetName,
             DevExpress.XtraGrid.Views.Grid.GridView dataGridViewSublist, System.Data.DataTable datableSublist, string fileMain,
@@ -247,12 +247,6 @@ namespace UI.ClientPublic
                         xlSheet.get_Range(xlApp.Cells[i, j], xlApp.Cells[i, j]).HorizontalAlignment = XlVAlign.xlVAlignCenter;
                         xlSheet.get_Range(xlApp.Cells[i, j], xlApp.Cells[i, j]).Interior.ColorIndex = 48;
                     }
-                }
-                else
-                {
-                    // If any master row has no detail rows, the method returns an empty string at
-                    // once. No file is saved and the master rows after it are not written.
-                    return "";
                 }
 
                 // Detail rows fill the row after their header. j = 2 puts their first visible
@@ -611,10 +605,6 @@ namespace UI.ClientPublic
                         xlSheet.get_Range(xlApp.Cells[i, j], xlApp.Cells[i, j]).Interior.ColorIndex = 48;
                     }
                 }
-                else
-                {
-                    return "";
-                }
 
                 foreach (DataRow row2 in dr)
                 {
@@ -695,12 +685,6 @@ namespace UI.ClientPublic
                             xlSheet.get_Range(xlApp.Cells[i, j], xlApp.Cells[i, j]).HorizontalAlignment = XlVAlign.xlVAlignCenter;
                             xlSheet.get_Range(xlApp.Cells[i, j], xlApp.Cells[i, j]).Interior.ColorIndex = 48;
                         }
-                    }
-                    else
-                    {
-                        // One detail row with no second-level rows ends the whole export with an
-                        // empty string, as at the first level.
-                        return "";
                     }
 
                     foreach (DataRow row3 in dr2)
