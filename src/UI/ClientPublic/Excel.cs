@@ -16,8 +16,10 @@ namespace UI.ClientPublic
         private object m_objOpt = System.Reflection.Missing.Value;
 
         //for sql 2000
+        // Windows authentication: no login or password is kept here or written into the workbook's
+        // query tables.
         SqlConnection sqlConn = null;
-        string strConnect = "Data Source='localhost';Password = ;User ID=sa;Initial Catalog=TEST";
+        string strConnect = "Data Source='localhost';Integrated Security=SSPI;Initial Catalog=TEST";
         SqlCommand sqlCmd = null;
 
         /// <summary>
