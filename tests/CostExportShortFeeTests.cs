@@ -469,10 +469,10 @@ namespace DrateZo.Tests
                 Control add = panel.GetChildAtPoint(new System.Drawing.Point(144 + 54, 11));
                 Assert.Equal("添加", add.Text);
                 // a registration with no rate stored is reported, not thrown
-                Field<BindingSource>(form, "bdscOperationCost_Scatter").Position = 0;
-                ((DataRowView)Field<BindingSource>(form, "bdscOperationCost_Scatter").Current)["Rate"] = DBNull.Value;
+                DataRowView ship = (DataRowView)Field<BindingSource>(form, "bdscOperationCost_Scatter").Current;
+                ship["Rate"] = DBNull.Value;
                 Click(add);
-                ((DataRowView)Field<BindingSource>(form, "bdscOperationCost_Scatter").Current)["Rate"] = 0.9m;
+                ship["Rate"] = 0.9m;
                 Click(add);
                 DataRow charge = web.GetDataSetbysql("SELECT * FROM T_attemperVehicleAdditiveCharge WHERE DispatchingCode='DV9441' AND ComputeVehicleDate BETWEEN '" + Today + "' AND '" + Today + " 23:59:59'").Tables[0].Rows[0];
                 Assert.Equal(88m, Convert.ToDecimal(charge["Charge"]));
